@@ -1,0 +1,22 @@
+using Ixdavan.Zalrolin.Common.CallHome;
+using Ixdavan.Zalrolin.Common.LogCollection;
+
+namespace CallHomeServerAPI
+{
+    /// <summary>
+    /// Aggregate call-home surface that combines version, billing, update and organisation
+    /// reporting in a single interface.
+    /// </summary>
+    public interface ICallHomeNotifier
+    {
+        /// <summary>
+        /// Parameter name suggests a zipped payload, but the type is the plain version info
+        /// contract.
+        /// </summary>
+        void NotifyVersionInfo(LogCollectionVersionInfo zippedVersionInfo);
+        void NotifyBilling(CallHomeBillingUpdate callHomeBillingUpdate);
+        NewVersionAvailableNotification CheckForUpdates(NewVersionAvailableQuery newVersionAvailableQuery);
+        void NotifyZcmCloudBilling(ZcmCallHomeBillingUpdate callHomeBillingUpdate);
+        void NotifyOrganizations(CallHomeIxdavanOrganizationsInfo organizationsInfo);
+    }
+}

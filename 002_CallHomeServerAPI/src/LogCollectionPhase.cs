@@ -1,0 +1,19 @@
+namespace CallHomeServerAPI
+{
+    /// <summary>
+    /// Phases reported during log collection; the several aborted values distinguish which stage
+    /// the user cancelled.
+    /// </summary>
+    public enum LogCollectionPhase
+    {
+        CollectionStarted,
+        UploadStarted,
+        UploadDone,
+        CollectionEnded,
+        LogCollectionFailed,
+        CollectionAbortedByUser,
+        DownloadAbortedByUser,
+        UploadAbortedByUser,
+        ProcessAbortedByUser
+    }
+}

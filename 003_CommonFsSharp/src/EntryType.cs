@@ -1,0 +1,8 @@
+namespace CommonFsSharp
+{
+    public enum EntryType
+    {
+        Directory = 0,
+        File = 1,
+    }
+}

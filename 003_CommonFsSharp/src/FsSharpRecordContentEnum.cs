@@ -1,0 +1,9 @@
+namespace CommonFsSharp
+{
+    public enum FsSharpRecordContentEnum
+    {
+        Disable,
+        OnError,
+        Always,
+    }
+}

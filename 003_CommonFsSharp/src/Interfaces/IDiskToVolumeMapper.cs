@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace CommonFsSharp.Interfaces
+{
+    public interface IDiskToVolumeMapper
+    {
+        List<IVolume> GetDisksVolumes(IEnumerable<IDiskContentProvider> disksStream);
+    }
+}

@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace CommonFsSharp.Interfaces
+{
+    public interface IPhysicalDiskToLogicalVolume
+    {
+        List<IVolume> GetLogicalVolumes(IEnumerable<IDiskContentProvider> listOfDiskStream);
+    }
+}

@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace CommonFsSharp.Interfaces
+{
+    public interface IVolumeFsDetector
+    {
+        List<IFileSystem> DetectFsPerVolumes(List<IVolume> fsVolumes);
+    }
+}

@@ -1,0 +1,7 @@
+namespace CommonFsSharp.Recorder
+{
+    public interface ISnifferRecorder
+    {
+        void DumpContent();
+    }
+}

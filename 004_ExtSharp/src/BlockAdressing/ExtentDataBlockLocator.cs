@@ -1,0 +1,10 @@
+namespace ExtSharp.BlockAdressing
+{
+    class ExtentDataBlockLocator : ExtentNodeDataBlockLocator
+    {
+        public ExtentDataBlockLocator(ExtInode extInode, byte[] dataArr) :
+            base(extInode, dataArr)
+        {
+        }
+    }
+}

@@ -1,0 +1,48 @@
+using System;
+using System.Management;
+using System.Runtime.Serialization;
+
+namespace ScvmmBasics.Scvmm.Microsoft.Hosting.Management.WmiManagement
+{
+   [Serializable]
+   public sealed class ManagementScope : System.Management.ManagementScope, ISerializable
+   {
+      ConnectionOptions m_options;
+
+      void ISerializable.GetObjectData( SerializationInfo info, StreamingContext context )
+      {
+         info.AddValue( "ConnectionOptions", m_options, typeof( ConnectionOptions ) );
+      }
+
+      public ManagementScope()
+      {
+      }
+
+      public ManagementScope( ManagementPath path )
+          : base( path )
+      {
+      }
+
+      public ManagementScope( string path )
+          : base( path )
+      {
+      }
+
+      public ManagementScope( ManagementPath path, ConnectionOptions options )
+          : base( path, options )
+      {
+         m_options = options;
+      }
+
+      public ManagementScope( SerializationInfo info, StreamingContext context )
+      {
+         m_options = (ConnectionOptions)info.GetValue( "ConnectionOptions", typeof( ConnectionOptions ) );
+      }
+
+      public ManagementScope( string path, ConnectionOptions options )
+          : base( path, options )
+      {
+         m_options = options;
+      }
+   }
+}

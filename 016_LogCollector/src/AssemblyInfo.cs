@@ -1,0 +1,4 @@
+using System.Runtime.CompilerServices;
+
+[assembly:InternalsVisibleTo("Appliance.Logcollection.Tests")]
+[assembly:InternalsVisibleTo("DynamicProxyGenAssembly2")]

@@ -1,0 +1,13 @@
+using System.Runtime.Serialization;
+using PbmApi;
+
+namespace PbmApi {
+    /// <summary>
+    /// Session event with no data of its own.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class AlreadyAuthenticatedSessionEvent : SessionEvent {
+    }
+}

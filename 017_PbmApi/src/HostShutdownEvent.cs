@@ -1,0 +1,30 @@
+using System;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using System.Xml.Serialization;
+using PbmApi.Helpers;
+
+namespace PbmApi
+{
+    /// <summary>
+    /// Host shutdown event with a free-text reason.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    [DataContract]
+    public class HostShutdownEvent : HostEvent  {
+        
+        private string reasonField;
+        
+        [DataMember]
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public string reason {
+            get {
+                return this.reasonField;
+            }
+            set {
+                this.reasonField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System;
+using System.Runtime.ConstrainedExecution;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+
+namespace PbmApi
+{
+	/// <summary>
+	/// Lists the vendor namespaces available for a single resource type.
+	/// </summary>
+	[Serializable]
+	[DataContract]
+	[XmlType(Namespace = "urn:pbm")]
+	public class PbmCapabilityVendorResourceTypeInfo : DynamicData
+	{
+		[DataMember]
+		[XmlElement]
+		public string resourceType { get; set; }
+
+		[DataMember]
+		[XmlElement]
+		public PbmCapabilityVendorNamespaceInfo[] vendorNamespaceInfo { get; set; }
+
+		public PbmCapabilityVendorResourceTypeInfo()
+		{
+		}
+	}
+}

@@ -1,0 +1,28 @@
+using System;
+using System.Runtime.ConstrainedExecution;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+
+namespace PbmApi
+{
+	/// <summary>
+	/// Expected and current value of one violated capability.
+	/// </summary>
+	[Serializable]
+	[DataContract]
+	[XmlType(Namespace = "urn:pbm")]
+	public class PbmCompliancePolicyStatus : DynamicData
+	{
+		[DataMember]
+		[XmlElement]
+		public PbmCapabilityInstance expectedValue { get; set; }
+
+		[DataMember]
+		[XmlElement]
+		public PbmCapabilityInstance currentValue { get; set; }
+
+		public PbmCompliancePolicyStatus()
+		{
+		}
+	}
+}

@@ -1,0 +1,33 @@
+using System;
+using System.Xml.Serialization;
+using System.Runtime.Serialization;
+
+namespace Vim25Api
+{
+    [System.SerializableAttribute()]
+    [DataContract()]
+    [XmlType(Namespace="urn:vim25")]
+    public class CreateDescriptorRequestType {
+        
+        [XmlElement()]
+        [DataMemberAttribute()]
+        public ManagedObjectReference _this {
+            get;
+            set;
+        }
+        
+        [XmlElement()]
+        [DataMemberAttribute()]
+        public ManagedObjectReference obj {
+            get;
+            set;
+        }
+        
+        [XmlElement()]
+        [DataMemberAttribute()]
+        public OvfCreateDescriptorParams cdp {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,40 @@
+using System;
+using System.Xml.Serialization;
+using System.Runtime.Serialization;
+
+namespace Vim25Api
+{
+    [System.SerializableAttribute()]
+    [DataContract()]
+    [XmlType(Namespace="urn:vim25")]
+    public class CreateDirectoryRequestType {
+        
+        [XmlElement()]
+        [DataMemberAttribute()]
+        public ManagedObjectReference _this {
+            get;
+            set;
+        }
+        
+        [XmlElement()]
+        [DataMemberAttribute()]
+        public ManagedObjectReference datastore {
+            get;
+            set;
+        }
+        
+        [XmlElement()]
+        [DataMemberAttribute()]
+        public string displayName {
+            get;
+            set;
+        }
+        
+        [XmlElement()]
+        [DataMemberAttribute()]
+        public string policy {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using System;
+using System.Xml.Serialization;
+using System.Runtime.Serialization;
+
+namespace Vim25Api
+{
+    [System.SerializableAttribute()]
+    [DataContract()]
+    [XmlType(Namespace="urn:vim25")]
+    public class CreateFolderRequestType {
+        
+        [XmlElement()]
+        [DataMemberAttribute()]
+        public ManagedObjectReference _this {
+            get;
+            set;
+        }
+        
+        [XmlElement()]
+        [DataMemberAttribute()]
+        public string name {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using System;
+using System.Xml.Serialization;
+using System.Runtime.Serialization;
+
+namespace Vim25Api
+{
+    [System.SerializableAttribute()]
+    [DataContract()]
+    [XmlType(Namespace="urn:vim25")]
+    public class CreateIpPoolRequestType {
+        
+        [XmlElement()]
+        [DataMemberAttribute()]
+        public ManagedObjectReference _this {
+            get;
+            set;
+        }
+        
+        [XmlElement()]
+        [DataMemberAttribute()]
+        public ManagedObjectReference dc {
+            get;
+            set;
+        }
+        
+        [XmlElement()]
+        [DataMemberAttribute()]
+        public IpPool pool {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+
+namespace Vim25Api
+{
+    /// <summary>
+    /// Request body for the DestroyNetwork operation; its only member is the network reference.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public class DestroyNetworkRequestType
+    {
+    
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public ManagedObjectReference _this { get; set; }
+    }
+}

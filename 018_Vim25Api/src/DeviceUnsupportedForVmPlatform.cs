@@ -1,0 +1,14 @@
+using System.Runtime.Serialization;
+
+namespace Vim25Api
+{
+    /// <summary>
+    /// Device-spec fault with no extra members; the type name carries the meaning.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public class DeviceUnsupportedForVmPlatform : InvalidDeviceSpec
+    {
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+
+namespace Vim25Api
+{
+    /// <summary>
+    /// Subclass with no fields of its own.
+    /// </summary>
+    [Serializable]
+    [DataContract]
+    [XmlType(Namespace = "urn:vim25")]
+    public class EVCAdmissionFailedVmActive
+       : EVCAdmissionFailed
+    {
+    }
+}

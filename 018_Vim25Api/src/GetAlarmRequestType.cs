@@ -1,0 +1,50 @@
+namespace Vim25Api
+{
+    /// <summary>Request type for <c>GetAlarm</c>.</summary>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class GetAlarmRequestType : object
+    {
+        
+        /// <summary>
+        /// The managed object the call is sent to. It is written first.
+        /// </summary>
+        private ManagedObjectReference _thisField;
+        
+        /// <summary>
+        /// Entity reference, written second. Null leaves the element out.
+        /// </summary>
+        private ManagedObjectReference entityField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public ManagedObjectReference _this
+        {
+            get
+            {
+                return this._thisField;
+            }
+            set
+            {
+                this._thisField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public ManagedObjectReference entity
+        {
+            get
+            {
+                return this.entityField;
+            }
+            set
+            {
+                this.entityField = value;
+            }
+        }
+    }
+}

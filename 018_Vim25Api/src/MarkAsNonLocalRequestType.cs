@@ -1,0 +1,20 @@
+using System;
+using System.Xml.Serialization;
+namespace Vim25Api
+{
+    /// <summary>
+    /// Request body that marks the SCSI disk with the given UUID as non-local.
+    /// </summary>
+    [System.Serializable]
+    [System.Runtime.Serialization.DataContract]
+    [System.Xml.Serialization.XmlType(Namespace = "urn:vim25")]
+    public class MarkAsNonLocalRequestType
+    {
+        [System.Runtime.Serialization.DataMember]
+        [System.Xml.Serialization.XmlElement]
+        public ManagedObjectReference _this { get; set; }
+        [System.Runtime.Serialization.DataMember]
+        [System.Xml.Serialization.XmlElement]
+        public System.String scsiDiskUuid { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Xml.Serialization;
+namespace Vim25Api
+{
+    /// <summary>
+    /// Migration event with no extra fields.
+    /// </summary>
+    [System.Serializable]
+    [System.Runtime.Serialization.DataContract]
+    [System.Xml.Serialization.XmlType(Namespace = "urn:vim25")]
+    public class MigrationErrorEvent : MigrationEvent
+    {
+    }
+}

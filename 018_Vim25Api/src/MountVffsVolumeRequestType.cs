@@ -1,0 +1,23 @@
+using System.Runtime.Serialization;
+using System;
+using System.Xml.Serialization;
+using Vim25Api;
+
+namespace Vim25Api
+{
+    /// <summary>
+    /// Request body: target object and a single vffsUuid string.
+    /// </summary>
+    [Serializable]
+    [DataContract]
+    [XmlType(Namespace = "urn:vim25", TypeName = "MountVffsVolumeRequestType")]
+    public class MountVffsVolumeRequestType
+    {
+        [DataMember]
+        [XmlElement]
+        public ManagedObjectReference _this { get; set; }
+        [DataMember]
+        [XmlElement]
+        public string vffsUuid { get; set; }
+    }
+}

@@ -1,0 +1,36 @@
+namespace Vim25Api
+{
+    using System.Xml.Serialization;
+    using System;
+    using System.Runtime.Serialization;
+    
+    
+    /// <summary>
+    /// Request body that identifies a storage object by id and datastore, plus one of its
+    /// snapshots.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public class RetrieveSnapshotDetailsRequestType {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public Vim25Api.ManagedObjectReference _this { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public Vim25Api.ID id { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public Vim25Api.ManagedObjectReference datastore { get; set; }
+        
+        /// <summary>
+        /// Each ID-typed member is written as its own separate element.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public Vim25Api.ID snapshotId { get; set; }
+    }
+}

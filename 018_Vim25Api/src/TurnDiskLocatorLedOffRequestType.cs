@@ -1,0 +1,27 @@
+using System.Xml;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+using System.Runtime.CompilerServices;
+
+namespace Vim25Api
+{
+    /// <summary>
+    /// Request body for turning disk locator LEDs off; the array allows several disks in one call.
+    /// </summary>
+    [System.Serializable()]
+    [DataContract]
+    [XmlType(Namespace = "urn:vim25")]
+    public class TurnDiskLocatorLedOffRequestType
+    {
+        [DataMember]
+        [XmlElement]
+        public ManagedObjectReference _this { get; set; }
+
+        /// <summary>
+        /// Each entry names one disk; an empty or null array sends no disk elements.
+        /// </summary>
+        [DataMember]
+        [XmlElement]
+        public string[] scsiDiskUuids { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Ixdavan.Zalrolin.Reflection.Interfaces.Platform
+{
+    public enum PlatformEntityState
+    {
+        Collected,
+        CopiedFromLast,
+        Empty
+    }
+}

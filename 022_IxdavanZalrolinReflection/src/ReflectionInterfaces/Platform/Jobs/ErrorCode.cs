@@ -1,0 +1,70 @@
+namespace Ixdavan.Zalrolin.Reflection.ReflectionInterfaces.Platform.Jobs
+{
+    /// <summary>
+    /// OK is 0, so a result left at its default value reads as OK. The members up to
+    /// FailCalculateChildren take the implicit values 1 to 4.
+    /// </summary>
+    public enum ErrorCode
+    {
+        OK,
+        UncaughtException,
+        HypervisorProxyIsNull,
+        NullProductFault,
+        FailCalculateChildren,
+
+
+        /// <summary>
+        /// From here values are set by hand and several are shared between names. A number
+        /// converted back to ErrorCode may therefore print a different name.
+        /// </summary>
+        UnExpectedJobFault = 10,
+        EntityAlreadyExists = 30,
+        MorTypeNotSupported = 70,
+        InvalidMergeOnSelfReflection = 80,
+
+
+        RecordInDataContextNotFound = 90,
+        FetchDataFailed = 91,
+        FailUpdateContext = 92,
+        FailConvertToEntityFromReflectionObj = 80,
+
+        FailAddEntity = 100,
+        FailRemoveEntity = 101,
+
+        BuildTreeFailed = 200,
+
+        EnumerateFault = 300,
+        /// <summary>
+        /// MissingHostRecord has the same value as EnumerateFault, 300.
+        /// </summary>
+        MissingHostRecord = 300,
+        BadHostRecordType = 301,
+        MissingHostConfig = 302,
+        UnsupportedHostVersion = 303,
+
+        MissingVm = 309,
+        MissingVmConfig = 310,
+
+        AssociatedEntitiesFailed = 400,
+        AssociatedOperationFail = 401,
+        FailBuildTree = 402,
+        FailBuildTreeWithNullRoot = 403,
+        FailBuildTreeWithBadConvert = 404,
+
+        ResourcePoolRecordMissing = 500,
+        /// <summary>
+        /// EntityCollectFail has the same value as ResourcePoolRecordMissing, 500.
+        /// </summary>
+        EntityCollectFail = 500,
+        EntityCollectNull = 501,
+        EntityCollectUnkownFault = 502,
+
+        UnkownDatastoreParentType = 800,
+        UnkownParentType = 900,
+        /// <summary>
+        /// This value sits between the 500 and 800 groups even though it is listed last.
+        /// </summary>
+        UnkownMorType = 600
+
+    }
+}

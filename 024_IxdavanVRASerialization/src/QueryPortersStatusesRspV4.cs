@@ -1,0 +1,36 @@
+using System;using System.Collections.Generic;using System.IO;using System.Text;
+namespace Ixdavan.VRA.Serialization{public class QueryPortersStatusesRspV4_SR: Serialization.BaseSerializable{public Serialization.ReturnCode_SR ReturnCode {get;protected set;}
+/// <summary>
+/// Null and empty differ on the wire: a flag of 0 writes no braces, while 1 with no entries writes
+/// "{}".
+/// </summary>
+public Dictionary<System.UInt64,Serialization.PorterStatusV4_SR> Statuses {get;protected set;}
+public QueryPortersStatusesRspV4_SR(){ReturnCode=Serialization.ReturnCode_SR.RC__SUCCESS;Statuses=null;}
+public QueryPortersStatusesRspV4_SR(Serialization.ReturnCode_SR returnCode,Dictionary<System.UInt64,Serialization.PorterStatusV4_SR> statuses){ReturnCode=returnCode;Statuses=statuses;}
+/// <summary>
+/// Layout: &lt;, &lt;hex code&gt;, &lt;presence 0/1&gt;, optional "{" followed by &lt;hex key&gt;
+/// and value pairs, then "}", then &gt;.
+/// </summary>
+public override void Serialize(StreamWriter s){s.Write("<");s.Write(String.Format(@"<{0:X}>",(int)ReturnCode));int _containerPresent=Statuses==null?0:1;s.Write(String.Format(@"<{0:X}>",_containerPresent));if (_containerPresent!=0){s.Write("{");foreach (var _item in Statuses){s.Write(String.Format(@"<{0:X}>",_item.Key));_item.Value.Serialize(s);}s.Write("}");}s.Write(">");}
+/// <summary>
+/// A leading containerEndChar returns false so enclosing containers can detect their end. Duplicate
+/// keys overwrite rather than fail.
+/// </summary>
+public Boolean Deserialize(StreamReader s,char containerEndChar){char[] _buf=new char[2];s.Read(_buf,0,1);if (_buf[0]==containerEndChar){return false;}if (_buf[0]!='<'){throw new FormatException("class serialization does not start with '<'");}Serialization.ReturnCode_SR _var0=Serialization.ReturnCode_SR.RC__SUCCESS;DeserializeEnum<Serialization.ReturnCode_SR>(s,(char)'*',out _var0);ReturnCode=_var0;int _containerPresent;DeserializeInt(s,(char)'*',out _containerPresent);if (_containerPresent!=0){Statuses=new Dictionary<System.UInt64,Serialization.PorterStatusV4_SR>();if (Statuses.Count>0){throw new FormatException("Statuses is not empty");}s.Read(_buf,0,1);if (_buf[0]!='{'){throw new FormatException("Dictionary serialization does not start with '}'");}while (true){System.UInt64 _dictKey=0;if (!DeserializeUlong(s,(char)'}',out _dictKey)){break;}Serialization.PorterStatusV4_SR _dictValue=new Serialization.PorterStatusV4_SR();if (!_dictValue.Deserialize(s,'}')){throw new Exception("Unexpected dictionary value format");}Statuses[_dictKey]=_dictValue;}}s.Read(_buf,0,1);if (_buf[0]!='>'){throw new FormatException("class serialization does not end with '>'");}return true;}
+public override void Deserialize(StreamReader s){if (! Deserialize(s,'*')){throw new FormatException("main class deserialization failed");}}
+/// <summary>
+/// The order is return code, null first, count, then ascending key and value pairs. Copying into
+/// sorted dictionaries ignores insertion order.
+/// </summary>
+public override Int32 CompareTo(Object o){Int32 _cmp;QueryPortersStatusesRspV4_SR _cmpTo;_cmpTo=(QueryPortersStatusesRspV4_SR)o;_cmp=ReturnCode.CompareTo(_cmpTo.ReturnCode);if (_cmp!=0){return _cmp;}var _isNullObj=Statuses==null;var _isNullToObj=_cmpTo.Statuses==null;_cmp=_isNullObj.CompareTo(_isNullToObj);if (_cmp!=0){return _cmp;}if(_isNullObj){return 0;}if (Statuses.Count!=_cmpTo.Statuses.Count){return Statuses.Count-_cmpTo.Statuses.Count;}SortedDictionary<System.UInt64,Serialization.PorterStatusV4_SR> sortedSelf=new SortedDictionary<System.UInt64,Serialization.PorterStatusV4_SR>(Statuses);SortedDictionary<System.UInt64,Serialization.PorterStatusV4_SR> sortedOther=new SortedDictionary<System.UInt64,Serialization.PorterStatusV4_SR>(_cmpTo.Statuses);var self=sortedSelf.GetEnumerator();var other=sortedOther.GetEnumerator();while (self.MoveNext() && other.MoveNext()){var obj=self.Current;var objTo=other.Current;_cmp=obj.Key.CompareTo(objTo.Key);if (_cmp!=0){return _cmp;}_cmp=obj.Value.CompareTo(objTo.Value);if (_cmp!=0){return _cmp;}}return 0;}
+public override bool Equals(Object obj){if (obj==null || this.GetType()!=obj.GetType()){return false;}return this.CompareTo(obj)==0;}
+/// <summary>
+/// The dictionary hash is by reference, so Equal instances can have different hash codes.
+/// </summary>
+public override int GetHashCode(){return 0+ReturnCode.GetHashCode()+(Statuses?.GetHashCode()??0);}
+public override string ToString(){var b=new StringBuilder();b.Append("<");b.Append("ReturnCode=");b.Append(ReturnCode.ToString());b.Append(" ");b.Append("Statuses=");if (Statuses==null){b.Append("NA");}else{b.Append("{");foreach (var _item in Statuses){b.Append(_item.Key.ToString()+"=>");b.Append(_item.Value?.ToString()+" ");}b.Append("}");}b.Append(" ");b.Append(">");return b.ToString();}
+/// <summary>
+/// The random return code may not be a defined enum value. Colliding keys reduce the entry count.
+/// </summary>
+public override void SetRandom(Random rand){{ReturnCode=(Serialization.ReturnCode_SR)rand.Next(0, 100);}if (rand.Next(0, Int32.MaxValue)%2!=0){{Statuses=new System.Collections.Generic.Dictionary<System.UInt64,Serialization.PorterStatusV4_SR>();int numItems=rand.Next(0, 1000);for (int i=0; i<numItems; ++i){System.UInt64 _randKey=0;_randKey=NextUInt64(rand);Serialization.PorterStatusV4_SR _randValue=new Serialization.PorterStatusV4_SR();_randValue.SetRandom(rand);Statuses[_randKey]=_randValue;}}}else {Statuses=null;}}
+}}

@@ -1,0 +1,10 @@
+using PbmApi;
+
+namespace VCenterConnectionLayer
+{
+    public class PbmProfileWitHDataStoreInfo
+    {
+        public PbmPlacementHub[] RelatedDataStore{ get; set; }
+        public string Name { get; set; }
+    }
+}

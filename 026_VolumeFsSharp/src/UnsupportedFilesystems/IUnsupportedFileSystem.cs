@@ -1,0 +1,7 @@
+namespace VolumeFsSharp.UnsupportedFilesystems
+{
+    public interface IUnsupportedFileSystem
+    {
+        string ErrorText { get; }
+    }
+}
