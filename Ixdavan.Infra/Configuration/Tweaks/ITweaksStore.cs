@@ -1,0 +1,7 @@
+namespace Ixdavan.Infra.Configuration.Tweaks
+{
+    public interface ITweaksStore
+    {
+        TweakRef<T> RegisterTweak<T>(string key, T defaultValue, string description);
+    }
+}
