@@ -1,0 +1,6 @@
+namespace Ixdavan.Common
+{
+    public interface IIdentifier
+    {
+    }
+}
