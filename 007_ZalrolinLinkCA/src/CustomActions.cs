@@ -69,7 +69,7 @@ namespace ZalrolinLinkCA
         {
             string desktop = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
             // Fixed file name so removal can locate the same file without any stored state.
-            return $@"{desktop}\Ixdavan Virtual Replication.url";
+            return Path.Combine(desktop, "Ixdavan Virtual Replication.url");
         }
 
         [CustomAction]

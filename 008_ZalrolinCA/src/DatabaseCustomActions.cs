@@ -21,6 +21,7 @@ using Ixdavan.Storage.Configuration.Factory;
 using Ixdavan.Storage.NHibernate.Fluent.SensitiveData;
 using ActionResult = Microsoft.Deployment.WindowsInstaller.ActionResult;
 using Session = Microsoft.Deployment.WindowsInstaller.Session;
+using CustomActionAttribute = Microsoft.Deployment.WindowsInstaller.CustomActionAttribute;
 using IStorageProperties = Ixdavan.Infra.Storage.Configuration.IStorageProperties;
 
 namespace ZalrolinCA

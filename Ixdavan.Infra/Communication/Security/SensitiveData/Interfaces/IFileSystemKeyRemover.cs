@@ -1,0 +1,7 @@
+namespace Ixdavan.Infra.Communication.Security.SensitiveData.Interfaces
+{
+    public interface IFileSystemKeyRemover
+    {
+        void Remove();
+    }
+}

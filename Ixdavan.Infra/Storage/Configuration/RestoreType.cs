@@ -1,0 +1,7 @@
+namespace Ixdavan.Infra.Storage.Configuration
+{
+    public enum RestoreType
+    {
+        WithReset,
+    }
+}

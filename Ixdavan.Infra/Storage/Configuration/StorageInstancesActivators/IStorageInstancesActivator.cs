@@ -1,0 +1,6 @@
+namespace Ixdavan.Infra.Storage.Configuration.StorageInstancesActivators
+{
+    public interface IStorageInstancesActivator
+    {
+    }
+}

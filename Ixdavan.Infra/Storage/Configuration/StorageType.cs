@@ -1,0 +1,9 @@
+namespace Ixdavan.Infra.Storage.Configuration
+{
+    public enum StorageType
+    {
+        SqlServer,
+        SqlLocalDb,
+        SqlCe,
+    }
+}

@@ -1,0 +1,7 @@
+namespace Ixdavan.Infra.Win32.FailoverCluster
+{
+    public interface IFailoverClusterRepository
+    {
+        void EnableClusterMode(FailoverClusterDetails clusterDetails);
+    }
+}
