@@ -51,7 +51,7 @@ namespace Ixdavan.CustomAction.Infra
             session.Message(InstallMessage.ActionStart, new Record(actionName, message, "[1]"));
         }
 
-        public static void SendMessage(this Session session, string message, string actionName = null)
+        public static void SendMessage(this Session session, string message, [CallerMemberName] string actionName = "")
         {
             Write(session, $"{actionName} - {message}");
             session.Message(InstallMessage.ActionData, new Record(message));

@@ -79,7 +79,7 @@ namespace SqlServerStandIn
 
         public string GetAvailabilityGroup()
         {
-            return DatabaseFile.Get(DataFile(), "AvailabilityGroup");
+            return DatabaseExists() ? DatabaseFile.Get(DataFile(), "AvailabilityGroup") : null;
         }
 
         public void DeleteInstance()
