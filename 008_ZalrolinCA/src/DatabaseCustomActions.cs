@@ -710,6 +710,8 @@ namespace ZalrolinCA
 
             try
             {
+                Ixdavan.Infra.IO.FileSystem.IxdavanEnvironment.InstallDirectory = session.GetStrValue(InstallDir);
+
                 // In cluster mode, and for an availability-group database, only the file system
                 // key is removed and the database is kept. Every Success path removes that key.
                 if (IsClusterMode(session))

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using Ixdavan.Infra.IO.FileSystem;
 using Ixdavan.Infra.Storage.Configuration;
 using Ixdavan.Infra.Storage.Configuration.Providers.SqlServer;
 using Microsoft.Deployment.WindowsInstaller;
@@ -123,7 +124,7 @@ namespace Ixdavan.Zalrolin.Installer.CustomActions.Tests
         }
 
         [Fact]
-        public void CreateDatabase_InClusterModeWithAnExistingDatabase_JoinsTheClusterAndSavesThatDatabase()
+        public void CreateAndRemoveDatabase_InClusterMode_JoinTheClusterAndKeepTheSharedDatabase()
         {
             var cluster = Directory.CreateDirectory(Path.Combine(Installer.Root, "standin", "FailoverCluster", "zcluster")).FullName;
             var session = SqlServerSession(m_installDir, "IsClusterMode=1", "ClusterName=zcluster", "ClusterIP=127.0.0.2", "ZalrolinRoleName=zrole",
@@ -136,6 +137,11 @@ namespace Ixdavan.Zalrolin.Installer.CustomActions.Tests
             Assert.Equal("existing_db", properties.Database);
             Assert.False(properties.Provider.Exists());
             Assert.True(File.Exists(Path.Combine(m_installDir, "FileSystemKey.dat")));
+
+            IxdavanEnvironment.InstallDirectory = Installer.Root;
+            Assert.Equal(ActionResult.Success, DatabaseCustomActions.ZalrolinRemoveDatabase(SqlServerSession(m_installDir, "IsClusterMode=1")));
+            Assert.False(File.Exists(Path.Combine(m_installDir, "FileSystemKey.dat")));
+            Assert.True(PersistentStorageProperties.Exists(m_installDir));
         }
     }
 }
