@@ -11,6 +11,14 @@ namespace Ixdavan.Infra.Extensions
             return items == null ? "null" : "[" + string.Join(separator, items.Cast<object>()) + "]";
         }
 
+        /// <summary>
+        /// Does not depend on the order of the items, so lists equal in any order hash alike.
+        /// </summary>
+        public static int EnumerableGetHashCode<T>(this IEnumerable<T> items)
+        {
+            return EqualityUtil.GetHashCodeByItems(items);
+        }
+
         public static string DictionaryAsString<TKey, TValue>(this IDictionary<TKey, TValue> dictionary)
         {
             return dictionary == null ? "null" : "{" + string.Join(", ", dictionary.Select(pair => pair.Key + "=" + pair.Value)) + "}";

@@ -173,8 +173,8 @@ namespace ZcmCommon.SystemState
 			{
 				// Every member takes part, including StartTime and IsDismissed, so the same alert
 				// re-reported with a new start time or a changed dismissed state is a different
-				// value. Members that may be null go through SafeEquals; the PG list is compared
-				// with EqualLists.
+				// value. Members that may be null go through SafeEquals; the PG and org lists are
+				// compared with EqualLists.
 				fAreEquals = AlertLevel.Equals( other.AlertLevel )
 					&& AlertType.Equals( other.AlertType )
 					&& EqualityUtil.SafeEquals( PrimaryAffectedEntity, other.PrimaryAffectedEntity )
@@ -189,7 +189,7 @@ namespace ZcmCommon.SystemState
 					&& EqualityUtil.SafeEquals( HostId, other.HostId )
 					&& IsDismissed.Equals( other.IsDismissed )
 					&& EqualityUtil.SafeEquals( AlertHelpId, other.AlertHelpId )
-					&& AffectedOrg.Equals( other.AffectedOrg );
+					&& EqualityUtil.EqualLists( AffectedOrg, other.AffectedOrg );
 			}
 
 			return fAreEquals;
@@ -222,7 +222,7 @@ namespace ZcmCommon.SystemState
 				HashCodeUtils.SafeGetHashCode(AlertEntity) ^ StartTime.GetHashCode() ^ HashCodeUtils.SafeGetHashCode(AffectedSiteIdentifier) ^
 				AffectedPGs.EnumerableGetHashCode() ^ HashCodeUtils.SafeGetHashCode(Id) ^ EffectFlags.GetHashCode() ^
 				HashCodeUtils.SafeGetHashCode(HostId) ^ IsDismissed.GetHashCode() ^ HashCodeUtils.SafeGetHashCode(AlertHelpId) ^
-				HashCodeUtils.SafeGetHashCode(AffectedOrg);
+				AffectedOrg.EnumerableGetHashCode();
 		}
 	}
 

@@ -7,7 +7,6 @@ using Ixdavan.Zalrolin.Common.VirtualizationManager.VCenter;
 using System;
 using Ixdavan.Zalrolin.Common.Properties;
 using ZcmCommon.VisualObject;
-using Ixdavan.Zalrolin.Common.WebFacade;
 
 namespace ZcmCommon.SystemState.Alerts
 {

@@ -7,7 +7,6 @@ using Ixdavan.Zalrolin.Common.SystemState.Alerts;
 using Ixdavan.Zalrolin.Common.VirtualizationManager.VCenter;
 using Ixdavan.Zalrolin.Common.Properties;
 using ZcmCommon.VisualObject;
-using Ixdavan.Zalrolin.Common.WebFacade;
 using Ixdavan.Zalrolin.Zcm.Interfaces;
 
 namespace ZcmCommon.SystemState.Alerts

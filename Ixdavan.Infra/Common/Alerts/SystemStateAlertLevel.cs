@@ -1,0 +1,9 @@
+namespace Ixdavan.Common.Alerts
+{
+    public enum SystemStateAlertLevel
+    {
+        Low,
+        Medium,
+        High,
+    }
+}

@@ -1,0 +1,9 @@
+using System.Runtime.Serialization;
+
+namespace Ixdavan.Zalrolin.Common.Org.Ixdavan
+{
+    [DataContract]
+    public class TenantInfo
+    {
+    }
+}

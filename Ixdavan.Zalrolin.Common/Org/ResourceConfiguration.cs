@@ -1,0 +1,7 @@
+namespace Ixdavan.Zalrolin.Common.Org
+{
+    public static class ResourceConfiguration
+    {
+        public const string UnconfiguredMaskedName = null;
+    }
+}

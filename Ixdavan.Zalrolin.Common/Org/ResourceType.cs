@@ -1,0 +1,12 @@
+namespace Ixdavan.Zalrolin.Common.Org
+{
+    public enum ResourceType
+    {
+        DATASTORE,
+        RESOURCE_POOL,
+        NETWORK,
+        VCD,
+        VCD_VIRTUAL_DATACENTER,
+        BACKUP_TARGET,
+    }
+}

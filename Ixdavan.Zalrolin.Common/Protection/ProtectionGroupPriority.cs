@@ -1,0 +1,9 @@
+namespace Ixdavan.Zalrolin.Common.Protection
+{
+    public enum ProtectionGroupPriority
+    {
+        Low,
+        Medium,
+        High,
+    }
+}

@@ -1,0 +1,7 @@
+namespace Ixdavan.Zalrolin.Common.SystemState.Alerts
+{
+    public enum AlertEntity
+    {
+        SiteGeneral,
+    }
+}

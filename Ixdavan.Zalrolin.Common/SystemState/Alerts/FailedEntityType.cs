@@ -1,0 +1,8 @@
+namespace Ixdavan.Zalrolin.Common.SystemState.Alerts
+{
+    public enum FailedEntityType
+    {
+        DisconnectedZalrolin,
+        InvalidLicense,
+    }
+}

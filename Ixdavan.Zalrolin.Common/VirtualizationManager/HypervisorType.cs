@@ -1,0 +1,9 @@
+namespace Ixdavan.Zalrolin.Common.VirtualizationManager
+{
+    public enum HypervisorType
+    {
+        VCenter,
+        HyperV,
+        PublicCloud,
+    }
+}

@@ -1,0 +1,9 @@
+namespace Ixdavan.Zalrolin.Common.VirtualizationSettings
+{
+    public enum PublicCloudType
+    {
+        None,
+        Azure,
+        Aws,
+    }
+}

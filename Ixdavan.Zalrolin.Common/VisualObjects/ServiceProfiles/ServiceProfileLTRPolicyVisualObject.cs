@@ -1,0 +1,9 @@
+using System.Runtime.Serialization;
+
+namespace Ixdavan.Zalrolin.Common.VisualObjects.ServiceProfiles
+{
+    [DataContract]
+    public class ServiceProfileLTRPolicyVisualObject
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using System.Runtime.Serialization;
+
+namespace Ixdavan.Zalrolin.Zcm.Interfaces
+{
+    [DataContract]
+    public class CloudConnectorInfoDTO
+    {
+    }
+}

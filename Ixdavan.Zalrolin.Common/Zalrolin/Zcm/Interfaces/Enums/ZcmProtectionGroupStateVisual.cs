@@ -1,0 +1,9 @@
+namespace Ixdavan.Zalrolin.Zcm.Interfaces.Enums
+{
+    public enum ZcmProtectionGroupStateVisual
+    {
+        Protected,
+        Recovery,
+        SelfProtected,
+    }
+}

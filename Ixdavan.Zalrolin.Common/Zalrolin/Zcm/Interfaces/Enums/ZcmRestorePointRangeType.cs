@@ -1,0 +1,10 @@
+namespace Ixdavan.Zalrolin.Zcm.Interfaces.Enums
+{
+    public enum ZcmRestorePointRangeType
+    {
+        FourHours,
+        EightHours,
+        TwelveHours,
+        TwentyFourHours,
+    }
+}

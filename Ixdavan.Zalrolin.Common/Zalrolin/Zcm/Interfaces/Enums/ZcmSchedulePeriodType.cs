@@ -1,0 +1,8 @@
+namespace Ixdavan.Zalrolin.Zcm.Interfaces.Enums
+{
+    public enum ZcmSchedulePeriodType
+    {
+        Daily,
+        Weekly,
+    }
+}

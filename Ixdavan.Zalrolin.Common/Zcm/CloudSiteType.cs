@@ -1,0 +1,8 @@
+namespace Ixdavan.Zalrolin.Common.Zcm
+{
+    public enum CloudSiteType
+    {
+        VCenter,
+        VCD,
+    }
+}
