@@ -1,0 +1,11 @@
+using System.Threading.Tasks;
+
+namespace Ixdavan.Platform.PublicCloud.Interfaces.Azure
+{
+    public interface IAzureComputeProxy
+    {
+        Task RevokeSnapshotAccessUriAsync(string snapshotId);
+
+        Task DeleteSnapshotAsync(string snapshotId);
+    }
+}

@@ -1,0 +1,7 @@
+namespace Ixdavan.Platform.PublicCloud.Interfaces.Azure
+{
+    public interface IAzureStorageProxy
+    {
+        IAzureBlobProxy BlobProxy { get; }
+    }
+}
