@@ -505,7 +505,7 @@ namespace ScvmmBasics.Scvmm.Microsoft.Hosting.Management.WmiManagement
         /// <summary>
         ///     Gets the connection options;such as authentication level,impersonation level,username and password.
         /// </summary>
-        public ConnectionOptions ConnectionOptions => ManagementObject.Scope.Options;
+        public System.Management.ConnectionOptions ConnectionOptions => ManagementObject.Scope.Options;
 
         /// <summary>
         ///     Indicates whether the WMI object is a class.
@@ -525,7 +525,7 @@ namespace ScvmmBasics.Scvmm.Microsoft.Hosting.Management.WmiManagement
         /// <summary>
         ///     Gets a ManagementScope object representing the WMI namespace of the management object.
         /// </summary>
-        public ManagementScope Scope => ManagementObject.Scope;
+        public System.Management.ManagementScope Scope => ManagementObject.Scope;
 
         /// <summary>
         ///     Gets the name of the server side on which the resource represented by WMI object is existed.

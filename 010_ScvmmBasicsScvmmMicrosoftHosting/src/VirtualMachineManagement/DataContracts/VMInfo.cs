@@ -311,11 +311,10 @@ namespace ScvmmBasics.Scvmm.Microsoft.Hosting.VirtualMachineManagement.DataContr
         public bool? UseHardwareAssist { get; set; }
 
         /// <summary>
-        /// Serialization reads this getter and so triggers the lazy disk query. The property has no
-        /// setter.
+        /// Serialization reads this getter and so triggers the lazy disk query.
         /// </summary>
         [DataMember]
-        public List<VirtualDiskDriveInfo> VirtualDiskDrives { get { return m_virtualDiskDrives?.Value; } }
+        public List<VirtualDiskDriveInfo> VirtualDiskDrives { get { return m_virtualDiskDrives?.Value; } private set { m_virtualDiskDrives = new Lazy<List<VirtualDiskDriveInfo>>(() => value); } }
 
         [DataMember]
         public string VMAddition { get; set; }
@@ -517,7 +516,7 @@ namespace ScvmmBasics.Scvmm.Microsoft.Hosting.VirtualMachineManagement.DataContr
         /// the drive list.
         /// </summary>
         [DataMember]
-        public List<VirtualHardDiskInfo> VirtualHardDisks { get { return m_virtualHardDisks?.Value; } }
+        public List<VirtualHardDiskInfo> VirtualHardDisks { get { return m_virtualHardDisks?.Value; } private set { m_virtualHardDisks = new Lazy<List<VirtualHardDiskInfo>>(() => value); } }
 
         [DataMember]
         public bool HasSharedStorage { get; set; }

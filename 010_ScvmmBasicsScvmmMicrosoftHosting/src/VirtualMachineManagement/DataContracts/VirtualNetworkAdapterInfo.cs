@@ -1,0 +1,9 @@
+using System.Runtime.Serialization;
+
+namespace ScvmmBasics.Scvmm.Microsoft.Hosting.VirtualMachineManagement.DataContracts
+{
+    [DataContract]
+    public class VirtualNetworkAdapterInfo
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Ixdavan.Infra.DataStructures
+{
+    public interface ICopyable<out T>
+    {
+        T Copy();
+    }
+}

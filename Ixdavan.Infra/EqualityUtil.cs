@@ -1,0 +1,10 @@
+namespace Ixdavan.Infra
+{
+    public static class EqualityUtil
+    {
+        public static bool SafeEquals<T>(T first, T second)
+        {
+            return first == null ? second == null : first.Equals(second);
+        }
+    }
+}

@@ -1,0 +1,20 @@
+// Stands in for SCVMM's client library (Microsoft.VirtualManager.Utils), which is not served:
+// only the members the data contracts of 010_ScvmmBasicsScvmmMicrosoftHosting read.
+using System;
+using System.Runtime.Serialization;
+
+namespace Microsoft.VirtualManager.Utils
+{
+    [DataContract]
+    public class HostGroupsInfo
+    {
+        [DataMember]
+        public Guid ID { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public string Path { get; set; }
+    }
+}

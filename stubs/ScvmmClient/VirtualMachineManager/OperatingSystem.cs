@@ -1,0 +1,12 @@
+// Stands in for SCVMM's client library (Microsoft.SystemCenter.VirtualMachineManager), which is not served:
+// only the members the data contracts of 010_ScvmmBasicsScvmmMicrosoftHosting read.
+using System;
+
+namespace Microsoft.SystemCenter.VirtualMachineManager
+{
+    public class OperatingSystem
+    {
+        public Guid ID { get; set; }
+        public string Name { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+// Stands in for SCVMM's client library (Microsoft.SystemCenter.VirtualMachineManager), which is not served:
+// only the members the data contracts of 010_ScvmmBasicsScvmmMicrosoftHosting read.
+using System;
+
+namespace Microsoft.SystemCenter.VirtualMachineManager
+{
+    public class VirtualHardDisk
+    {
+        public Guid ID { get; set; }
+        public string Name { get; set; }
+        public string Location { get; set; }
+        public long Size { get; set; }
+        public long MaximumSize { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+// Stands in for SCVMM's client library (Microsoft.SystemCenter.VirtualMachineManager), which is not served:
+// only the members the data contracts of 010_ScvmmBasicsScvmmMicrosoftHosting read.
+using System;
+
+namespace Microsoft.SystemCenter.VirtualMachineManager
+{
+    public class VirtualSCSIAdapter
+    {
+        public Guid ID { get; set; }
+        public string Name { get; set; }
+        public bool Enabled { get; set; }
+        public byte? AdapterID { get; set; }
+        public byte Bus { get; set; }
+        public DateTime AddedTime { get; set; }
+    }
+}
