@@ -1,6 +1,6 @@
 namespace Ixdavan.Infra.DataStructures
 {
-    public interface ICopyable<out T>
+    public interface ICopyable<T>
     {
         T Copy();
     }
