@@ -412,6 +412,14 @@ namespace Ixdavan.VRA.Serialization
         }
 
         #endregion
+        protected const char typeContainerStart = '<';
+        protected const char typeContainerEnd = '>';
+        protected const char deserializeValueEnd = '*';
+        protected const char dictionaryStart = '{';
+        protected const char dictionaryEnd = '}';
+        protected const string naString = "NA";
+        protected const string mappingChar = "=>";
+
         /// <summary>
         /// Buffer size in chars, shared by all callers. Changing it changes how many chars go per
         /// pass, not the output.

@@ -92,13 +92,6 @@ namespace Ixdavan.VRA.Serialization {
         DRV_STUCK_IO_ALERT = 0xBBA, // =DrvStuckIoAlert
     }
 
-    public enum DssDomOperationType_SR {
-        CHANGE_TIER = 0x0,
-        REHYDRATE = 0x1,
-        DELETE_REHYDRATED_COPY = 0x2,
-        LOCK = 0x3,
-    }
-
     /// <summary>
     /// Distinct from ReturnCode_SR: here OUT_OF_SPACE is 0x2, while ReturnCode_SR uses 0x23 for it.
     /// </summary>
@@ -204,6 +197,7 @@ namespace Ixdavan.VRA.Serialization {
     /// No member has value 0, so a default-initialized field of this type holds an unnamed value.
     /// </summary>
     public enum RepItemType_SR {
+        repository_item_type__segment = 0x0,
         WriteOnce = 0x1,
         Rewritable = 0x2,
     }

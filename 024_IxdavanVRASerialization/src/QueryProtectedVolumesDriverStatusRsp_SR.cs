@@ -1,5 +1,3 @@
-using Ixdavan.VRA.EnumsAndStructs;
-using Ixdavan.VRA.Interfaces;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -1,5 +1,3 @@
-using Common;
-using Common.Serialization;
 using System;
 using System.IO;
 using System.Text;

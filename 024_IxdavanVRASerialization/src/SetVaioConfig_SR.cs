@@ -289,12 +289,11 @@ namespace Ixdavan.VRA.Serialization
 
 
 		/// <summary>
-		/// Version can take any non-negative value, including 0 and values above 1, which
-		/// Deserialize would refuse.
+		/// Version is 0 or 1, the versions Deserialize reads.
 		/// </summary>
 		public override void SetRandom(Random rand)
 		{
-			Version = rand.Next(0, Int32.MaxValue);
+			Version = rand.Next(0, 2);
 			V1.SetRandom(rand);
 		}
 		#endregion

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Runtime.CompilerServices;
-using Ixdavan.VRA.Serialization.SRAttributes;
 
 namespace Ixdavan.VRA.Serialization
 {

@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+using Ixdavan.Infrastructure.DependencyInjection.Abstractions.Entities;
+
+namespace Ixdavan.Infrastructure.DependencyInjection.Abstractions
+{
+    public interface IRegistrations : IEnumerable<Registration>
+    {
+    }
+}
