@@ -289,11 +289,11 @@ namespace Ixdavan.VRA.Serialization
 
 
 		/// <summary>
-		/// Version is 0 or 1, the versions Deserialize reads.
+		/// Version is 1, the highest version Deserialize reads; V1 is read only from version 1 on.
 		/// </summary>
 		public override void SetRandom(Random rand)
 		{
-			Version = rand.Next(0, 2);
+			Version = 1;
 			V1.SetRandom(rand);
 		}
 		#endregion
