@@ -86,7 +86,7 @@ namespace zgrep
                 // than the working folder; the backslash is stripped so GetFileList sees only the
                 // remaining path segments.
                 if (pattern.StartsWith("\\")) {
-                    resolvedfiles.AddRange(GetFileList("\\", pattern.Substring(1)));
+                    resolvedfiles.AddRange(GetFileList(Path.GetPathRoot(Directory.GetCurrentDirectory()), pattern.Substring(1)));
                 } else {
                     resolvedfiles.AddRange(GetFileList(".", pattern));
                 }

@@ -57,9 +57,11 @@ namespace zgrep.Tests
         [InlineData("-E|^[fn]o|*.log*", "./a.log:foo bar|./b.log.gz:nothing")]
         [InlineData("-E|-i|^HELLO [GW]|*.log*", "./a.log:Hello World|./b.log.gz:hello gz")]
         [InlineData("-E|[0-9]+$|sub\\*.gz", "zip 42")]
+        [InlineData("deep|ROOT\\sub\\*.gz", "deep hello")]
         public void SearchesPlainAndGzFiles(string args, string expected)
         {
-            var lines = Run(args.Split('|'));
+            string root = "\\" + m_dir.TrimStart('/').Replace('/', '\\');
+            var lines = Run(args.Replace("ROOT", root).Split('|'));
 
             Assert.Equal(expected.Split('|'), lines.OrderBy(l => l, StringComparer.Ordinal).ToArray());
         }
