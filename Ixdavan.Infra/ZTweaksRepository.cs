@@ -9,6 +9,8 @@ namespace Ixdavan.Infra
     {
         public TweakRef<string> LogUpload_UsMirrorAddress { get; }
         public TweakRef<string> LogUpload_EmeaMirrorAddress { get; }
+        public TweakRef<string> LogUpload_ZkeycloakAddress { get; }
+        public TweakRef<string> LogUpload_UploaderAddress { get; }
         public TweakRef<bool> KeepProtectedVms { get; }
         public TweakRef<string> IxdavanTagId { get; }
         public TweakRef<int> ZalrolinMinimalReflectionScanIntervalInSeconds { get; }
@@ -60,6 +62,8 @@ namespace Ixdavan.Infra
         {
             LogUpload_UsMirrorAddress = store.RegisterTweak("t_LogUploadUsMirrorAddress", "ftp://localhost:2121", nameof(LogUpload_UsMirrorAddress));
             LogUpload_EmeaMirrorAddress = store.RegisterTweak("t_LogUploadEmeaMirrorAddress", "ftp://localhost:2121", nameof(LogUpload_EmeaMirrorAddress));
+            LogUpload_ZkeycloakAddress = store.RegisterTweak<string>("t_LogUploadZkeycloakAddress", null, nameof(LogUpload_ZkeycloakAddress));
+            LogUpload_UploaderAddress = store.RegisterTweak<string>("t_LogUploadUploaderAddress", null, nameof(LogUpload_UploaderAddress));
             KeepProtectedVms = store.RegisterTweak("t_KeepProtectedVms", false, nameof(KeepProtectedVms));
             IxdavanTagId = store.RegisterTweak("t_IxdavanTagId", "IxdavanTag", nameof(IxdavanTagId));
             ZalrolinMinimalReflectionScanIntervalInSeconds = store.RegisterTweak("t_ZalrolinMinimalReflectionScanIntervalInSeconds", 10, nameof(ZalrolinMinimalReflectionScanIntervalInSeconds));

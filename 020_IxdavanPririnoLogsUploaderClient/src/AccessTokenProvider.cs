@@ -2,6 +2,7 @@ using System;
 using System.Security.Authentication;
 using System.Threading;
 using System.Threading.Tasks;
+using Ixdavan.Infra;
 using Ixdavan.Pririno.LogsUploader.Client.Repositories;
 using Ixdavan.ZkeycloakSdk.JwtBearer;
 using Ixdavan.ZkeycloakSdk.JwtBearer.Abstractions.Entities;
@@ -32,10 +33,11 @@ namespace Ixdavan.Pririno.LogsUploader.Client
                     if (s_token == null || s_token.ExpireTime.Subtract(DateTime.UtcNow) <= TimeSpan.FromSeconds(30))
                     {
                         // Token realm address, built from the base address.
-                        var url = $"{c_zkeycloakUrl}/realms/uploader";
+                        var zkeycloakUrl = Tweaks.Get<ZTweaksRepository>().LogUpload_ZkeycloakAddress.Value ?? c_zkeycloakUrl;
+                        var url = $"{zkeycloakUrl}/realms/uploader";
                         s_token = await new ZkeycloakTokenRequest()
                             .WithSslProtocols(sslProtocols)
-                            .WithIxdavanRealmToken(c_zkeycloakUrl, url)
+                            .WithIxdavanRealmToken(zkeycloakUrl, url)
                             .WithSignedJwtClient(m_repository)
                             .ReceiveAsync();
                     }

@@ -3,6 +3,7 @@ using System.Net.Http;
 using System.Security.Authentication;
 using System.Threading.Tasks;
 using Flurl.Http;
+using Ixdavan.Infra;
 using Ixdavan.Infrastructure.Utils.Arguments;
 using Ixdavan.Pririno.LogsUploader.Abstractions;
 using Ixdavan.Pririno.LogsUploader.Client.Abstractions;
@@ -151,7 +152,7 @@ namespace Ixdavan.Pririno.LogsUploader.Client
             // this request only.
             var httpClient = new HttpClient(new HttpClientHandler { SslProtocols = m_sslProtocols })
             {
-                BaseAddress = new Uri(c_logsUrl)
+                BaseAddress = new Uri(Tweaks.Get<ZTweaksRepository>().LogUpload_UploaderAddress.Value ?? c_logsUrl)
             };
 
             return new FlurlClient(httpClient).Request()

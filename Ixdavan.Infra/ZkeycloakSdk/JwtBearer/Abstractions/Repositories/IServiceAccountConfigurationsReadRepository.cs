@@ -1,0 +1,10 @@
+using System.Threading.Tasks;
+using Ixdavan.ZkeycloakSdk.JwtBearer.Abstractions.Entities;
+
+namespace Ixdavan.ZkeycloakSdk.JwtBearer.Abstractions.Repositories
+{
+    public interface IServiceAccountConfigurationsReadRepository
+    {
+        Task<ServiceAccountConfiguration> GetAsync(string zkeycloakUrl);
+    }
+}

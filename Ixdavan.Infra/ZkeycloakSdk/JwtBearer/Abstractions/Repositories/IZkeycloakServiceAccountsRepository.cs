@@ -1,0 +1,6 @@
+namespace Ixdavan.ZkeycloakSdk.JwtBearer.Abstractions.Repositories
+{
+    public interface IZkeycloakServiceAccountsRepository : IServiceAccountConfigurationsReadRepository
+    {
+    }
+}
