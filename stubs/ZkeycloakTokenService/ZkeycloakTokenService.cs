@@ -92,7 +92,7 @@ namespace Stubs.ZkeycloakTokenService
                 {
                     body = reader.ReadToEnd();
                 }
-                var error = Refusal(context.Request, HttpUtility.ParseQueryString(body), out var clientId);
+                var error = Refusal(context.Request, HttpUtility.ParseQueryString(body));
                 JObject answer;
                 if (error != null)
                 {
@@ -113,9 +113,9 @@ namespace Stubs.ZkeycloakTokenService
             }
         }
 
-        private string Refusal(HttpListenerRequest request, System.Collections.Specialized.NameValueCollection form, out string clientId)
+        private string Refusal(HttpListenerRequest request, System.Collections.Specialized.NameValueCollection form)
         {
-            clientId = form["client_id"];
+            var clientId = form["client_id"];
             var path = request.Url.AbsolutePath;
             if (request.HttpMethod != "POST" || !path.StartsWith("/auth/realms/") || !path.EndsWith(c_tokenPathEnd))
             {
