@@ -13,5 +13,11 @@ namespace CommonFsSharp
         Sparse = 0x0002, // https://docs.microsoft.com/en-us/windows/desktop/FileIO/sparse-files
         Deduplicated = 0x0004,
         Encrypted = 0x0008, // https://docs.microsoft.com/en-us/windows/desktop/FileIO/file-attribute-constants
+        ExtentTree = 0x0010,
+        ExtentMap = 0x0020,
+
+        Plain = None,
+        CompressedData = Compressed,
+        EncryptedData = Encrypted,
     }
 }

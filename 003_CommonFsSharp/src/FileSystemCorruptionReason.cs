@@ -8,6 +8,10 @@ namespace CommonFsSharp
         UnexpectedValue = 3,
         MismatchedValues = 4,
         InvalidFormat = 5,
-        MetaUuidMismatch = 6
+        MetaUuidMismatch = 6,
+
+        BadMagic = SignatureMismatch,
+        InvalidChecksum = ChecksumMismatch,
+        BadMetaUuid = MetaUuidMismatch
     }
 }

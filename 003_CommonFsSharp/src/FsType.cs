@@ -26,6 +26,15 @@ namespace CommonFsSharp
         EFI,
         LVMUnknown,
 
-        Unknown
+        Unknown,
+
+        EXT2 = Ext2,
+        EXT3 = Ext3,
+        EXT4 = Ext4,
+        Fat = FAT32,
+        Jfs = JFS,
+        Swap = LinuxSwap,
+        ReFs = ReFS,
+        LinuxPartition = LinuxLVM
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using System.Buffers.Text;
 using CommonFsSharp.Interfaces;
 using ExtSharp.Journal;
 using Ixdavan.Infra.Log;

@@ -2,7 +2,6 @@ using CommonFsSharp;
 using CommonFsSharp.Interfaces;
 using CommonFsSharp.Partition;
 using ExtSharp;
-using NtfsSharp;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -12,7 +11,6 @@ using VolumeFsSharp.UnsupportedFilesystems.JFS;
 using VolumeFsSharp.UnsupportedFilesystems.LinuxSwap;
 using VolumeFsSharp.UnsupportedFilesystems.ReFS;
 using VolumeFsSharp.UnsupportedFilesystems.ReiserFs;
-using XfsSharp;
 using Ixdavan.Infra.Extensions;
 using Ixdavan.Infra.Log;
 
@@ -36,10 +34,8 @@ namespace VolumeFsSharp
         /// </summary>
         private static readonly List<IFileSystemVolumeProbe> AllProbes = new List<IFileSystemVolumeProbe>()
         {
-            new NtfsFsPartitionProbe(),
             new ExtFsPartitionProbe(),
             new LinuxSwapFsPartitionProbe(),
-            new XfsFsPartitionProbe(),
             new FatFsPartitionProbe(),
             new JfsFsPartitionProbe(),
             new ReiserFsPartitionProbe(),

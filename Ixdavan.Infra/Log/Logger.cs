@@ -27,6 +27,8 @@ namespace Ixdavan.Infra.Log
         public void Trace(Exception exception, string format, params object[] args) => Write(LogLevel.Trace, exception, Format(format, args));
         public void Trace(FormattableString message, string methodName = null) => Write(LogLevel.Trace, null, Format(message, methodName));
         public void Trace(Exception exception, FormattableString message, string methodName = null) => Write(LogLevel.Trace, exception, Format(message, methodName));
+        public void Trace(LogInterpolatedStringHandler message, string methodName = null) => Write(LogLevel.Trace, null, Format(message.ToString(), methodName));
+        public void Trace(Exception exception, LogInterpolatedStringHandler message, string methodName = null) => Write(LogLevel.Trace, exception, Format(message.ToString(), methodName));
 
         public void Debug(string message) => Write(LogLevel.Debug, null, message);
         public void Debug(string format, params object[] args) => Write(LogLevel.Debug, null, Format(format, args));
@@ -34,6 +36,8 @@ namespace Ixdavan.Infra.Log
         public void Debug(Exception exception, string format, params object[] args) => Write(LogLevel.Debug, exception, Format(format, args));
         public void Debug(FormattableString message, string methodName = null) => Write(LogLevel.Debug, null, Format(message, methodName));
         public void Debug(Exception exception, FormattableString message, string methodName = null) => Write(LogLevel.Debug, exception, Format(message, methodName));
+        public void Debug(LogInterpolatedStringHandler message, string methodName = null) => Write(LogLevel.Debug, null, Format(message.ToString(), methodName));
+        public void Debug(Exception exception, LogInterpolatedStringHandler message, string methodName = null) => Write(LogLevel.Debug, exception, Format(message.ToString(), methodName));
 
         public void Info(string message) => Write(LogLevel.Info, null, message);
         public void Info(string format, params object[] args) => Write(LogLevel.Info, null, Format(format, args));
@@ -41,6 +45,8 @@ namespace Ixdavan.Infra.Log
         public void Info(Exception exception, string format, params object[] args) => Write(LogLevel.Info, exception, Format(format, args));
         public void Info(FormattableString message, string methodName = null) => Write(LogLevel.Info, null, Format(message, methodName));
         public void Info(Exception exception, FormattableString message, string methodName = null) => Write(LogLevel.Info, exception, Format(message, methodName));
+        public void Info(LogInterpolatedStringHandler message, string methodName = null) => Write(LogLevel.Info, null, Format(message.ToString(), methodName));
+        public void Info(Exception exception, LogInterpolatedStringHandler message, string methodName = null) => Write(LogLevel.Info, exception, Format(message.ToString(), methodName));
 
         public void Warn(string message) => Write(LogLevel.Warn, null, message);
         public void Warn(string format, params object[] args) => Write(LogLevel.Warn, null, Format(format, args));
@@ -48,6 +54,8 @@ namespace Ixdavan.Infra.Log
         public void Warn(Exception exception, string format, params object[] args) => Write(LogLevel.Warn, exception, Format(format, args));
         public void Warn(FormattableString message, string methodName = null) => Write(LogLevel.Warn, null, Format(message, methodName));
         public void Warn(Exception exception, FormattableString message, string methodName = null) => Write(LogLevel.Warn, exception, Format(message, methodName));
+        public void Warn(LogInterpolatedStringHandler message, string methodName = null) => Write(LogLevel.Warn, null, Format(message.ToString(), methodName));
+        public void Warn(Exception exception, LogInterpolatedStringHandler message, string methodName = null) => Write(LogLevel.Warn, exception, Format(message.ToString(), methodName));
 
         public void Error(string message) => Write(LogLevel.Error, null, message);
         public void Error(string format, params object[] args) => Write(LogLevel.Error, null, Format(format, args));
@@ -55,6 +63,8 @@ namespace Ixdavan.Infra.Log
         public void Error(Exception exception, string format, params object[] args) => Write(LogLevel.Error, exception, Format(format, args));
         public void Error(FormattableString message, string methodName = null) => Write(LogLevel.Error, null, Format(message, methodName));
         public void Error(Exception exception, FormattableString message, string methodName = null) => Write(LogLevel.Error, exception, Format(message, methodName));
+        public void Error(LogInterpolatedStringHandler message, string methodName = null) => Write(LogLevel.Error, null, Format(message.ToString(), methodName));
+        public void Error(Exception exception, LogInterpolatedStringHandler message, string methodName = null) => Write(LogLevel.Error, exception, Format(message.ToString(), methodName));
 
         protected override void Write(LogLevel level, Exception exception, string message)
         {
@@ -77,7 +87,11 @@ namespace Ixdavan.Infra.Log
 
         private static string Format(FormattableString message, string methodName)
         {
-            var text = message?.ToString();
+            return Format(message?.ToString(), methodName);
+        }
+
+        private static string Format(string text, string methodName)
+        {
             return methodName == null ? text : methodName + ": " + text;
         }
 

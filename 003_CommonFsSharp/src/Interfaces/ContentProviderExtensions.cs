@@ -5,10 +5,10 @@ namespace CommonFsSharp.Interfaces
         /// <summary>
         /// Allocates a buffer of the requested length and throws if fewer bytes come back.
         /// </summary>
-        public static byte[] ReadFully(this IContentProvider content, ulong offsetBytes, uint lengthBytes)
+        public static byte[] ReadFully(this IContentProvider content, ulong offset, uint sizeBytes)
         {
-            var arr = new byte[lengthBytes];
-            ReadFully(content, arr, 0, offsetBytes, lengthBytes);
+            var arr = new byte[sizeBytes];
+            ReadFully(content, arr, 0, offset, sizeBytes);
             return arr;
         }
 

@@ -1,6 +1,5 @@
 using System;
 using Ixdavan.Infra.DataStructures;
-using Ixdavan.Infra.Utils;
 using Ixdavan.VbaComm.DataContract;
 
 namespace CommonFsSharp.Interfaces

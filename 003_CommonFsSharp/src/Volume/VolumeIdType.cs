@@ -1,5 +1,3 @@
-using System.Text.Json;
-
 namespace CommonFsSharp.Volume
 {
     public enum VolumeIdType

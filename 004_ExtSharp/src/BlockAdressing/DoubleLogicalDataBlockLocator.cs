@@ -1,5 +1,4 @@
 using CommonFsSharp;
-using CommonFsSharp.Enums;
 
 
 namespace ExtSharp.BlockAdressing

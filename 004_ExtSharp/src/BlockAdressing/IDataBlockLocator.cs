@@ -1,7 +1,6 @@
 using System;
 
 using CommonFsSharp;
-using CommonFsSharp.Enums;
 
 namespace ExtSharp.BlockAdressing
 {

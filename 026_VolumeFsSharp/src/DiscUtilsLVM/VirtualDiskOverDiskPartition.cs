@@ -24,12 +24,14 @@ namespace VolumeFsSharp.DiscUtilsLVM
             throw new System.NotImplementedException();
         }
 
-        public override VirtualDisk CreateDifferencingDisk(string path)
+        public override VirtualDisk CreateDifferencingDisk(string path, bool useAsync)
         {
             throw new System.NotImplementedException();
         }
 
-        public override Geometry Geometry { get; }
+        public override Geometry? Geometry { get; }
+
+        public override bool CanWrite => false;
 
         public override VirtualDiskClass DiskClass => VirtualDiskClass.FloppyDisk;
 

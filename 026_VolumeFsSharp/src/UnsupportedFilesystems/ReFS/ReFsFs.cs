@@ -1,3 +1,4 @@
+using CommonFsSharp;
 using CommonFsSharp.Interfaces;
 using CommonFsSharp.Partition;
 using CommonFsSharp.Volume;

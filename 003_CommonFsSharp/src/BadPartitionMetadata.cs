@@ -1,0 +1,11 @@
+using System;
+
+namespace CommonFsSharp
+{
+    public class BadPartitionMetadata : Exception
+    {
+        public BadPartitionMetadata(string message) : base(message)
+        {
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace CommonFsSharp
+{
+    public class BootRecordParseException : Exception
+    {
+        public BootRecordParseException(string message) : base(message)
+        {
+        }
+    }
+}

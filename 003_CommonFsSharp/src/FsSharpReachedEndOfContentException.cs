@@ -1,0 +1,11 @@
+using System;
+
+namespace CommonFsSharp
+{
+    public class FsSharpReachedEndOfContentException : Exception
+    {
+        public FsSharpReachedEndOfContentException(string message) : base(message)
+        {
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace VolumeFsSharp
+{
+    public class FailedJournalExecution : Exception
+    {
+        public FailedJournalExecution(string message, Exception innerException) : base(message, innerException)
+        {
+        }
+    }
+}

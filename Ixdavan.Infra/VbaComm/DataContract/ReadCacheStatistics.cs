@@ -1,0 +1,9 @@
+using System.Runtime.Serialization;
+
+namespace Ixdavan.VbaComm.DataContract
+{
+    [DataContract]
+    public class ReadCacheStatistics
+    {
+    }
+}
