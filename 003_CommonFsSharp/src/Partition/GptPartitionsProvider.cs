@@ -70,7 +70,7 @@ namespace CommonFsSharp.Partition
             var signature = BitConverter.ToUInt64(gpt, 0);
             // "EFI PART" packed little-endian, matching how BitConverter reads the first 8 header
             // bytes.
-            const ulong GptSignature = ('E' << 0) | ('F' << 8) | ('I' << 16) | ('P' << 24) | ((ulong)'A' << 32) | ((ulong)'R' << 40) | ((ulong)'T' << 48) | ((ulong)' ' << 56);
+            const ulong GptSignature = ('E' << 0) | ('F' << 8) | ('I' << 16) | (' ' << 24) | ((ulong)'P' << 32) | ((ulong)'A' << 40) | ((ulong)'R' << 48) | ((ulong)'T' << 56);
             if (signature != GptSignature)
             {
                 throw new Exception("signature does not match");

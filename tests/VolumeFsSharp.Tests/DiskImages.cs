@@ -1,0 +1,67 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+
+namespace VolumeFsSharp.Tests
+{
+    /// <summary>
+    /// Disk images made once with e2fsprogs, util-linux and fdisk: ext4 (16 MiB, 1 KiB blocks,
+    /// extents) and ext2 (4 KiB blocks, block map) file systems of the same files, a swap area, and
+    /// MBR, GPT and extended-MBR disks each holding ext4, swap and a blank partition.
+    /// </summary>
+    public sealed class DiskImages : IDisposable
+    {
+        private const string c_script = @"set -e
+mkfs.ext4 -q -F -L data -d content ext4.img 16M
+mkfs.ext2 -q -F -b 4096 -d content ext2.img 16M
+truncate -s 4M swap.img && mkswap swap.img >/dev/null 2>&1
+put() { dd if=$2 of=$1 bs=512 seek=$(sfdisk -d $1 | sed -n ""s/^$1$3 : start= *\([0-9]*\).*/\1/p"") conv=notrunc status=none; }
+truncate -s 40M mbr.img gpt.img ebr.img
+printf 'label: dos\nsize=16M, type=83\nsize=4M, type=82\nsize=1M, type=83\n' | sfdisk -q mbr.img
+printf 'label: gpt\nsize=16M, type=L\nsize=4M, type=S\nsize=1M, type=L\n' | sfdisk -q gpt.img
+printf 'label: dos\ntype=E\nsize=16M, type=83\nsize=4M, type=82\nsize=1M, type=83\n' | sfdisk -q ebr.img
+put mbr.img ext4.img 1; put mbr.img swap.img 2; put gpt.img ext4.img 1; put gpt.img swap.img 2; put ebr.img ext4.img 5; put ebr.img swap.img 6
+cp mbr.img truncated.img && truncate -s 1100000 truncated.img
+cp ext4.img journal.img
+debugfs -R 'bmap /hello.txt 0' journal.img 2>/dev/null > journal.block
+printf 'JOURNALED CONTENT\n' > journal.data && truncate -s 1024 journal.data
+printf 'jo\njw -b %s journal.data\njc\n' $(cat journal.block) | debugfs -w -f - journal.img >/dev/null 2>&1
+";
+
+        public DiskImages()
+        {
+            Directory = Path.Combine(Path.GetTempPath(), "VolumeFsSharp.Tests." + Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(Path.Combine(Directory, "content", "docs", "empty"));
+            BigFile = new byte[300 * 1024];
+            new Random(7).NextBytes(BigFile);
+            File.WriteAllBytes(Path.Combine(Directory, "content", "docs", "big.bin"), BigFile);
+            File.WriteAllText(Path.Combine(Directory, "content", "docs", "readme.md"), "# readme\n");
+            File.WriteAllText(Path.Combine(Directory, "content", "hello.txt"), "hello world\n");
+
+            File.WriteAllText(Path.Combine(Directory, "make-images.sh"), c_script);
+            var bash = new ProcessStartInfo("bash", "make-images.sh") { WorkingDirectory = Directory, UseShellExecute = false, RedirectStandardError = true };
+            bash.EnvironmentVariables["PATH"] = "/usr/sbin:/sbin:" + Environment.GetEnvironmentVariable("PATH");
+            using (var process = Process.Start(bash))
+            {
+                string errors = process.StandardError.ReadToEnd();
+                process.WaitForExit();
+                if (process.ExitCode != 0)
+                {
+                    throw new InvalidOperationException("Making the disk images failed: " + errors);
+                }
+            }
+            JournaledBlock = long.Parse(File.ReadAllText(Path.Combine(Directory, "journal.block")).Trim());
+        }
+
+        public string Directory { get; }
+        public byte[] BigFile { get; }
+        public long JournaledBlock { get; }
+
+        public string this[string image] => Path.Combine(Directory, image);
+
+        public void Dispose()
+        {
+            System.IO.Directory.Delete(Directory, true);
+        }
+    }
+}

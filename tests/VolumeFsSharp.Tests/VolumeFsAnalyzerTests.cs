@@ -1,0 +1,129 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
+using CommonFsSharp;
+using CommonFsSharp.Interfaces;
+using CommonFsSharp.Partition;
+using CommonFsSharp.Volume;
+using ExtSharp;
+using FsSharpUtils.ContentProviders;
+using VolumeFsSharp.UnsupportedFilesystems;
+using Xunit;
+
+namespace VolumeFsSharp.Tests
+{
+    public class VolumeFsAnalyzerTests : IClassFixture<DiskImages>
+    {
+        private readonly DiskImages m_images;
+
+        public VolumeFsAnalyzerTests(DiskImages images)
+        {
+            m_images = images;
+        }
+
+        [Theory]
+        [InlineData("mbr.img", VolumeIdType.Mbr)]
+        [InlineData("gpt.img", VolumeIdType.Gpt)]
+        [InlineData("ebr.img", VolumeIdType.Mbr)]
+        public void FindsEachPartitionAndItsFileSystem(string image, VolumeIdType idType)
+        {
+            using (var disk = new RawFileContentProvider(m_images[image]))
+            {
+                var fileSystems = new VolumeFsAnalyzer().GetFs(new[] { disk });
+
+                Assert.Equal(new[] { FsType.EXT4, FsType.Swap, FsType.LinuxNativeAny }, fileSystems.Select(fs => fs.FileSystemInfo.Type).ToArray());
+                Assert.Equal(new[] { true, false, false }, fileSystems.Select(fs => fs.FileSystemInfo.Supported));
+                Assert.All(fileSystems, fs => Assert.Equal(idType, fs.VolumeIdentifier.Type));
+                Assert.Equal("data", fileSystems[0].FileSystemInfo.VolumeLabel);
+                Assert.Contains(FsType.LinuxNativeAny.ToString(), Assert.IsType<UnsupportedFs>(fileSystems[2]).ErrorText);
+            }
+        }
+
+        [Theory]
+        [InlineData("mbr.img", FsType.EXT4)]
+        [InlineData("ext2.img", FsType.EXT2)]
+        public void ListsDirectoriesAndReadsFiles(string image, FsType type)
+        {
+            using (var disk = new RawFileContentProvider(m_images[image]))
+            {
+                IFileSystem fs = OpenFirstFileSystem(disk, image);
+                Assert.Equal(type, fs.FileSystemInfo.Type);
+
+                IDirectory root = fs.GetRootDir();
+                Assert.Equal(new[] { "docs", "hello.txt", "lost+found" }, root.GetEntries().Select(e => e.Name).OrderBy(n => n));
+                IDirectory docs = root.GetEntries("docs").Single().AsDirectory();
+                Assert.Equal(new[] { "big.bin", "empty", "readme.md" }, docs.GetEntries().Select(e => e.Name).OrderBy(n => n));
+
+                IFile big = docs.GetEntries("big.bin").Single().AsFile();
+                Assert.Equal((ulong)m_images.BigFile.Length, big.SizeInBytes);
+                Assert.Equal(m_images.BigFile, big.GetDataStream().ToArray());
+                Assert.Equal("hello world\n", Encoding.ASCII.GetString(root.GetEntries("hello.txt").Single().AsFile().GetDataStream().ToArray()));
+            }
+        }
+
+        [Fact]
+        public void WalksTheWholeTree()
+        {
+            using (var disk = new RawFileContentProvider(m_images["gpt.img"]))
+            {
+                var entries = new VolumeFsAnalyzer().GetFs(new[] { disk })[0].ToList();
+
+                Assert.All(entries, e => Assert.Null(e.Exception));
+                var sizes = entries.ToDictionary(e => FileSystemIterator.CombineFullPathAsParentFolderPath(e.Value.FullPath, '/'), e => e.Value.SizeBytes);
+                var expected = new Dictionary<string, ulong?>
+                {
+                    { "/", null }, { "/hello.txt", 12 }, { "/lost+found", null }, { "/docs", null },
+                    { "/docs/readme.md", 9 }, { "/docs/empty", null }, { "/docs/big.bin", (ulong)m_images.BigFile.Length },
+                };
+                Assert.Equal(expected.OrderBy(p => p.Key), sizes.OrderBy(p => p.Key));
+            }
+        }
+
+        [Fact]
+        public void ReadsBlocksFromJournalTransactionsNotYetApplied()
+        {
+            using (var disk = new RawFileContentProvider(m_images["journal.img"]))
+            {
+                var onDisk = new byte[12];
+                using (var image = File.OpenRead(m_images["journal.img"]))
+                {
+                    image.Position = m_images.JournaledBlock * 1024;
+                    image.Read(onDisk, 0, onDisk.Length);
+                }
+
+                IFile hello = OpenFirstFileSystem(disk, "journal.img").GetRootDir().GetEntries("hello.txt").Single().AsFile();
+
+                Assert.Equal("hello world\n", Encoding.ASCII.GetString(onDisk));
+                Assert.Equal("JOURNALED CO", Encoding.ASCII.GetString(hello.GetDataStream().ToArray()));
+            }
+        }
+
+        [Fact]
+        public void TruncatedImageGivesUnsupportedEntryForContentTooShort()
+        {
+            using (var disk = new RawFileContentProvider(m_images["truncated.img"]))
+            {
+                var ext = new VolumeFsAnalyzer().GetFs(new[] { disk })[0];
+
+                Assert.IsType<UnsupportedFs>(ext);
+                Assert.Equal(FsType.Unknown, ext.FileSystemInfo.Type);
+                Assert.StartsWith("failed FS construction, content too short", ext.FileSystemInfo.AdditionalInfo);
+            }
+        }
+
+        /// <summary>
+        /// A disk with a partition table goes through the analyzer; a bare file-system image is one
+        /// raw partition handed to the detector.
+        /// </summary>
+        private static IFileSystem OpenFirstFileSystem(IDiskContentProvider disk, string image)
+        {
+            if (image.StartsWith("mbr") || image.StartsWith("gpt"))
+            {
+                return new VolumeFsAnalyzer().GetFs(new[] { disk })[0];
+            }
+            var volume = new PartitionOverRawSample(disk, (ulong)disk.Size.Bytes, image);
+            return new VolumeFsDetector((IEnumerable<IFileSystemVolumeProbe>)null).DetectFsPerVolumes(new List<IVolume> { volume })[0];
+        }
+    }
+}
