@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using CommonFsSharp;
+using CommonFsSharp.ContentProviders;
 using CommonFsSharp.Interfaces;
 using CommonFsSharp.Partition;
 using CommonFsSharp.Volume;
@@ -110,6 +111,23 @@ namespace VolumeFsSharp.Tests
                 Assert.Equal(FsType.Unknown, ext.FileSystemInfo.Type);
                 Assert.StartsWith("failed FS construction, content too short", ext.FileSystemInfo.AdditionalInfo);
             }
+        }
+
+        [Theory]
+        [InlineData(3, "MSDOS5.0", FsType.Fat)]
+        [InlineData(32768, "JFS1", FsType.Jfs)]
+        [InlineData(65536 + 52, "ReIsEr2Fs", FsType.ReiserFs)]
+        [InlineData(3, "ReFS\0\0\0\0", FsType.ReFs)]
+        public void RecognisesUnreadableFileSystemsBySignature(int offset, string signature, FsType type)
+        {
+            var content = new byte[128 * 1024];
+            Encoding.ASCII.GetBytes(signature).CopyTo(content, offset);
+            var volume = new PartitionOverRawSample(new ByteArrayContentProvider(content), null, (ulong)content.Length, "sample");
+
+            var fs = new VolumeFsDetector((IEnumerable<IFileSystemVolumeProbe>)null).DetectFsPerVolumes(new List<IVolume> { volume }).Single();
+
+            Assert.Equal(type, fs.FileSystemInfo.Type);
+            Assert.False(fs.FileSystemInfo.Supported);
         }
 
         /// <summary>
