@@ -87,7 +87,7 @@ namespace Ixdavan.Zalrolin.Reflection.Platform
             
             string r = JsonConvert.SerializeObject(context, settings);
             // One file per context ID, so a repeated ID overwrites the earlier dump.
-            string fileName = $"{rdir}\\reflection.{context.ID}.js";
+            string fileName = Path.Combine(rdir, $"reflection.{context.ID}.js");
             s_logger.Info("Write vc-reflection into " + rdir);
             File.WriteAllText(fileName, r);
         }

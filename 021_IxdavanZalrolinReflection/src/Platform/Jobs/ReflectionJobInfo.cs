@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Ixdavan.Zalrolin.Reflection.Interfaces.Platform.Jobs;
+using Ixdavan.Zalrolin.Reflection.ReflectionInterfaces.Platform.Jobs;
 
 namespace Ixdavan.Zalrolin.Reflection.Platform.Jobs
 {

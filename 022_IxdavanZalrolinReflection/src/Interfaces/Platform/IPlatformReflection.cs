@@ -28,5 +28,7 @@ namespace Ixdavan.Zalrolin.Reflection.Interfaces.Platform
         /// Returns the IDs of the entities whose ParentID is id.
         /// </summary>
         IIdentifier[] GetChildren(IIdentifier id);
+
+        new IPlatformReflection Clone();
     }
 }

@@ -4,6 +4,7 @@ namespace Ixdavan.Zalrolin.Reflection.Interfaces.Platform
     {
         Collected,
         CopiedFromLast,
-        Empty
+        Empty,
+        EMPTY = Empty
     }
 }

@@ -21,7 +21,7 @@ namespace Ixdavan.Zalrolin.Reflection.Interfaces.Platform.Jobs
     /// <summary>
     /// Typed access to the job context; TContext is covariant.
     /// </summary>
-    public interface IReflectionJob<out TContext> where TContext : IReflectionJobContext
+    public interface IReflectionJob<out TContext> : IReflectionJob where TContext : IReflectionJobContext
     {
         TContext Context { get; }
     }

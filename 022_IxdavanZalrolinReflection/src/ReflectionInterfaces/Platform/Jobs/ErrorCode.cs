@@ -7,9 +7,11 @@ namespace Ixdavan.Zalrolin.Reflection.ReflectionInterfaces.Platform.Jobs
     public enum ErrorCode
     {
         OK,
+        Success = OK,
         UncaughtException,
         HypervisorProxyIsNull,
         NullProductFault,
+        Null = NullProductFault,
         FailCalculateChildren,
 
 
@@ -18,18 +20,23 @@ namespace Ixdavan.Zalrolin.Reflection.ReflectionInterfaces.Platform.Jobs
         /// converted back to ErrorCode may therefore print a different name.
         /// </summary>
         UnExpectedJobFault = 10,
+        UnKnown = UnExpectedJobFault,
         EntityAlreadyExists = 30,
         MorTypeNotSupported = 70,
         InvalidMergeOnSelfReflection = 80,
+        EntityUpdateFailed = InvalidMergeOnSelfReflection,
 
 
         RecordInDataContextNotFound = 90,
         FetchDataFailed = 91,
+        FailedFetch = FetchDataFailed,
         FailUpdateContext = 92,
         FailConvertToEntityFromReflectionObj = 80,
 
         FailAddEntity = 100,
+        EntityAddFailed = FailAddEntity,
         FailRemoveEntity = 101,
+        EntityDeleteFailed = FailRemoveEntity,
 
         BuildTreeFailed = 200,
 
@@ -46,17 +53,27 @@ namespace Ixdavan.Zalrolin.Reflection.ReflectionInterfaces.Platform.Jobs
         MissingVmConfig = 310,
 
         AssociatedEntitiesFailed = 400,
+        LinkEntitiesFailed = AssociatedEntitiesFailed,
         AssociatedOperationFail = 401,
+        EntityAssociationFailed = AssociatedOperationFail,
         FailBuildTree = 402,
+        FailedBuildTree = FailBuildTree,
+        BuildTreeException = FailBuildTree,
         FailBuildTreeWithNullRoot = 403,
+        NullRoot = FailBuildTreeWithNullRoot,
         FailBuildTreeWithBadConvert = 404,
+        ConvertError = FailBuildTreeWithBadConvert,
+        ApplyException = 405,
 
         ResourcePoolRecordMissing = 500,
         /// <summary>
         /// EntityCollectFail has the same value as ResourcePoolRecordMissing, 500.
         /// </summary>
         EntityCollectFail = 500,
+        CollectionEntityFailed = EntityCollectFail,
+        CollectEntityFailed = EntityCollectFail,
         EntityCollectNull = 501,
+        NullInformationObject = EntityCollectNull,
         EntityCollectUnkownFault = 502,
 
         UnkownDatastoreParentType = 800,

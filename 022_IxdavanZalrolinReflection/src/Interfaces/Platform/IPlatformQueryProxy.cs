@@ -1,0 +1,6 @@
+namespace Ixdavan.Zalrolin.Reflection.Interfaces.Platform
+{
+    public interface IPlatformQueryProxy
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace Ixdavan.Infra.Concurrency.Locks
+{
+    public interface IReaderWriterLockWrapper : IDisposable
+    {
+        void DowngradeFromWriterLock();
+    }
+}

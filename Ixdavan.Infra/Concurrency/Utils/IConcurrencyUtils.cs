@@ -1,0 +1,6 @@
+namespace Ixdavan.Infra.Concurrency.Utils
+{
+    public interface IConcurrencyUtils
+    {
+    }
+}

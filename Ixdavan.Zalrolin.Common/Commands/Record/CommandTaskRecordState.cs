@@ -1,0 +1,8 @@
+namespace Ixdavan.Zalrolin.Common.Commands.Record
+{
+    public enum CommandTaskRecordState
+    {
+        Active,
+        Completed
+    }
+}

@@ -1,0 +1,8 @@
+namespace Ixdavan.Zalrolin.Common.Commands
+{
+    public enum ZCommand
+    {
+        CreateProtectionGroup,
+        UpdateProtectionGroup
+    }
+}

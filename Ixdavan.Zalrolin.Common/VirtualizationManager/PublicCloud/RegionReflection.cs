@@ -1,0 +1,6 @@
+namespace Ixdavan.Zalrolin.Common.VirtualizationManager.PublicCloud
+{
+    public class RegionReflection
+    {
+    }
+}
