@@ -289,12 +289,11 @@ namespace Ixdavan.VRA.Serialization
 
 
 		/// <summary>
-		/// Version can take any non-negative value, including 0 and values above 1, which
-		/// Deserialize would refuse.
+		/// Version is 1, the highest version Deserialize reads; V1 is read only from version 1 on.
 		/// </summary>
 		public override void SetRandom(Random rand)
 		{
-			Version = rand.Next(0, Int32.MaxValue);
+			Version = 1;
 			V1.SetRandom(rand);
 		}
 		#endregion

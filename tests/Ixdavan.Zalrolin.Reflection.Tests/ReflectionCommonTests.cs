@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
-using System.Threading.Tasks;
 using Ixdavan.Zalrolin.Accessors.Vpg;
 using Ixdavan.Zalrolin.Common.Commands;
 using Ixdavan.Zalrolin.Common.Commands.ExtensionTask;
@@ -27,12 +26,13 @@ namespace Ixdavan.Zalrolin.Reflection.Tests
             var cache = new CachedReflections<string>(s_site);
             Assert.False(cache.WaitForFirstReflection(false));
 
-            Task<string> waiter = Task.Run(() => cache.WaitForLocalReflection(5000) ? cache.GetLocalReflection() : null);
-            Thread.Sleep(100);
-            Assert.False(waiter.IsCompleted);
-            new Thread(() => cache.SetLocalCachedReflection("local")).Start();
+            string seen = null;
+            Thread waiter = Start(() => seen = cache.WaitForLocalReflection(5000) ? cache.GetLocalReflection() : null);
+            Assert.False(waiter.Join(100));
+            Start(() => cache.SetLocalCachedReflection("local"));
 
-            Assert.Equal("local", waiter.Result);
+            Assert.True(waiter.Join(5000));
+            Assert.Equal("local", seen);
             Assert.True(cache.ContainsReflection(s_site));
             cache.RemoveReflection(s_site);
             Assert.False(cache.ContainsLocalReflection());
@@ -46,18 +46,25 @@ namespace Ixdavan.Zalrolin.Reflection.Tests
             locks.CreateLock(s_site);
 
             var reader = locks.GetReaderLock(s_site);
-            Task writer = Task.Run(() => locks.GetWriterLock(s_site).Dispose());
-            Assert.False(writer.Wait(200));
+            Thread writer = Start(() => locks.GetWriterLock(s_site).Dispose());
+            Assert.False(writer.Join(200));
             reader.Dispose();
-            Assert.True(writer.Wait(5000));
+            Assert.True(writer.Join(5000));
 
             using (var upgraded = locks.GetUpgradeToWriterLock(s_site))
             {
-                Task otherReader = Task.Run(() => locks.GetReaderLock(s_site).Dispose());
-                Assert.False(otherReader.Wait(200));
+                Thread otherReader = Start(() => locks.GetReaderLock(s_site).Dispose());
+                Assert.False(otherReader.Join(200));
                 upgraded.DowngradeFromWriterLock();
-                Assert.True(otherReader.Wait(5000));
+                Assert.True(otherReader.Join(5000));
             }
+        }
+
+        private static Thread Start(ThreadStart action)
+        {
+            var thread = new Thread(action) { IsBackground = true };
+            thread.Start();
+            return thread;
         }
 
         private class VpgStorage : IProtectionGroupStorage

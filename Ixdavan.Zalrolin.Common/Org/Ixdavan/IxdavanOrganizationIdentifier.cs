@@ -34,7 +34,7 @@ namespace Ixdavan.Zalrolin.Common.Org.Ixdavan
 
         public override string ToString()
         {
-            return "Zorg:" + OrganizationGuid;
+            return "IxdavanOrganization:" + OrganizationGuid;
         }
     }
 }
