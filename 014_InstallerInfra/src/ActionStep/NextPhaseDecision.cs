@@ -1,0 +1,12 @@
+namespace InstallerInfra.ActionStep
+{
+    public enum NextPhaseDecision
+    {
+        Continue,
+        Cancel,
+        Revert,
+        CancelCurrentStep,
+        RepeatCurrentStep,
+        GoToPreviousStep
+    }
+}

@@ -1,0 +1,9 @@
+namespace InstallerInfra
+{
+    public interface IWizardActions
+    {
+        void Next();
+        void Prev();
+        void Cancel();
+    }
+}

@@ -1,0 +1,10 @@
+namespace InstallerInfra
+{
+    public enum InstallerWizardDirection
+    {
+        Forward,
+        Backward,
+        Next = Forward,
+        Installing = Forward
+    }
+}
