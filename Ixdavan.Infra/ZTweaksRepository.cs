@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using Ixdavan.Infra.Configuration.Tweaks;
 
 namespace Ixdavan.Infra
@@ -12,6 +14,7 @@ namespace Ixdavan.Infra
         public TweakRef<string> LogUpload_ZkeycloakAddress { get; }
         public TweakRef<string> LogUpload_UploaderAddress { get; }
         public TweakRef<bool> KeepProtectedVms { get; }
+        public TweakRef<string> InternalServicesSecretFile { get; }
         public TweakRef<string> IxdavanTagId { get; }
         public TweakRef<int> ZalrolinMinimalReflectionScanIntervalInSeconds { get; }
         public TweakRef<int> ZalrolinMaximalReflectionScanIntervalInSeconds { get; }
@@ -65,6 +68,8 @@ namespace Ixdavan.Infra
             LogUpload_ZkeycloakAddress = store.RegisterTweak<string>("t_LogUploadZkeycloakAddress", null, nameof(LogUpload_ZkeycloakAddress));
             LogUpload_UploaderAddress = store.RegisterTweak<string>("t_LogUploadUploaderAddress", null, nameof(LogUpload_UploaderAddress));
             KeepProtectedVms = store.RegisterTweak("t_KeepProtectedVms", false, nameof(KeepProtectedVms));
+            InternalServicesSecretFile = store.RegisterTweak("t_InternalServicesSecretFile",
+                Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "Ixdavan", "InternalServices.secret"), nameof(InternalServicesSecretFile));
             IxdavanTagId = store.RegisterTweak("t_IxdavanTagId", "IxdavanTag", nameof(IxdavanTagId));
             ZalrolinMinimalReflectionScanIntervalInSeconds = store.RegisterTweak("t_ZalrolinMinimalReflectionScanIntervalInSeconds", 10, nameof(ZalrolinMinimalReflectionScanIntervalInSeconds));
             ZalrolinMaximalReflectionScanIntervalInSeconds = store.RegisterTweak("t_ZalrolinMaximalReflectionScanIntervalInSeconds", 300, nameof(ZalrolinMaximalReflectionScanIntervalInSeconds));

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 
 namespace Ixdavan.Infra.ProcessDirectory
 {
@@ -6,7 +7,7 @@ namespace Ixdavan.Infra.ProcessDirectory
     {
         public static string GetDirectoryName()
         {
-            return AppDomain.CurrentDomain.BaseDirectory;
+            return AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar);
         }
     }
 }

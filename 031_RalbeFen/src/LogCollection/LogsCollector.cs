@@ -143,7 +143,7 @@ namespace RalbeFen.LogCollection
         /// the collecting runs on a spawned thread and status updates returns with
         /// log collector progress api.
         /// </summary>
-        public LogCollectionIdentifier CollectLogs(LogCollectorGui.LogCollectionGuiContext logCollectionGuiContext, bool isReportCancelToCallHomeOnFailure)
+        public LogCollectionIdentifier CollectLogs(LogCollectorGui.LogCollectionGuiContext logCollectionGuiContext, bool isReportCancelToCallHomeOnFailure = false)
         {
             s_logger.Info("called");
             var logCollectionRequest = CreateLogCollectionRequest(logCollectionGuiContext);
@@ -218,7 +218,7 @@ namespace RalbeFen.LogCollection
             return m_logCollectionIdentifier;
         }
 
-        public void DownloadLogsImpl(LogCollectorGui.LogCollectionGuiContext logCollectionGuiContext, bool isReportCancelToCallHomeOnFailure)
+        public void DownloadLogsImpl(LogCollectorGui.LogCollectionGuiContext logCollectionGuiContext, bool isReportCancelToCallHomeOnFailure = false)
         {
             s_logger.Info("called");
 

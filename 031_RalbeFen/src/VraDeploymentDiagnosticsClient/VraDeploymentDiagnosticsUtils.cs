@@ -16,7 +16,7 @@ using Ixdavan.Zalrolin.Platform.VCenter.VraInstallation;
 
 namespace RalbeFen.VraDeploymentDiagnosticsClient
 {
-    interface IVraDeploymentDiagnosticsUtils
+    public interface IVraDeploymentDiagnosticsUtils
     {
         void Connect(string ip, string userName, string password);
         Dictionary<NamedEntity<HostIdentifier>, List<NamedEntity<DatastoreIdentifier>>> GetAvailableVraInstallLocations();

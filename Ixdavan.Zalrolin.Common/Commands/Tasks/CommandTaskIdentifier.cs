@@ -1,0 +1,8 @@
+using Ixdavan.Common;
+
+namespace Ixdavan.Zalrolin.Common.Commands.Tasks
+{
+    public class CommandTaskIdentifier : IIdentifier
+    {
+    }
+}

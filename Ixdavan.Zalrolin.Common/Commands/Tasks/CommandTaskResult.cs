@@ -1,0 +1,6 @@
+namespace Ixdavan.Zalrolin.Common.Commands.Tasks
+{
+    public class CommandTaskResult
+    {
+    }
+}

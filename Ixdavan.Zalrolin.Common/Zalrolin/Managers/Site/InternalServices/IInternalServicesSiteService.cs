@@ -1,0 +1,7 @@
+namespace Ixdavan.Zalrolin.Managers.Site.InternalServices
+{
+    public interface IInternalServicesSiteService
+    {
+        bool IsLocalSitePublicCloud();
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+
+namespace Ixdavan.Zalrolin.Managers.Support.LogCollector
+{
+    /// <summary>
+    /// A collection was asked for while another one runs on the Virtual Manager.
+    /// </summary>
+    public class LogCollectorBusyException : Exception
+    {
+        public LogCollectorBusyException(string message) : base(message)
+        {
+        }
+    }
+}

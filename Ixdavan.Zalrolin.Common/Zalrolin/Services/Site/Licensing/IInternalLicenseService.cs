@@ -1,0 +1,7 @@
+namespace Ixdavan.Zalrolin.Services.Site.Licensing
+{
+    public interface IInternalLicenseService
+    {
+        string GetLicenseKeyHashed();
+    }
+}
