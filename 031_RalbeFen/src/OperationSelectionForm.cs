@@ -158,7 +158,7 @@ namespace RalbeFen
         {
             var file = new ProcessStartInfo();
             file.WorkingDirectory = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
-            file.FileName = "Ixdavan.Zalrolin.Configuration.Dashboard.exe";
+            file.FileName = Path.Combine(file.WorkingDirectory, "Ixdavan.Zalrolin.Configuration.Dashboard.exe");
             return file;
         }
 

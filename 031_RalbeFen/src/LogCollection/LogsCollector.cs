@@ -632,7 +632,7 @@ namespace RalbeFen.LogCollection
 
             if (logCollectionRequest.VraList.Count > 0)
             {
-                string vras = String.Join(";", logCollectionRequest.VraList.Select(x => x.Key + " = " + String.Join(" ",x.Value.ToArray())).ToArray());
+                string vras = String.Join(";", logCollectionRequest.VraList.Select(x => x.Key + " = " + String.Join(" ", x.Value)).ToArray());
                 s_logger.Info("Include VRA: " + vras);
             }
             else

@@ -103,8 +103,8 @@ namespace Ixdavan.WebApi.Rpc.ClientBuilder
                 }
             }
 
-            Type exceptionType = AppDomain.CurrentDomain.GetAssemblies()
-                .Select(assembly => assembly.GetType(fault.ExceptionType ?? string.Empty, false))
+            Type exceptionType = string.IsNullOrEmpty(fault.ExceptionType) ? null : AppDomain.CurrentDomain.GetAssemblies()
+                .Select(assembly => assembly.GetType(fault.ExceptionType, false))
                 .FirstOrDefault(type => type != null && typeof(Exception).IsAssignableFrom(type) && type.GetConstructor(new[] { typeof(string) }) != null);
             if (exceptionType != null)
             {

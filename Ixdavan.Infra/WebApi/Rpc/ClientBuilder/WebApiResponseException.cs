@@ -3,6 +3,7 @@ using System.Net;
 
 namespace Ixdavan.WebApi.Rpc.ClientBuilder
 {
+    [Serializable]
     public class WebApiResponseException : Exception
     {
         public WebApiResponseException(HttpStatusCode httpStatusCode, string message) : base(message)
