@@ -1,0 +1,38 @@
+using System.Runtime.Serialization;
+
+namespace Vim25Api {
+    /// <summary>
+    /// Same shape as AnswerFileStatusError, but used for update failures.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class AnswerFileUpdateFailure : DynamicData {
+        
+        private ProfilePropertyPath userInputPathField;
+        
+        private LocalizableMessage errMsgField;
+        
+        [System.Xml.Serialization.XmlElementAttribute()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public ProfilePropertyPath userInputPath {
+            get {
+                return this.userInputPathField;
+            }
+            set {
+                this.userInputPathField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public LocalizableMessage errMsg {
+            get {
+                return this.errMsgField;
+            }
+            set {
+                this.errMsgField = value;
+            }
+        }
+    }
+}

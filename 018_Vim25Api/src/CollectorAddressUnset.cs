@@ -1,0 +1,13 @@
+using System;
+using System.Xml.Serialization;
+using System.Runtime.Serialization;
+namespace Vim25Api {
+    /// <summary>
+    /// Fault with no members; the type alone carries the meaning.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class CollectorAddressUnset : DvsFault {
+    }
+}

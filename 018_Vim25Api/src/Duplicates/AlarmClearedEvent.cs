@@ -1,0 +1,41 @@
+using System;
+using System.Linq;
+using System.Runtime.Serialization;
+using System.Xml;
+using System.Xml.Serialization;
+
+namespace Vim25Api {
+    /// <summary>
+    /// This event records when the state of the monitored entity for an alarm returns
+    /// to the green state.
+    /// </summary>
+    [Serializable]
+    [DataContract]
+    [XmlType(Namespace = "urn:vim25")]
+    public class AlarmClearedEvent : AlarmEvent
+    {
+        #region Public Properties
+
+        /// <summary>
+        /// Gets or sets Source.Information about the entity for which the alarm is triggered. Can be null if no information is available.
+        /// </summary>
+        [DataMember]
+        [XmlElement("source")]
+        public ManagedEntityEventArgument source { get; set; }
+
+        /// <summary>
+        /// Gets or sets Entity.This property is deprecated. Use the source property instead.
+        /// </summary>
+        [DataMember]
+        [XmlElement("entity")]
+        public ManagedEntityEventArgument entity { get; set; }
+
+        /// <summary>
+        /// Gets or sets From.The name of the state that this alarm went into. The states are: red, yellow and green.
+        /// </summary>
+        [DataMember]
+        [XmlElement("from")]
+        public String from { get; set; }
+        #endregion Public Properties
+    }
+}

@@ -1,0 +1,52 @@
+using System.Runtime.Serialization;
+using PbmApi;
+
+namespace Vim25Api {
+    /// <summary>
+    /// Failure counterpart of AlarmScriptCompleteEvent, adding the fault.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class AlarmScriptFailedEvent : AlarmEvent {
+        
+        private ManagedEntityEventArgument entityField;
+        
+        private string scriptField;
+        
+        private LocalizedMethodFault reasonField;
+        
+        [System.Xml.Serialization.XmlElementAttribute()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public ManagedEntityEventArgument entity {
+            get {
+                return this.entityField;
+            }
+            set {
+                this.entityField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string script {
+            get {
+                return this.scriptField;
+            }
+            set {
+                this.scriptField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public LocalizedMethodFault reason {
+            get {
+                return this.reasonField;
+            }
+            set {
+                this.reasonField = value;
+            }
+        }
+    }
+}

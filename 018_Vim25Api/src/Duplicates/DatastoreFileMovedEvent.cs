@@ -1,0 +1,21 @@
+using System;
+
+namespace Vim25Api
+{
+    /// <summary>
+    /// Adds the move source; the destination is the inherited targetFile.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:vim25")]
+    public class DatastoreFileMovedEvent : DatastoreFileEvent
+    {
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public DatastoreEventArgument sourceDatastore { get; set; }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public string sourceFile { get; set; }
+    }
+}

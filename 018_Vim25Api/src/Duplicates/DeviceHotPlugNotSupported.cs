@@ -1,0 +1,14 @@
+using System;
+
+namespace Vim25Api
+{
+    /// <summary>
+    /// Adds no members; the type name itself identifies the fault.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:vim25")]
+    public class DeviceHotPlugNotSupported : InvalidDeviceSpec
+    {
+    }
+}

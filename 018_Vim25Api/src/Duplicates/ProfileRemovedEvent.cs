@@ -1,0 +1,16 @@
+namespace Vim25Api {
+    using System;
+    using System.Xml.Serialization;
+    using System.Xml.Schema;
+    using System.Runtime.Serialization;
+    
+    
+    /// <summary>
+    /// Event with no fields beyond those of ProfileEvent.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public class ProfileRemovedEvent : ProfileEvent {
+    }
+}

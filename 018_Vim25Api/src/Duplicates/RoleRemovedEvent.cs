@@ -1,0 +1,14 @@
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+
+namespace Vim25Api {
+
+    /// <summary>
+    /// Adds no fields beyond the role argument.
+    /// </summary>
+    [System.Serializable]
+    [DataContract]
+    [XmlType(Namespace="urn:vim25")]
+    public class RoleRemovedEvent : RoleEvent {
+    }
+}

@@ -1,0 +1,10 @@
+namespace Vim25Api {
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public class SiteInfo : DynamicData {
+
+        public SiteInfo() {
+        }
+    }
+}

@@ -1,0 +1,17 @@
+namespace Vim25Api {
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public class SoftRuleVioCorrectionImpact : VmConfigFault {
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public string vmName {
+            get;
+            set;
+        }
+
+        public SoftRuleVioCorrectionImpact() {
+        }
+    }
+}

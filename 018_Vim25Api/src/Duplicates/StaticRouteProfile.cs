@@ -1,0 +1,17 @@
+namespace Vim25Api {
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public class StaticRouteProfile : ApplyProfile {
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public string key {
+            get;
+            set;
+        }
+
+        public StaticRouteProfile() {
+        }
+    }
+}

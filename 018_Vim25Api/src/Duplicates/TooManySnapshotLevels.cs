@@ -1,0 +1,15 @@
+namespace Vim25Api {
+    using System.Xml.Serialization;
+    using System.Runtime.Serialization;
+    using System;
+    
+    
+    /// <summary>
+    /// Snapshot fault with no fields; the type name alone identifies it.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    [DataContract]
+    public class TooManySnapshotLevels : SnapshotFault {
+    }
+}

@@ -1,0 +1,29 @@
+namespace Vim25Api {
+    using System.Xml.Serialization;
+    using System;
+    using System.Runtime.Serialization;
+    
+    
+    /// <summary>
+    ///Represents the VAppCloneSpecNetworkMappingPair data object.
+    ///</summary>
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public class VAppCloneSpecNetworkMappingPair : DynamicData {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public ManagedObjectReference source {
+            get;
+            set;
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public ManagedObjectReference destination {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using System;
+using System.Runtime.Serialization;
+using System.Security;
+using System.ServiceModel;
+using System.ServiceModel.Description;
+using System.Xml;
+using System.Xml.Schema;
+using System.Xml.Serialization;
+
+namespace Vim25Api {
+        [System.Serializable]
+        [System.Runtime.Serialization.DataContract]
+        [System.Xml.Serialization.XmlType(Namespace = "urn:vim25")]
+        public class VchaClusterDeploymentSpec : DynamicData {
+            [System.Runtime.Serialization.DataMember()]
+            [System.Xml.Serialization.XmlElement()]
+            public PassiveNodeDeploymentSpec passiveDeploymentSpec { get; set; }
+
+            [System.Runtime.Serialization.DataMember()]
+            [System.Xml.Serialization.XmlElement()]
+            public NodeDeploymentSpec witnessDeploymentSpec { get; set; }
+
+            [System.Runtime.Serialization.DataMember()]
+            [System.Xml.Serialization.XmlElement()]
+            public SourceNodeSpec activeVcSpec { get; set; }
+
+            [System.Runtime.Serialization.DataMember()]
+            [System.Xml.Serialization.XmlElement()]
+            public ClusterNetworkConfigSpec activeVcNetworkConfig { get; set; }
+        }
+}

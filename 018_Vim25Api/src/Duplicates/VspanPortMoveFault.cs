@@ -1,0 +1,23 @@
+#pragma warning disable 1591
+
+namespace Vim25Api {
+    
+    
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public class VspanPortMoveFault : DvsFault {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public string srcPortgroupName { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public string destPortgroupName { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public string portKey { get; set; }
+    }
+}

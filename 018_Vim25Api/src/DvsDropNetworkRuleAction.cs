@@ -1,0 +1,16 @@
+namespace Vim25Api
+{
+	using System;
+	using System.Xml.Serialization;
+	using System.Runtime.Serialization;
+	
+	
+	/// <summary>
+	/// Marker type with no fields. Its type alone selects the drop action.
+	/// </summary>
+	[System.SerializableAttribute()]
+	[System.Runtime.Serialization.DataContractAttribute()]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+	public class DvsDropNetworkRuleAction : DvsNetworkRuleAction {
+	}
+}

@@ -1,0 +1,28 @@
+using System;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+
+namespace Vim25Api {
+    /// <summary>
+    /// Fault naming a host and a reason, both optional on the wire.
+    /// </summary>
+    [Serializable]
+    [DataContract]
+    [XmlType(Namespace = "urn:vim25")]
+    public class HostIncompatibleForRecordReplay : VimFault {
+        [DataMember(IsRequired = false)]
+        [XmlElement]
+        public string hostName {
+            get;
+            set;
+        }
+        [DataMember(IsRequired = false)]
+        [XmlElement]
+        public string reason {
+            get;
+            set;
+        }
+        public HostIncompatibleForRecordReplay() {
+        }
+    }
+}

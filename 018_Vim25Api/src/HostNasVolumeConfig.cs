@@ -1,0 +1,19 @@
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+namespace Vim25Api {
+    /// <summary>
+    /// Pairs a change operation with a spec, so one config entry describes one requested change.
+    /// </summary>
+    [DataContract(Namespace="urn:vim25")]
+    [XmlType(Namespace="urn:vim25")]
+    [System.Serializable()]
+    public class HostNasVolumeConfig : DynamicData {
+        [DataMember(Order=0)]
+        [XmlElement(Order=0)]
+        public string changeOperation { get; set; }
+
+        [DataMember(Order=1)]
+        [XmlElement(Order=1)]
+        public HostNasVolumeSpec spec { get; set; }
+    }
+}

@@ -1,0 +1,55 @@
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+namespace Vim25Api {
+    /// <summary>
+    /// Element order 0 to 8 must stay stable; reordering Order values changes the XML the service
+    /// validates.
+    /// </summary>
+    [DataContract(Namespace="urn:vim25")]
+    [XmlType(Namespace="urn:vim25")]
+    [System.Serializable()]
+    public class HostNasVolumeSpec : DynamicData {
+        [DataMember(Order=0)]
+        [XmlElement(Order=0)]
+        public string remoteHost { get; set; }
+
+        [DataMember(Order=1)]
+        [XmlElement(Order=1)]
+        public string remotePath { get; set; }
+
+        [DataMember(Order=2)]
+        [XmlElement(Order=2)]
+        public string localPath { get; set; }
+
+        [DataMember(Order=3)]
+        [XmlElement(Order=3)]
+        public string accessMode { get; set; }
+
+        [DataMember(Order=4)]
+        [XmlElement(Order=4)]
+        public string type { get; set; }
+
+        [DataMember(Order=5)]
+        [XmlElement(Order=5)]
+        public string userName { get; set; }
+
+        /// <summary>
+        /// Sent as plain element text when serialized, so instances carrying it should not be
+        /// logged as XML.
+        /// </summary>
+        [DataMember(Order=6)]
+        [XmlElement(Order=6)]
+        public string password { get; set; }
+
+        /// <summary>
+        /// Flat repeated element like HostNasVolume.remoteHostNames, not a wrapped list.
+        /// </summary>
+        [DataMember(Order=7)]
+        [XmlElement("remoteHostNames", Order=7)]
+        public string[] remoteHostNames { get; set; }
+
+        [DataMember(Order=8)]
+        [XmlElement(Order=8)]
+        public string securityType { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+namespace Vim25Api {
+    /// <summary>
+    /// Single-field wire type; a null user omits the element.
+    /// </summary>
+    [DataContract(Namespace="urn:vim25")]
+    [XmlType(Namespace="urn:vim25")]
+    [System.Serializable()]
+    public class HostNasVolumeUserInfo : DynamicData {
+        [DataMember(Order=0)]
+        [XmlElement(Order=0)]
+        public string user { get; set; }
+    }
+}

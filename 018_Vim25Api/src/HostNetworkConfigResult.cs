@@ -1,0 +1,19 @@
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+namespace Vim25Api {
+    [DataContract(Namespace="urn:vim25")]
+    [XmlType(Namespace="urn:vim25")]
+    [System.Serializable()]
+    public class HostNetworkConfigResult : DynamicData {
+        /// <summary>
+        /// Repeated vnicDevice elements, one name per created virtual NIC.
+        /// </summary>
+        [DataMember(Order=0)]
+        [XmlElement("vnicDevice", Order=0)]
+        public string[] vnicDevice { get; set; }
+
+        [DataMember(Order=1)]
+        [XmlElement("consoleVnicDevice", Order=1)]
+        public string[] consoleVnicDevice { get; set; }
+    }
+}

@@ -1,0 +1,25 @@
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+
+namespace Vim25Api
+{
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public class NumVirtualCpusNotSupported : VirtualHardwareCompatibilityIssue {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public int maxSupportedVcpusDest {
+            get;
+            set;
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public int numCpuVm {
+            get;
+            set;
+        }
+    }
+}

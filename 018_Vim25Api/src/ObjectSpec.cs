@@ -1,0 +1,37 @@
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+
+namespace Vim25Api
+{
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public class ObjectSpec : DynamicData {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public ManagedObjectReference obj {
+            get;
+            set;
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public bool? skip {
+            get;
+            set;
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public SelectionSpec[] selectSet {
+            get;
+            set;
+        }
+        
+        public bool ShouldSerializeskip()
+        {
+            return this.skip.HasValue;
+        }
+    }
+}

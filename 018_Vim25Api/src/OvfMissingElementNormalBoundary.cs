@@ -1,0 +1,28 @@
+namespace Vim25Api {
+    using System.Xml.Serialization;
+    using System;
+    using System.Runtime.Serialization;
+    
+    
+    /// <summary>
+    /// Missing-element fault that adds the boundary.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class OvfMissingElementNormalBoundary : OvfMissingElement {
+        
+        private string boundaryField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public string boundary {
+            get {
+                return this.boundaryField;
+            }
+            set {
+                this.boundaryField = value;
+            }
+        }
+    }
+}

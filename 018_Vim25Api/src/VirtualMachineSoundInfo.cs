@@ -1,0 +1,14 @@
+namespace Vim25Api
+{
+    using System;
+    using System.Runtime.Serialization;
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public class VirtualMachineSoundInfo : VirtualMachineTargetInfo {
+    }
+}

@@ -1,0 +1,15 @@
+namespace Vim25Api {
+    using System;
+    using System.Runtime.Serialization;
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// Adds no members; the type name alone advertises USB backing as an option.
+    /// </summary>
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public class VirtualUSBUSBBackingOption : VirtualDeviceDeviceBackingOption {
+    }
+}

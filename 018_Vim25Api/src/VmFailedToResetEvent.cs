@@ -1,0 +1,24 @@
+namespace Vim25Api
+{
+    using System.Xml.Serialization;
+    using System.Xml.Schema;
+    using System;
+    using System.Runtime.Serialization;
+
+    /// <summary>
+    /// A reset that failed; reason carries the fault from the service.
+    /// </summary>
+    [Serializable()]
+    [XmlTypeAttribute(Namespace = "urn:vim25")]
+    [DataContract()]
+    public class VmFailedToResetEvent : VmEvent
+    {
+        [XmlElementAttribute()]
+        [DataMember()]
+        public LocalizedMethodFault reason { get; set; }
+
+        public VmFailedToResetEvent()
+        {
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace Vim25Api {
+    using System.Runtime.Serialization;
+    using System;
+    using System.Xml.Serialization;
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="VmRegisteredEvent")]
+    public partial class VmRegisteredEvent : Vim25Api.VmEvent {
+        
+    }
+}
