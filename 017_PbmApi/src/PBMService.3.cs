@@ -1,6 +1,7 @@
 #pragma warning disable 1591
 
 namespace PbmApi {
+    using Vim25Api;
     using System.Runtime.Serialization;
     using System;
 
@@ -429,6 +430,7 @@ namespace PbmApi {
 }
 
 namespace PbmApi {
+    using Vim25Api;
     using SoapClient.Soap;
     using System;
     using System.Collections.Generic;

@@ -2,6 +2,7 @@ using System;
 using System.Runtime.ConstrainedExecution;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
+using Vim25Api;
 
 namespace PbmApi
 {

@@ -1,6 +1,7 @@
 using SoapClient;
 using SoapClient.Soap;
 using System.Xml.Serialization;
+using Vim25Api;
 
 namespace PbmApi {
    /// <summary>

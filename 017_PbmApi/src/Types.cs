@@ -1,4 +1,5 @@
 namespace PbmApi {
+    using Vim25Api;
     /// <summary>
     /// Represents the SOAP data object <code>PbmFault</code>.
     /// </summary>

@@ -1,4 +1,5 @@
 namespace PbmApi {
+    using Vim25Api;
     using System.Runtime.Serialization;
     using System;
     

@@ -13,7 +13,7 @@ namespace Vim25Api
     [System.Xml.Serialization.XmlInclude(typeof(RuntimeFault))]
     [System.Xml.Serialization.XmlInclude(typeof(VimFault))]
     [System.Xml.Serialization.XmlType(Namespace = "urn:vim25")]
-    public class MethodFault
+    public class MethodFault : System.ComponentModel.INotifyPropertyChanged
     {
         /// <summary>
         /// Nested cause, which lets faults chain.
@@ -24,5 +24,16 @@ namespace Vim25Api
         [System.Runtime.Serialization.DataMember]
         [System.Xml.Serialization.XmlElement]
         public LocalizableMessage[] faultMessage { get; set; }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName)
+        {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if (propertyChanged != null)
+            {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
 }

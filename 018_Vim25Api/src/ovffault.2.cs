@@ -9,7 +9,7 @@ namespace Vim25Api {
     /// </summary>
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(OvfElement))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(OvfFile))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(OvfHardware))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(OvfHardwareCheck))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(OvfInvalidVmName))]
     public partial class OvfFault : VimFault {
     }

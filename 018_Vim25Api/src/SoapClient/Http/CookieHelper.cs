@@ -8,7 +8,7 @@ namespace SoapClient.Http
     /// Splits Set-Cookie headers into name/value pairs. Attributes such as Path or HttpOnly are
     /// also listed as separate pairs.
     /// </summary>
-    static class CookieHelper
+    public static class CookieHelper
     {
         private const String SetCookieHeaderName = "Set-Cookie";
 

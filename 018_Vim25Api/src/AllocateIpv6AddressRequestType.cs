@@ -1,0 +1,23 @@
+namespace Vim25Api;
+
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+[System.Runtime.Serialization.DataContractAttribute()]
+public class AllocateIpv6AddressRequestType
+{
+    [System.Runtime.Serialization.DataMemberAttribute()]
+    [System.Xml.Serialization.XmlElementAttribute()]
+    public ManagedObjectReference _this { get; set; }
+
+    [System.Runtime.Serialization.DataMemberAttribute()]
+    [System.Xml.Serialization.XmlElementAttribute()]
+    public ManagedObjectReference dc { get; set; }
+
+    [System.Runtime.Serialization.DataMemberAttribute()]
+    [System.Xml.Serialization.XmlElementAttribute()]
+    public int poolId { get; set; }
+
+    [System.Runtime.Serialization.DataMemberAttribute()]
+    [System.Xml.Serialization.XmlElementAttribute()]
+    public string allocationId { get; set; }
+}

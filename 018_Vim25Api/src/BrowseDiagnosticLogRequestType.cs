@@ -1,0 +1,27 @@
+namespace Vim25Api;
+
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+[System.Runtime.Serialization.DataContractAttribute()]
+public class BrowseDiagnosticLogRequestType
+{
+    [System.Runtime.Serialization.DataMemberAttribute()]
+    [System.Xml.Serialization.XmlElementAttribute()]
+    public ManagedObjectReference _this { get; set; }
+
+    [System.Runtime.Serialization.DataMemberAttribute()]
+    [System.Xml.Serialization.XmlElementAttribute()]
+    public ManagedObjectReference host { get; set; }
+
+    [System.Runtime.Serialization.DataMemberAttribute()]
+    [System.Xml.Serialization.XmlElementAttribute()]
+    public string key { get; set; }
+
+    [System.Runtime.Serialization.DataMemberAttribute()]
+    [System.Xml.Serialization.XmlElementAttribute()]
+    public int? start { get; set; }
+
+    [System.Runtime.Serialization.DataMemberAttribute()]
+    [System.Xml.Serialization.XmlElementAttribute()]
+    public int? lines { get; set; }
+}

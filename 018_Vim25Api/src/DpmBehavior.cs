@@ -1,0 +1,10 @@
+namespace Vim25Api
+{
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public enum DpmBehavior
+    {
+        manual,
+        automated,
+    }
+}

@@ -1,0 +1,11 @@
+namespace Vim25Api
+{
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public enum DrsBehavior
+    {
+        manual,
+        partiallyAutomated,
+        fullyAutomated,
+    }
+}

@@ -1,0 +1,13 @@
+namespace Vim25Api
+{
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public enum HostAccessMode
+    {
+        accessNone,
+        accessAdmin,
+        accessNoAccess,
+        accessReadOnly,
+        accessOther,
+    }
+}

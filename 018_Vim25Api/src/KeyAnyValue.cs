@@ -1,0 +1,16 @@
+namespace Vim25Api
+{
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class KeyAnyValue : DynamicData
+    {
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public string key { get; set; }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public object value { get; set; }
+    }
+}

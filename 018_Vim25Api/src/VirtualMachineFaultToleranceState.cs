@@ -1,0 +1,14 @@
+namespace Vim25Api
+{
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public enum VirtualMachineFaultToleranceState
+    {
+        notConfigured,
+        disabled,
+        enabled,
+        needSecondary,
+        starting,
+        running,
+    }
+}

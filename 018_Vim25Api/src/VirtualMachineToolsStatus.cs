@@ -1,0 +1,12 @@
+namespace Vim25Api
+{
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public enum VirtualMachineToolsStatus
+    {
+        toolsNotInstalled,
+        toolsNotRunning,
+        toolsOld,
+        toolsOk,
+    }
+}

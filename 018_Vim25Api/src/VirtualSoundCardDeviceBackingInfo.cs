@@ -1,0 +1,9 @@
+namespace Vim25Api
+{
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class VirtualSoundCardDeviceBackingInfo : VirtualDeviceDeviceBackingInfo
+    {
+    }
+}

@@ -1,0 +1,12 @@
+namespace Vim25Api
+{
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class VirtualUSBControllerPciBusSlotInfo : VirtualDevicePciBusSlotInfo
+    {
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public int? ehciPciSlotNumber { get; set; }
+    }
+}
