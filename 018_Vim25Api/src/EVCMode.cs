@@ -28,7 +28,7 @@ namespace Vim25Api {
         /// <summary>
         /// Each array item becomes its own element; null emits nothing.
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public HostCpuIdInfo[] guaranteedCPUFeatures {
             get {
@@ -40,7 +40,7 @@ namespace Vim25Api {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public HostFeatureCapability[] featureCapability {
             get {
@@ -52,7 +52,7 @@ namespace Vim25Api {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public HostFeatureMask[] featureMask {
             get {
@@ -64,7 +64,7 @@ namespace Vim25Api {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public VirtualMachineFeatureRequirement[] featureRequirement {
             get {
@@ -80,7 +80,7 @@ namespace Vim25Api {
         /// EmitDefaultValue=false affects only DataContractSerializer; under XmlSerializer a null
         /// string is still simply omitted.
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
         public string vendor {
             get {
@@ -95,7 +95,7 @@ namespace Vim25Api {
         /// <summary>
         /// Each item is written as a repeated sibling "track" element.
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("track", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute("track")]
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
         public string[] track {
             get {
@@ -111,7 +111,7 @@ namespace Vim25Api {
         /// A non-nullable int has no ShouldSerialize method, so XmlSerializer always writes it,
         /// including zero; only DataContractSerializer skips the zero.
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
         public int vendorTier {
             get {

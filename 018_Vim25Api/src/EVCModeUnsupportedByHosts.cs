@@ -17,7 +17,7 @@ namespace Vim25Api {
 
         private string[] hostNameField;
 
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string evcMode {
             get {
@@ -32,7 +32,7 @@ namespace Vim25Api {
         /// <summary>
         /// The explicit name yields repeated "host" elements with no wrapper.
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("host", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute("host")]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public ManagedObjectReference[] host {
             get {
@@ -44,7 +44,7 @@ namespace Vim25Api {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute("hostName", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute("hostName")]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string[] hostName {
             get {

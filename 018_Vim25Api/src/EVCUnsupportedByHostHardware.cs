@@ -17,7 +17,7 @@ namespace Vim25Api {
         /// <summary>
         /// Repeated "host" elements; null emits none.
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("host", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("host")]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public ManagedObjectReference[] host {
             get {
@@ -29,7 +29,7 @@ namespace Vim25Api {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute("hostName", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute("hostName")]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string[] hostName {
             get {

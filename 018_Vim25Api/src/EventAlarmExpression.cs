@@ -23,7 +23,7 @@ namespace Vim25Api {
         /// <summary>
         /// Repeated "comparisons" elements; null means no comparisons are sent.
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("comparisons", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("comparisons")]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public EventAlarmExpressionComparison[] comparisons {
             get {
@@ -35,7 +35,7 @@ namespace Vim25Api {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string eventType {
             get {
@@ -47,7 +47,7 @@ namespace Vim25Api {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string eventTypeId {
             get {
@@ -59,7 +59,7 @@ namespace Vim25Api {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string objectType {
             get {
@@ -75,7 +75,7 @@ namespace Vim25Api {
         /// Nullable so that "no status" can be expressed; ShouldSerializestatus below suppresses
         /// the element when it is null.
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
         public ManagedEntityStatus? status {
             get {

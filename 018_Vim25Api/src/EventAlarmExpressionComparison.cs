@@ -16,7 +16,7 @@ namespace Vim25Api {
 
         private string valueField;
 
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string attributeName {
             get {
@@ -32,7 +32,7 @@ namespace Vim25Api {
         /// The @ prefix lets the C# keyword serve as the name; the element and notification both
         /// use "operator".
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string @operator {
             get {
@@ -44,7 +44,7 @@ namespace Vim25Api {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string value {
             get {

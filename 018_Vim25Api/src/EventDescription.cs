@@ -19,7 +19,7 @@ namespace Vim25Api {
         /// <summary>
         /// Each item is written as a repeated "category" element with no wrapper.
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("category", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("category")]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public ElementDescription[] category {
             get {
@@ -34,7 +34,7 @@ namespace Vim25Api {
         /// <summary>
         /// Repeated "eventInfo" elements.
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("eventInfo", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute("eventInfo")]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public EventDescriptionEventDetail[] eventInfo {
             get {
@@ -49,7 +49,7 @@ namespace Vim25Api {
         /// <summary>
         /// Repeated "enumeratedTypes" elements.
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("enumeratedTypes", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute("enumeratedTypes")]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public EnumDescription[] enumeratedTypes {
             get {

@@ -30,7 +30,7 @@ namespace Vim25Api {
 
         private LocalizedMethodFault faultField;
 
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string eventTypeId {
             get {
@@ -45,7 +45,7 @@ namespace Vim25Api {
         /// <summary>
         /// Kept as a free string; no values are checked here.
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string severity {
             get {
@@ -57,7 +57,7 @@ namespace Vim25Api {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
         public string message {
             get {
@@ -72,7 +72,7 @@ namespace Vim25Api {
         /// <summary>
         /// Repeated "arguments" elements; null sends none.
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("arguments", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute("arguments")]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public KeyAnyValue[] arguments {
             get {
@@ -87,7 +87,7 @@ namespace Vim25Api {
         /// <summary>
         /// The object id, type and name identify the subject as strings rather than a reference.
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string objectId {
             get {
@@ -99,7 +99,7 @@ namespace Vim25Api {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string objectType {
             get {
@@ -111,7 +111,7 @@ namespace Vim25Api {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string objectName {
             get {
@@ -126,7 +126,7 @@ namespace Vim25Api {
         /// <summary>
         /// Optional; omitted when null.
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=8)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
         public LocalizedMethodFault fault {
             get {

@@ -14,7 +14,7 @@ namespace Vim25Api {
 
         private EventFilterSpecRecursionOption recursionField;
 
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
         public ManagedObjectReference entity {
             get {
@@ -30,7 +30,7 @@ namespace Vim25Api {
         /// An enum with no ShouldSerialize method is always written, so an unset field sends the
         /// enum's default member.
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public EventFilterSpecRecursionOption recursion {
             get {

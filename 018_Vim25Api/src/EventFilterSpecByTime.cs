@@ -17,7 +17,7 @@ namespace Vim25Api {
 
         private System.DateTime? endTimeField;
 
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
         public System.DateTime? beginTime {
             get {
@@ -29,7 +29,7 @@ namespace Vim25Api {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
         public System.DateTime? endTime {
             get {

@@ -17,7 +17,7 @@ namespace Vim25Api {
 
         private string[] userListField;
 
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool systemUser {
             get {
@@ -32,7 +32,7 @@ namespace Vim25Api {
         /// <summary>
         /// Repeated "userList" elements; null sends none.
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("userList", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute("userList")]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string[] userList {
             get {

@@ -10,7 +10,7 @@ namespace Vim25Api {
     [System.Serializable()]
     public class HostMultipathStateInfo : DynamicData {
         [DataMember(Order=0)]
-        [XmlElement(Order=0)]
+        [XmlElement()]
         public HostMultipathStateInfoPath[] path { get; set; }
     }
 }

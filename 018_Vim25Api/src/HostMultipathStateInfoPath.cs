@@ -6,10 +6,10 @@ namespace Vim25Api {
     [System.Serializable()]
     public class HostMultipathStateInfoPath : DynamicData {
         /// <summary>
-        /// Order values fix element sequence on the wire; name must precede pathState.
+        /// Declaration order fixes element sequence on the wire; name must precede pathState.
         /// </summary>
         [DataMember(Order=0)]
-        [XmlElement(Order=0)]
+        [XmlElement()]
         public string name { get; set; }
 
         /// <summary>
@@ -17,7 +17,7 @@ namespace Vim25Api {
         /// mapping.
         /// </summary>
         [DataMember(Order=1)]
-        [XmlElement(Order=1)]
+        [XmlElement()]
         public string pathState { get; set; }
     }
 }

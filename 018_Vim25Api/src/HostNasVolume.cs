@@ -10,15 +10,15 @@ namespace Vim25Api {
     [System.Serializable()]
     public class HostNasVolume : HostFileSystemVolume {
         [DataMember(Order=0)]
-        [XmlElement(Order=0)]
+        [XmlElement()]
         public string remoteHost { get; set; }
 
         [DataMember(Order=1)]
-        [XmlElement(Order=1)]
+        [XmlElement()]
         public string remotePath { get; set; }
 
         [DataMember(Order=2)]
-        [XmlElement(Order=2)]
+        [XmlElement()]
         public string userName { get; set; }
 
         /// <summary>
@@ -26,11 +26,11 @@ namespace Vim25Api {
         /// emits nothing.
         /// </summary>
         [DataMember(Order=3)]
-        [XmlElement("remoteHostNames", Order=3)]
+        [XmlElement("remoteHostNames")]
         public string[] remoteHostNames { get; set; }
 
         [DataMember(Order=4)]
-        [XmlElement(Order=4)]
+        [XmlElement()]
         public string securityType { get; set; }
 
         /// <summary>
@@ -38,7 +38,7 @@ namespace Vim25Api {
         /// instead of writing false.
         /// </summary>
         [DataMember(Order=5, IsRequired=false)]
-        [XmlElement(Order=5)]
+        [XmlElement()]
         public bool? protocolEndpoint { get; set; }
         /// <summary>
         /// XmlSerializer finds this by the ShouldSerialize-plus-property naming pattern; renaming

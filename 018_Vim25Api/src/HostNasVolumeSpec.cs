@@ -10,27 +10,27 @@ namespace Vim25Api {
     [System.Serializable()]
     public class HostNasVolumeSpec : DynamicData {
         [DataMember(Order=0)]
-        [XmlElement(Order=0)]
+        [XmlElement()]
         public string remoteHost { get; set; }
 
         [DataMember(Order=1)]
-        [XmlElement(Order=1)]
+        [XmlElement()]
         public string remotePath { get; set; }
 
         [DataMember(Order=2)]
-        [XmlElement(Order=2)]
+        [XmlElement()]
         public string localPath { get; set; }
 
         [DataMember(Order=3)]
-        [XmlElement(Order=3)]
+        [XmlElement()]
         public string accessMode { get; set; }
 
         [DataMember(Order=4)]
-        [XmlElement(Order=4)]
+        [XmlElement()]
         public string type { get; set; }
 
         [DataMember(Order=5)]
-        [XmlElement(Order=5)]
+        [XmlElement()]
         public string userName { get; set; }
 
         /// <summary>
@@ -38,18 +38,18 @@ namespace Vim25Api {
         /// logged as XML.
         /// </summary>
         [DataMember(Order=6)]
-        [XmlElement(Order=6)]
+        [XmlElement()]
         public string password { get; set; }
 
         /// <summary>
         /// Flat repeated element like HostNasVolume.remoteHostNames, not a wrapped list.
         /// </summary>
         [DataMember(Order=7)]
-        [XmlElement("remoteHostNames", Order=7)]
+        [XmlElement("remoteHostNames")]
         public string[] remoteHostNames { get; set; }
 
         [DataMember(Order=8)]
-        [XmlElement(Order=8)]
+        [XmlElement()]
         public string securityType { get; set; }
     }
 }

@@ -9,11 +9,11 @@ namespace Vim25Api {
     [System.Serializable()]
     public class HostNatService : DynamicData {
         [DataMember(Order=0)]
-        [XmlElement(Order=0)]
+        [XmlElement()]
         public string key { get; set; }
 
         [DataMember(Order=1)]
-        [XmlElement(Order=1)]
+        [XmlElement()]
         public HostNatServiceSpec spec { get; set; }
     }
 }

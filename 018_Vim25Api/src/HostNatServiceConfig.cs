@@ -9,15 +9,15 @@ namespace Vim25Api {
     [System.Serializable()]
     public class HostNatServiceConfig : DynamicData {
         [DataMember(Order=0)]
-        [XmlElement(Order=0)]
+        [XmlElement()]
         public string changeOperation { get; set; }
 
         [DataMember(Order=1)]
-        [XmlElement(Order=1)]
+        [XmlElement()]
         public string key { get; set; }
 
         [DataMember(Order=2)]
-        [XmlElement(Order=2)]
+        [XmlElement()]
         public HostNatServiceSpec spec { get; set; }
     }
 }

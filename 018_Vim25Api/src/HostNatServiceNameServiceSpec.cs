@@ -10,38 +10,38 @@ namespace Vim25Api {
     [System.Serializable()]
     public class HostNatServiceNameServiceSpec : DynamicData {
         [DataMember(Order=0)]
-        [XmlElement(Order=0)]
+        [XmlElement()]
         public bool dnsAutoDetect { get; set; }
 
         [DataMember(Order=1)]
-        [XmlElement(Order=1)]
+        [XmlElement()]
         public string dnsPolicy { get; set; }
 
         /// <summary>
         /// Plain int: zero is sent as an explicit value, not as absent.
         /// </summary>
         [DataMember(Order=2)]
-        [XmlElement(Order=2)]
+        [XmlElement()]
         public int dnsRetries { get; set; }
 
         [DataMember(Order=3)]
-        [XmlElement(Order=3)]
+        [XmlElement()]
         public int dnsTimeout { get; set; }
 
         [DataMember(Order=4)]
-        [XmlElement(Order=4)]
+        [XmlElement()]
         public string[] dnsNameServer { get; set; }
 
         [DataMember(Order=5)]
-        [XmlElement(Order=5)]
+        [XmlElement()]
         public int nbdsTimeout { get; set; }
 
         [DataMember(Order=6)]
-        [XmlElement(Order=6)]
+        [XmlElement()]
         public int nbnsRetries { get; set; }
 
         [DataMember(Order=7)]
-        [XmlElement(Order=7)]
+        [XmlElement()]
         public int nbnsTimeout { get; set; }
     }
 }

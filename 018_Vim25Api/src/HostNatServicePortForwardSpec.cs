@@ -9,23 +9,23 @@ namespace Vim25Api {
     [System.Serializable()]
     public class HostNatServicePortForwardSpec : DynamicData {
         [DataMember(Order=0)]
-        [XmlElement(Order=0)]
+        [XmlElement()]
         public string type { get; set; }
 
         [DataMember(Order=1)]
-        [XmlElement(Order=1)]
+        [XmlElement()]
         public string name { get; set; }
 
         [DataMember(Order=2)]
-        [XmlElement(Order=2)]
+        [XmlElement()]
         public int hostPort { get; set; }
 
         [DataMember(Order=3)]
-        [XmlElement(Order=3)]
+        [XmlElement()]
         public int guestPort { get; set; }
 
         [DataMember(Order=4)]
-        [XmlElement(Order=4)]
+        [XmlElement()]
         public string guestIpAddress { get; set; }
     }
 }

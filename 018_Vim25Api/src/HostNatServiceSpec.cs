@@ -9,38 +9,38 @@ namespace Vim25Api {
     [System.Serializable()]
     public class HostNatServiceSpec : DynamicData {
         [DataMember(Order=0)]
-        [XmlElement(Order=0)]
+        [XmlElement()]
         public string virtualSwitch { get; set; }
 
         [DataMember(Order=1)]
-        [XmlElement(Order=1)]
+        [XmlElement()]
         public bool activeFtp { get; set; }
 
         [DataMember(Order=2)]
-        [XmlElement(Order=2)]
+        [XmlElement()]
         public bool allowAnyOui { get; set; }
 
         [DataMember(Order=3)]
-        [XmlElement(Order=3)]
+        [XmlElement()]
         public bool configPort { get; set; }
 
         [DataMember(Order=4)]
-        [XmlElement(Order=4)]
+        [XmlElement()]
         public string ipGatewayAddress { get; set; }
 
         [DataMember(Order=5)]
-        [XmlElement(Order=5)]
+        [XmlElement()]
         public int udpTimeout { get; set; }
 
         /// <summary>
         /// Each forward rule is a repeated portForward element; null omits them all.
         /// </summary>
         [DataMember(Order=6)]
-        [XmlElement(Order=6)]
+        [XmlElement()]
         public HostNatServicePortForwardSpec[] portForward { get; set; }
 
         [DataMember(Order=7)]
-        [XmlElement(Order=7)]
+        [XmlElement()]
         public HostNatServiceNameServiceSpec nameService { get; set; }
     }
 }

@@ -9,30 +9,30 @@ namespace Vim25Api {
     [System.Serializable()]
     public class HostNetCapabilities : DynamicData {
         [DataMember(Order=0)]
-        [XmlElement(Order=0)]
+        [XmlElement()]
         public bool canSetPhysicalNicLinkSpeed { get; set; }
 
         [DataMember(Order=1)]
-        [XmlElement(Order=1)]
+        [XmlElement()]
         public bool supportsNicTeaming { get; set; }
 
         /// <summary>
         /// Repeated nicTeamingPolicy elements, one per supported policy string.
         /// </summary>
         [DataMember(Order=2)]
-        [XmlElement("nicTeamingPolicy", Order=2)]
+        [XmlElement("nicTeamingPolicy")]
         public string[] nicTeamingPolicy { get; set; }
 
         [DataMember(Order=3)]
-        [XmlElement(Order=3)]
+        [XmlElement()]
         public bool supportsVlan { get; set; }
 
         [DataMember(Order=4)]
-        [XmlElement(Order=4)]
+        [XmlElement()]
         public bool usesServiceConsoleNic { get; set; }
 
         [DataMember(Order=5)]
-        [XmlElement(Order=5)]
+        [XmlElement()]
         public bool supportsNetworkHints { get; set; }
 
         /// <summary>
@@ -40,37 +40,37 @@ namespace Vim25Api {
         /// than sending 0.
         /// </summary>
         [DataMember(Order=6, IsRequired=false)]
-        [XmlElement(Order=6)]
+        [XmlElement()]
         public int? maxPortGroupsPerVswitch { get; set; }
         public bool ShouldSerializemaxPortGroupsPerVswitch() {
             return this.maxPortGroupsPerVswitch != null;
         }
 
         [DataMember(Order=7)]
-        [XmlElement(Order=7)]
+        [XmlElement()]
         public bool vswitchConfigSupported { get; set; }
 
         [DataMember(Order=8)]
-        [XmlElement(Order=8)]
+        [XmlElement()]
         public bool vnicConfigSupported { get; set; }
 
         [DataMember(Order=9)]
-        [XmlElement(Order=9)]
+        [XmlElement()]
         public bool ipRouteConfigSupported { get; set; }
 
         [DataMember(Order=10)]
-        [XmlElement(Order=10)]
+        [XmlElement()]
         public bool dnsConfigSupported { get; set; }
 
         [DataMember(Order=11)]
-        [XmlElement(Order=11)]
+        [XmlElement()]
         public bool dhcpOnVnicSupported { get; set; }
 
         /// <summary>
         /// Optional like maxPortGroupsPerVswitch; null is distinct from false and is never written.
         /// </summary>
         [DataMember(Order=12, IsRequired=false)]
-        [XmlElement(Order=12)]
+        [XmlElement()]
         public bool? ipV6Supported { get; set; }
         public bool ShouldSerializeipV6Supported() {
             return this.ipV6Supported != null;

@@ -10,21 +10,21 @@ namespace Vim25Api {
     [System.Serializable()]
     public class HostNetOffloadCapabilities : DynamicData {
         [DataMember(Order=0, IsRequired=false)]
-        [XmlElement(Order=0)]
+        [XmlElement()]
         public bool? csumOffload { get; set; }
         public bool ShouldSerializecsumOffload() {
             return this.csumOffload != null;
         }
 
         [DataMember(Order=1, IsRequired=false)]
-        [XmlElement(Order=1)]
+        [XmlElement()]
         public bool? tcpSegmentation { get; set; }
         public bool ShouldSerializetcpSegmentation() {
             return this.tcpSegmentation != null;
         }
 
         [DataMember(Order=2, IsRequired=false)]
-        [XmlElement(Order=2)]
+        [XmlElement()]
         public bool? zeroCopyXmit { get; set; }
         public bool ShouldSerializezeroCopyXmit() {
             return this.zeroCopyXmit != null;

@@ -10,58 +10,58 @@ namespace Vim25Api {
     [System.Serializable()]
     public class HostNetworkConfig : DynamicData {
         [DataMember(Order=0)]
-        [XmlElement(Order=0)]
+        [XmlElement()]
         public HostVirtualSwitchConfig[] vswitch { get; set; }
 
         [DataMember(Order=1)]
-        [XmlElement(Order=1)]
+        [XmlElement()]
         public HostProxySwitchConfig[] proxySwitch { get; set; }
 
         [DataMember(Order=2)]
-        [XmlElement(Order=2)]
+        [XmlElement()]
         public HostPortGroupConfig[] portgroup { get; set; }
 
         [DataMember(Order=3)]
-        [XmlElement(Order=3)]
+        [XmlElement()]
         public PhysicalNicConfig[] pnic { get; set; }
 
         [DataMember(Order=4)]
-        [XmlElement(Order=4)]
+        [XmlElement()]
         public HostVirtualNicConfig[] vnic { get; set; }
 
         [DataMember(Order=5)]
-        [XmlElement(Order=5)]
+        [XmlElement()]
         public HostVirtualNicConfig[] consoleVnic { get; set; }
 
         [DataMember(Order=6)]
-        [XmlElement(Order=6)]
+        [XmlElement()]
         public HostDnsConfig dnsConfig { get; set; }
 
         [DataMember(Order=7)]
-        [XmlElement(Order=7)]
+        [XmlElement()]
         public HostIpRouteConfig ipRouteConfig { get; set; }
 
         [DataMember(Order=8)]
-        [XmlElement(Order=8)]
+        [XmlElement()]
         public HostIpRouteConfig consoleIpRouteConfig { get; set; }
 
         [DataMember(Order=9)]
-        [XmlElement(Order=9)]
+        [XmlElement()]
         public HostIpRouteTableConfig routeTableConfig { get; set; }
 
         [DataMember(Order=10)]
-        [XmlElement(Order=10)]
+        [XmlElement()]
         public HostDhcpServiceConfig[] dhcp { get; set; }
 
         [DataMember(Order=11)]
-        [XmlElement(Order=11)]
+        [XmlElement()]
         public HostNatServiceConfig[] nat { get; set; }
 
         /// <summary>
         /// Tri-state so a config request can leave IPv6 untouched by sending no element.
         /// </summary>
         [DataMember(Order=12, IsRequired=false)]
-        [XmlElement(Order=12)]
+        [XmlElement()]
         public bool? ipV6Enabled { get; set; }
         public bool ShouldSerializeipV6Enabled() {
             return this.ipV6Enabled != null;
@@ -72,7 +72,7 @@ namespace Vim25Api {
         /// schema.
         /// </summary>
         [DataMember(Order=13)]
-        [XmlElement(Order=13)]
+        [XmlElement()]
         public HostNetworkConfigNetStackSpec[] netStackSpec { get; set; }
     }
 }

@@ -9,11 +9,11 @@ namespace Vim25Api {
     [System.Serializable()]
     public class HostNetworkConfigNetStackSpec : DynamicData {
         [DataMember(Order=0)]
-        [XmlElement(Order=0)]
+        [XmlElement()]
         public HostNetStackInstance netStackInstance { get; set; }
 
         [DataMember(Order=1)]
-        [XmlElement(Order=1)]
+        [XmlElement()]
         public string operation { get; set; }
     }
 }

@@ -9,11 +9,11 @@ namespace Vim25Api {
         /// Repeated vnicDevice elements, one name per created virtual NIC.
         /// </summary>
         [DataMember(Order=0)]
-        [XmlElement("vnicDevice", Order=0)]
+        [XmlElement("vnicDevice")]
         public string[] vnicDevice { get; set; }
 
         [DataMember(Order=1)]
-        [XmlElement("consoleVnicDevice", Order=1)]
+        [XmlElement("consoleVnicDevice")]
         public string[] consoleVnicDevice { get; set; }
     }
 }

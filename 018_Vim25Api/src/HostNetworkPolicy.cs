@@ -9,19 +9,19 @@ namespace Vim25Api {
     [System.Serializable()]
     public class HostNetworkPolicy : DynamicData {
         [DataMember(Order=0)]
-        [XmlElement(Order=0)]
+        [XmlElement()]
         public HostNetworkSecurityPolicy security { get; set; }
 
         [DataMember(Order=1)]
-        [XmlElement(Order=1)]
+        [XmlElement()]
         public HostNicTeamingPolicy nicTeaming { get; set; }
 
         [DataMember(Order=2)]
-        [XmlElement(Order=2)]
+        [XmlElement()]
         public HostNetOffloadCapabilities offloadPolicy { get; set; }
 
         [DataMember(Order=3)]
-        [XmlElement(Order=3)]
+        [XmlElement()]
         public HostNetworkTrafficShapingPolicy shapingPolicy { get; set; }
     }
 }

@@ -9,7 +9,7 @@ namespace Vim25Api {
         /// One entry per physical NIC resource record, as repeated elements.
         /// </summary>
         [DataMember(Order=0)]
-        [XmlElement(Order=0)]
+        [XmlElement()]
         public HostPnicNetworkResourceInfo[] pnicResourceInfo { get; set; }
     }
 }

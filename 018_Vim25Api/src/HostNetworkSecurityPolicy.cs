@@ -9,21 +9,21 @@ namespace Vim25Api {
     [System.Serializable()]
     public class HostNetworkSecurityPolicy : DynamicData {
         [DataMember(Order=0, IsRequired=false)]
-        [XmlElement(Order=0)]
+        [XmlElement()]
         public bool? allowPromiscuous { get; set; }
         public bool ShouldSerializeallowPromiscuous() {
             return this.allowPromiscuous != null;
         }
 
         [DataMember(Order=1, IsRequired=false)]
-        [XmlElement(Order=1)]
+        [XmlElement()]
         public bool? macChanges { get; set; }
         public bool ShouldSerializemacChanges() {
             return this.macChanges != null;
         }
 
         [DataMember(Order=2, IsRequired=false)]
-        [XmlElement(Order=2)]
+        [XmlElement()]
         public bool? forgedTransmits { get; set; }
         public bool ShouldSerializeforgedTransmits() {
             return this.forgedTransmits != null;

@@ -9,7 +9,7 @@ namespace Vim25Api {
     [System.Serializable()]
     public class HostNetworkTrafficShapingPolicy : DynamicData {
         [DataMember(Order=0, IsRequired=false)]
-        [XmlElement(Order=0)]
+        [XmlElement()]
         public bool? enabled { get; set; }
         public bool ShouldSerializeenabled() {
             return this.enabled != null;
@@ -19,21 +19,21 @@ namespace Vim25Api {
         /// long rather than int, so values above int range serialize without overflow.
         /// </summary>
         [DataMember(Order=1, IsRequired=false)]
-        [XmlElement(Order=1)]
+        [XmlElement()]
         public long? averageBandwidth { get; set; }
         public bool ShouldSerializeaverageBandwidth() {
             return this.averageBandwidth != null;
         }
 
         [DataMember(Order=2, IsRequired=false)]
-        [XmlElement(Order=2)]
+        [XmlElement()]
         public long? peakBandwidth { get; set; }
         public bool ShouldSerializepeakBandwidth() {
             return this.peakBandwidth != null;
         }
 
         [DataMember(Order=3, IsRequired=false)]
-        [XmlElement(Order=3)]
+        [XmlElement()]
         public long? burstSize { get; set; }
         public bool ShouldSerializeburstSize() {
             return this.burstSize != null;

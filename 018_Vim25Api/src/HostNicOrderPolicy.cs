@@ -10,11 +10,11 @@ namespace Vim25Api {
         /// written.
         /// </summary>
         [DataMember(Order=0)]
-        [XmlElement("activeNic", Order=0)]
+        [XmlElement("activeNic")]
         public string[] activeNic { get; set; }
 
         [DataMember(Order=1)]
-        [XmlElement("standbyNic", Order=1)]
+        [XmlElement("standbyNic")]
         public string[] standbyNic { get; set; }
     }
 }

@@ -9,25 +9,25 @@ namespace Vim25Api {
         /// policy is a free string; the nullable flags below are omitted when null.
         /// </summary>
         [DataMember(Order=0)]
-        [XmlElement(Order=0)]
+        [XmlElement()]
         public string policy { get; set; }
 
         [DataMember(Order=1, IsRequired=false)]
-        [XmlElement(Order=1)]
+        [XmlElement()]
         public bool? reversePolicy { get; set; }
         public bool ShouldSerializereversePolicy() {
             return this.reversePolicy != null;
         }
 
         [DataMember(Order=2, IsRequired=false)]
-        [XmlElement(Order=2)]
+        [XmlElement()]
         public bool? notifySwitches { get; set; }
         public bool ShouldSerializenotifySwitches() {
             return this.notifySwitches != null;
         }
 
         [DataMember(Order=3, IsRequired=false)]
-        [XmlElement(Order=3)]
+        [XmlElement()]
         public bool? rollingOrder { get; set; }
         public bool ShouldSerializerollingOrder() {
             return this.rollingOrder != null;
@@ -37,11 +37,11 @@ namespace Vim25Api {
         /// Nested objects have no ShouldSerialize; a null reference is simply not written.
         /// </summary>
         [DataMember(Order=4)]
-        [XmlElement(Order=4)]
+        [XmlElement()]
         public HostNicFailureCriteria failureCriteria { get; set; }
 
         [DataMember(Order=5)]
-        [XmlElement(Order=5)]
+        [XmlElement()]
         public HostNicOrderPolicy nicOrder { get; set; }
     }
 }

@@ -9,7 +9,7 @@ namespace Vim25Api {
     [System.Serializable()]
     public class HostNoAvailableNetworksEvent : HostDasEvent {
         [DataMember(Order=0)]
-        [XmlElement(Order=0)]
+        [XmlElement()]
         public string ips { get; set; }
     }
 }

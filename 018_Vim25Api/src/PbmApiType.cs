@@ -44,7 +44,7 @@ namespace Vim25Api {
         [DataMember(Name="serverIp", IsRequired=false)]
         public string serverIp { get; set; }
 
-        [XmlElement(ElementName="inDasCluster", IsNullable=false)]
+        [XmlElement(ElementName="inDasCluster")]
         [DataMember(Name="inDasCluster", IsRequired=false)]
         public bool? inDasCluster { get; set; }
         /// <summary>
@@ -69,7 +69,7 @@ namespace Vim25Api {
         [DataMember(Name="vm", IsRequired=false)]
         public VirtualMachineSummary[] vm { get; set; }
 
-        [XmlElement(ElementName="vimAccountNameRequired", IsNullable=false)]
+        [XmlElement(ElementName="vimAccountNameRequired")]
         [DataMember(Name="vimAccountNameRequired", IsRequired=false)]
         public bool? vimAccountNameRequired { get; set; }
         /// <summary>
@@ -79,7 +79,7 @@ namespace Vim25Api {
             return this.vimAccountNameRequired != null;
         }
 
-        [XmlElement(ElementName="clusterSupported", IsNullable=false)]
+        [XmlElement(ElementName="clusterSupported")]
         [DataMember(Name="clusterSupported", IsRequired=false)]
         public bool? clusterSupported { get; set; }
         /// <summary>
@@ -149,12 +149,12 @@ namespace Vim25Api {
         /// The port is nullable so that leaving it unset omits the element. That is different from
         /// sending port 0.
         /// </summary>
-        [XmlElement(ElementName="port", IsNullable=false)]
+        [XmlElement(ElementName="port")]
         [DataMember(Name="port", IsRequired=false)]
         public int? port { get; set; }
         /// <summary>
-        /// Without this method a null port would still not be written, because IsNullable=false
-        /// applies. The method makes the omission explicit for the serializer.
+        /// Without this method a null port would be written as an xsi:nil element. The method
+        /// leaves the element out instead.
         /// </summary>
         public bool ShouldSerializeport() {
             return this.port != null;
@@ -200,7 +200,7 @@ namespace Vim25Api {
         /// The enum is made nullable so that "no lockdown mode requested" can be left out. A
         /// non-nullable enum would always send its default member.
         /// </summary>
-        [XmlElement(ElementName="lockdownMode", IsNullable=false)]
+        [XmlElement(ElementName="lockdownMode")]
         [DataMember(Name="lockdownMode", IsRequired=false)]
         public HostLockdownMode? lockdownMode { get; set; }
         /// <summary>
@@ -566,7 +566,7 @@ namespace Vim25Api {
             }
         }
 
-        [XmlElement(ElementName="searchCaseInsensitive", IsNullable=false)]
+        [XmlElement(ElementName="searchCaseInsensitive")]
         [DataMember(Name="searchCaseInsensitive", IsRequired=false)]
         public bool? searchCaseInsensitive {
             get {
@@ -595,7 +595,7 @@ namespace Vim25Api {
             }
         }
 
-        [XmlElement(ElementName="sortFoldersFirst", IsNullable=false)]
+        [XmlElement(ElementName="sortFoldersFirst")]
         [DataMember(Name="sortFoldersFirst", IsRequired=false)]
         public bool? sortFoldersFirst {
             get {
@@ -687,7 +687,7 @@ namespace Vim25Api {
         /// Only this capability is nullable, so it is the only one that can be left out when
         /// unknown.
         /// </summary>
-        [XmlElement(ElementName="vmfsExtentExpansionSupported", IsNullable=false)]
+        [XmlElement(ElementName="vmfsExtentExpansionSupported")]
         [DataMember(Name="vmfsExtentExpansionSupported", IsRequired=false)]
         public bool? vmfsExtentExpansionSupported { get; set; }
         /// <summary>
@@ -814,7 +814,7 @@ namespace Vim25Api {
     [DataContract(Name="HostDeploymentInfo")]
     [XmlType(Namespace="urn:vim25")]
     public class HostDeploymentInfo : DynamicData {
-        [XmlElement(ElementName="bootedFromStatelessCache", IsNullable=false)]
+        [XmlElement(ElementName="bootedFromStatelessCache")]
         [DataMember(Name="bootedFromStatelessCache", IsRequired=false)]
         public bool? bootedFromStatelessCache { get; set; }
         /// <summary>
@@ -1024,7 +1024,7 @@ namespace Vim25Api {
         [DataMember(Name="partition", IsRequired=false)]
         public HostDiskPartitionSpec partition { get; set; }
 
-        [XmlElement(ElementName="active", IsNullable=false)]
+        [XmlElement(ElementName="active")]
         [DataMember(Name="active", IsRequired=false)]
         public bool? active { get; set; }
         /// <summary>
@@ -1105,7 +1105,7 @@ namespace Vim25Api {
         /// success is nullable and omitted when unset. A caller should not treat its absence as
         /// failure without also checking fault.
         /// </summary>
-        [XmlElement(ElementName="success", IsNullable=false)]
+        [XmlElement(ElementName="success")]
         [DataMember(Name="success", IsRequired=false)]
         public bool? success { get; set; }
         /// <summary>

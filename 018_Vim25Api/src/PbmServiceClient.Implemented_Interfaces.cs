@@ -160,7 +160,7 @@ namespace Vim25Api
 	                        private System.Nullable<long> devCptStreamTimeField;
 	                
 	                        [System.Runtime.Serialization.DataMemberAttribute()]
-	                        [System.Xml.Serialization.XmlElementAttribute(IsNullable=false)]
+	                        [System.Xml.Serialization.XmlElementAttribute()]
 	                        public System.Nullable<int> dstVmId {
 	                    		get {
 	                    			return this.dstVmIdField;
@@ -171,7 +171,7 @@ namespace Vim25Api
 	                    	}
 	                
 	                        [System.Runtime.Serialization.DataMemberAttribute()]
-	                        [System.Xml.Serialization.XmlElementAttribute(IsNullable=false)]
+	                        [System.Xml.Serialization.XmlElementAttribute()]
 	                        public System.Nullable<long> startTime {
 	                    		get {
 	                    			return this.startTimeField;
@@ -182,7 +182,7 @@ namespace Vim25Api
 	                    	}
 	                
 	                        [System.Runtime.Serialization.DataMemberAttribute()]
-	                        [System.Xml.Serialization.XmlElementAttribute(IsNullable=false)]
+	                        [System.Xml.Serialization.XmlElementAttribute()]
 	                        public System.Nullable<long> cptLoadTime {
 	                    		get {
 	                    			return this.cptLoadTimeField;
@@ -193,7 +193,7 @@ namespace Vim25Api
 	                    	}
 	                
 	                        [System.Runtime.Serialization.DataMemberAttribute()]
-	                        [System.Xml.Serialization.XmlElementAttribute(IsNullable=false)]
+	                        [System.Xml.Serialization.XmlElementAttribute()]
 	                        public System.Nullable<long> cptLoadDoneTime {
 	                    		get {
 	                    			return this.cptLoadDoneTimeField;
@@ -204,7 +204,7 @@ namespace Vim25Api
 	                    	}
 	                
 	                        [System.Runtime.Serialization.DataMemberAttribute()]
-	                        [System.Xml.Serialization.XmlElementAttribute(IsNullable=false)]
+	                        [System.Xml.Serialization.XmlElementAttribute()]
 	                        public System.Nullable<long> replicateMemDoneTime {
 	                    		get {
 	                    			return this.replicateMemDoneTimeField;
@@ -215,7 +215,7 @@ namespace Vim25Api
 	                    	}
 	                
 	                        [System.Runtime.Serialization.DataMemberAttribute()]
-	                        [System.Xml.Serialization.XmlElementAttribute(IsNullable=false)]
+	                        [System.Xml.Serialization.XmlElementAttribute()]
 	                        public System.Nullable<long> endTime {
 	                    		get {
 	                    			return this.endTimeField;
@@ -226,7 +226,7 @@ namespace Vim25Api
 	                    	}
 	                
 	                        [System.Runtime.Serialization.DataMemberAttribute()]
-	                        [System.Xml.Serialization.XmlElementAttribute(IsNullable=false)]
+	                        [System.Xml.Serialization.XmlElementAttribute()]
 	                        public System.Nullable<long> cptXferTime {
 	                    		get {
 	                    			return this.cptXferTimeField;
@@ -237,7 +237,7 @@ namespace Vim25Api
 	                    	}
 	                
 	                        [System.Runtime.Serialization.DataMemberAttribute()]
-	                        [System.Xml.Serialization.XmlElementAttribute(IsNullable=false)]
+	                        [System.Xml.Serialization.XmlElementAttribute()]
 	                        public System.Nullable<long> cptCacheUsed {
 	                    		get {
 	                    			return this.cptCacheUsedField;
@@ -248,7 +248,7 @@ namespace Vim25Api
 	                    	}
 	                
 	                        [System.Runtime.Serialization.DataMemberAttribute()]
-	                        [System.Xml.Serialization.XmlElementAttribute(IsNullable=false)]
+	                        [System.Xml.Serialization.XmlElementAttribute()]
 	                        public System.Nullable<long> devCptStreamSize {
 	                    		get {
 	                    			return this.devCptStreamSizeField;
@@ -259,7 +259,7 @@ namespace Vim25Api
 	                    	}
 	                
 	                        [System.Runtime.Serialization.DataMemberAttribute()]
-	                        [System.Xml.Serialization.XmlElementAttribute(IsNullable=false)]
+	                        [System.Xml.Serialization.XmlElementAttribute()]
 	                        public System.Nullable<long> devCptStreamTime {
 	                    		get {
 	                    			return this.devCptStreamTimeField;
@@ -348,7 +348,7 @@ namespace Vim25Api
 	                        private System.Nullable<long> endTimeField;
 	                
 	                        [System.Runtime.Serialization.DataMemberAttribute()]
-	                        [System.Xml.Serialization.XmlElementAttribute(IsNullable=false)]
+	                        [System.Xml.Serialization.XmlElementAttribute()]
 	                        public System.Nullable<long> startTime {
 	                    		get {
 	                    			return this.startTimeField;
@@ -359,7 +359,7 @@ namespace Vim25Api
 	                    	}
 	                
 	                        [System.Runtime.Serialization.DataMemberAttribute()]
-	                        [System.Xml.Serialization.XmlElementAttribute(IsNullable=false)]
+	                        [System.Xml.Serialization.XmlElementAttribute()]
 	                        public System.Nullable<long> quiesceTime {
 	                    		get {
 	                    			return this.quiesceTimeField;
@@ -370,7 +370,7 @@ namespace Vim25Api
 	                    	}
 	                
 	                        [System.Runtime.Serialization.DataMemberAttribute()]
-	                        [System.Xml.Serialization.XmlElementAttribute(IsNullable=false)]
+	                        [System.Xml.Serialization.XmlElementAttribute()]
 	                        public System.Nullable<long> quiesceDoneTime {
 	                    		get {
 	                    			return this.quiesceDoneTimeField;
@@ -381,7 +381,7 @@ namespace Vim25Api
 	                    	}
 	                
 	                        [System.Runtime.Serialization.DataMemberAttribute()]
-	                        [System.Xml.Serialization.XmlElementAttribute(IsNullable=false)]
+	                        [System.Xml.Serialization.XmlElementAttribute()]
 	                        public System.Nullable<long> resumeDoneTime {
 	                    		get {
 	                    			return this.resumeDoneTimeField;
@@ -392,7 +392,7 @@ namespace Vim25Api
 	                    	}
 	                
 	                        [System.Runtime.Serialization.DataMemberAttribute()]
-	                        [System.Xml.Serialization.XmlElementAttribute(IsNullable=false)]
+	                        [System.Xml.Serialization.XmlElementAttribute()]
 	                        public System.Nullable<long> endTime {
 	                    		get {
 	                    			return this.endTimeField;
@@ -1180,7 +1180,7 @@ namespace Vim25Api
 	                    	}
 	                
 	                        [System.Runtime.Serialization.DataMemberAttribute()]
-	                        [System.Xml.Serialization.XmlElementAttribute(IsNullable=false)]
+	                        [System.Xml.Serialization.XmlElementAttribute()]
 	                        public System.Nullable<bool> disk {
 	                    		get {
 	                    			return this.diskField;
@@ -1213,7 +1213,7 @@ namespace Vim25Api
 	                    	}
 	                
 	                        [System.Runtime.Serialization.DataMemberAttribute()]
-	                        [System.Xml.Serialization.XmlElementAttribute(IsNullable=false)]
+	                        [System.Xml.Serialization.XmlElementAttribute()]
 	                        public System.Nullable<long> fileSize {
 	                    		get {
 	                    			return this.fileSizeField;
@@ -1478,7 +1478,7 @@ namespace Vim25Api
 	                    	}
 	                
 	                        [System.Runtime.Serialization.DataMemberAttribute()]
-	                        [System.Xml.Serialization.XmlElementAttribute(IsNullable=false)]
+	                        [System.Xml.Serialization.XmlElementAttribute()]
 	                        public System.Nullable<long> capacity {
 	                    		get {
 	                    			return this.capacityField;
@@ -1489,7 +1489,7 @@ namespace Vim25Api
 	                    	}
 	                
 	                        [System.Runtime.Serialization.DataMemberAttribute()]
-	                        [System.Xml.Serialization.XmlElementAttribute(IsNullable=false)]
+	                        [System.Xml.Serialization.XmlElementAttribute()]
 	                        public System.Nullable<long> populatedSize {
 	                    		get {
 	                    			return this.populatedSizeField;
@@ -1616,7 +1616,7 @@ namespace Vim25Api
 	                    	}
 	                
 	                        [System.Runtime.Serialization.DataMemberAttribute()]
-	                        [System.Xml.Serialization.XmlElementAttribute(IsNullable=false)]
+	                        [System.Xml.Serialization.XmlElementAttribute()]
 	                        public System.Nullable<long> size {
 	                    		get {
 	                    			return this.sizeField;

@@ -14,12 +14,12 @@ namespace Vim25Api
     public class QueryHostProfileMetadataResponse
     {
         /// <summary>
-        /// Each array item is read from its own repeated unqualified returnval element directly
+        /// Each array item is read from its own repeated returnval element directly
         /// under the root, with no wrapper element; when no element arrives, the array stays null
         /// rather than empty.
         /// </summary>
         [DataMember(Name="returnval", IsRequired=false, Order=0)]
-        [XmlElement("returnval", Form=XmlSchemaForm.Unqualified, IsNullable=false, Order=0)]
+        [XmlElement("returnval", IsNullable=false, Order=0)]
         public ProfileMetadata[] returnval { get; set; }
     }
 }

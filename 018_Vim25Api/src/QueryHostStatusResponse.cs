@@ -18,7 +18,7 @@ namespace Vim25Api
         /// null; callers must check for null before reading any cluster status fields.
         /// </summary>
         [DataMember(Name="returnval", IsRequired=false, Order=0)]
-        [XmlElement("returnval", Form=XmlSchemaForm.Unqualified, IsNullable=false, Order=0)]
+        [XmlElement("returnval", IsNullable=false, Order=0)]
         public VsanHostClusterStatus returnval { get; set; }
     }
 }

@@ -18,7 +18,7 @@ namespace Vim25Api
         /// zero elements give null, not an empty array, so check for null before counting hosts.
         /// </summary>
         [DataMember(Name="returnval", IsRequired=false, Order=0)]
-        [XmlElement("returnval", Form=XmlSchemaForm.Unqualified, IsNullable=false, Order=0)]
+        [XmlElement("returnval", IsNullable=false, Order=0)]
         public ManagedObjectReference[] returnval { get; set; }
     }
 }

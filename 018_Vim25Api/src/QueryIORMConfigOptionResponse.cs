@@ -18,7 +18,7 @@ namespace Vim25Api
         /// missing option object look the same to callers.
         /// </summary>
         [DataMember(Name="returnval", IsRequired=false, Order=0)]
-        [XmlElement("returnval", Form=XmlSchemaForm.Unqualified, IsNullable=false, Order=0)]
+        [XmlElement("returnval", IsNullable=false, Order=0)]
         public StorageIORMConfigOption returnval { get; set; }
     }
 }

@@ -18,7 +18,7 @@ namespace Vim25Api
         /// is more than one member, but keeping it keeps both serializers aligned on element order.
         /// </summary>
         [DataMember(Name="returnval", IsRequired=false, Order=0)]
-        [XmlElement("returnval", Form=XmlSchemaForm.Unqualified, IsNullable=false, Order=0)]
+        [XmlElement("returnval", IsNullable=false, Order=0)]
         public IpPoolManagerIpAllocation[] returnval { get; set; }
     }
 }

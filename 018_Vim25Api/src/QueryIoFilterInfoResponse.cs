@@ -19,7 +19,7 @@ namespace Vim25Api
     public class QueryIoFilterInfoResponse
     {
         [DataMember(Name="returnval", IsRequired=false, Order=0)]
-        [XmlElement("returnval", Form=XmlSchemaForm.Unqualified, IsNullable=false, Order=0)]
+        [XmlElement("returnval", IsNullable=false, Order=0)]
         public ClusterIoFilterInfo[] returnval { get; set; }
     }
 }

@@ -14,12 +14,10 @@ namespace Vim25Api
     public class QueryIoFilterIssuesResponse
     {
         /// <summary>
-        /// Unqualified form means the returnval element has no namespace prefix, even though its
-        /// parent is in urn:vim25. Qualifying it would make deserialization miss the value and
-        /// leave null.
+        /// The returnval element is in urn:vim25, like its parent; a reply without it leaves null.
         /// </summary>
         [DataMember(Name="returnval", IsRequired=false, Order=0)]
-        [XmlElement("returnval", Form=XmlSchemaForm.Unqualified, IsNullable=false, Order=0)]
+        [XmlElement("returnval", IsNullable=false, Order=0)]
         public IoFilterQueryIssueResult returnval { get; set; }
     }
 }

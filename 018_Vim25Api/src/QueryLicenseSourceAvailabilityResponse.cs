@@ -18,7 +18,7 @@ namespace Vim25Api
         /// present as an element or absent, and absence leaves the whole array null.
         /// </summary>
         [DataMember(Name="returnval", IsRequired=false, Order=0)]
-        [XmlElement("returnval", Form=XmlSchemaForm.Unqualified, IsNullable=false, Order=0)]
+        [XmlElement("returnval", IsNullable=false, Order=0)]
         public LicenseAvailabilityInfo[] returnval { get; set; }
     }
 }

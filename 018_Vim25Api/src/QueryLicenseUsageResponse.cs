@@ -18,7 +18,7 @@ namespace Vim25Api
         /// XmlSerializer mappings name the element returnval, so they must be changed together.
         /// </summary>
         [DataMember(Name="returnval", IsRequired=false, Order=0)]
-        [XmlElement("returnval", Form=XmlSchemaForm.Unqualified, IsNullable=false, Order=0)]
+        [XmlElement("returnval", IsNullable=false, Order=0)]
         public LicenseUsageInfo returnval { get; set; }
     }
 }

@@ -18,7 +18,7 @@ namespace Vim25Api
         /// yields an empty string; no elements at all yield a null array.
         /// </summary>
         [DataMember(Name="returnval", IsRequired=false, Order=0)]
-        [XmlElement("returnval", Form=XmlSchemaForm.Unqualified, IsNullable=false, Order=0)]
+        [XmlElement("returnval", IsNullable=false, Order=0)]
         public string[] returnval { get; set; }
     }
 }

@@ -18,7 +18,7 @@ namespace Vim25Api
         /// would change the expected wire shape and drop every item from existing replies.
         /// </summary>
         [DataMember(Name="returnval", IsRequired=false, Order=0)]
-        [XmlElement("returnval", Form=XmlSchemaForm.Unqualified, IsNullable=false, Order=0)]
+        [XmlElement("returnval", IsNullable=false, Order=0)]
         public ManagedObjectReference[] returnval { get; set; }
     }
 }

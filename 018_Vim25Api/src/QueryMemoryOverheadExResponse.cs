@@ -18,7 +18,7 @@ namespace Vim25Api
         /// value from a real overhead of zero.
         /// </summary>
         [DataMember(Name="returnval", IsRequired=false, Order=0)]
-        [XmlElement("returnval", Form=XmlSchemaForm.Unqualified, IsNullable=false, Order=0)]
+        [XmlElement("returnval", IsNullable=false, Order=0)]
         public long returnval { get; set; }
     }
 }

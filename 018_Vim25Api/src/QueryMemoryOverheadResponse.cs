@@ -18,7 +18,7 @@ namespace Vim25Api
         /// silently to 0 instead of failing.
         /// </summary>
         [DataMember(Name="returnval", IsRequired=false, Order=0)]
-        [XmlElement("returnval", Form=XmlSchemaForm.Unqualified, IsNullable=false, Order=0)]
+        [XmlElement("returnval", IsNullable=false, Order=0)]
         public long returnval { get; set; }
     }
 }

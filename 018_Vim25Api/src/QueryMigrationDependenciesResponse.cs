@@ -14,11 +14,11 @@ namespace Vim25Api
     public class QueryMigrationDependenciesResponse
     {
         /// <summary>
-        /// The optional dependency object stays null when returnval is missing. Its element name is
-        /// unqualified, unlike the urn:vim25 root, and must stay that way to match replies.
+        /// The optional dependency object stays null when returnval is missing. Its element is in
+        /// urn:vim25, like the root.
         /// </summary>
         [DataMember(Name="returnval", IsRequired=false, Order=0)]
-        [XmlElement("returnval", Form=XmlSchemaForm.Unqualified, IsNullable=false, Order=0)]
+        [XmlElement("returnval", IsNullable=false, Order=0)]
         public IscsiMigrationDependency returnval { get; set; }
     }
 }

@@ -18,7 +18,7 @@ namespace Vim25Api
         /// must treat null and empty alike.
         /// </summary>
         [DataMember(Name="returnval", IsRequired=false, Order=0)]
-        [XmlElement("returnval", Form=XmlSchemaForm.Unqualified, IsNullable=false, Order=0)]
+        [XmlElement("returnval", IsNullable=false, Order=0)]
         public KernelModuleInfo[] returnval { get; set; }
     }
 }

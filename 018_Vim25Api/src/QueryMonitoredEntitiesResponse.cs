@@ -14,12 +14,12 @@ namespace Vim25Api
     public class QueryMonitoredEntitiesResponse
     {
         /// <summary>
-        /// The entities arrive as repeated unqualified returnval elements. Renaming the property
+        /// The entities arrive as repeated returnval elements. Renaming the property
         /// needs the XmlSerializers assembly regenerated, because that assembly is built against
         /// these member names.
         /// </summary>
         [DataMember(Name="returnval", IsRequired=false, Order=0)]
-        [XmlElement("returnval", Form=XmlSchemaForm.Unqualified, IsNullable=false, Order=0)]
+        [XmlElement("returnval", IsNullable=false, Order=0)]
         public ManagedObjectReference[] returnval { get; set; }
     }
 }

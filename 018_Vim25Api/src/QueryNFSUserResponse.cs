@@ -18,7 +18,7 @@ namespace Vim25Api
         /// is not expected, so omission is the only way to signal no value.
         /// </summary>
         [DataMember(Name="returnval", IsRequired=false, Order=0)]
-        [XmlElement("returnval", Form=XmlSchemaForm.Unqualified, IsNullable=false, Order=0)]
+        [XmlElement("returnval", IsNullable=false, Order=0)]
         public HostNasVolumeUserInfo returnval { get; set; }
     }
 }

@@ -18,7 +18,7 @@ namespace Vim25Api
         /// identify this reply, so renaming the class must not change the XmlRoot name.
         /// </summary>
         [DataMember(Name="returnval", IsRequired=false, Order=0)]
-        [XmlElement("returnval", Form=XmlSchemaForm.Unqualified, IsNullable=false, Order=0)]
+        [XmlElement("returnval", IsNullable=false, Order=0)]
         public VirtualNicManagerNetConfig returnval { get; set; }
     }
 }

@@ -18,7 +18,7 @@ namespace Vim25Api
         /// remains null rather than becoming an empty array.
         /// </summary>
         [DataMember(Name="returnval", IsRequired=false, Order=0)]
-        [XmlElement("returnval", Form=XmlSchemaForm.Unqualified, IsNullable=false, Order=0)]
+        [XmlElement("returnval", IsNullable=false, Order=0)]
         public PhysicalNicHintInfo[] returnval { get; set; }
     }
 }

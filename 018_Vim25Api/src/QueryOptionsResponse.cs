@@ -18,7 +18,7 @@ namespace Vim25Api
         /// leaves null, so a lookup over the array must guard against it.
         /// </summary>
         [DataMember(Name="returnval", IsRequired=false, Order=0)]
-        [XmlElement("returnval", Form=XmlSchemaForm.Unqualified, IsNullable=false, Order=0)]
+        [XmlElement("returnval", IsNullable=false, Order=0)]
         public OptionValue[] returnval { get; set; }
     }
 }

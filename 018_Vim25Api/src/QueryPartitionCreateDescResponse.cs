@@ -15,11 +15,11 @@ namespace Vim25Api
     {
         /// <summary>
         /// A single optional description object. It is null when returnval is absent. Its
-        /// unqualified element name must match the reply, or deserialization leaves it null without
+        /// element name must match the reply, or deserialization leaves it null without
         /// error.
         /// </summary>
         [DataMember(Name="returnval", IsRequired=false, Order=0)]
-        [XmlElement("returnval", Form=XmlSchemaForm.Unqualified, IsNullable=false, Order=0)]
+        [XmlElement("returnval", IsNullable=false, Order=0)]
         public HostDiagnosticPartitionCreateDescription returnval { get; set; }
     }
 }

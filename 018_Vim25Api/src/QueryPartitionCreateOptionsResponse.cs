@@ -18,7 +18,7 @@ namespace Vim25Api
         /// gives null, not a zero-length array, so guard before indexing element zero.
         /// </summary>
         [DataMember(Name="returnval", IsRequired=false, Order=0)]
-        [XmlElement("returnval", Form=XmlSchemaForm.Unqualified, IsNullable=false, Order=0)]
+        [XmlElement("returnval", IsNullable=false, Order=0)]
         public HostDiagnosticPartitionCreateOption[] returnval { get; set; }
     }
 }

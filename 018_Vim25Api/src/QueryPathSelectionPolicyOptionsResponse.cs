@@ -14,12 +14,12 @@ namespace Vim25Api
     public class QueryPathSelectionPolicyOptionsResponse
     {
         /// <summary>
-        /// Policy options arrive as repeated unqualified returnval elements. Changing this to a
-        /// wrapped array or a qualified form would stop existing replies from matching, and every
+        /// Policy options arrive as repeated returnval elements. Changing this to a
+        /// wrapped array would stop existing replies from matching, and every
         /// item would be dropped.
         /// </summary>
         [DataMember(Name="returnval", IsRequired=false, Order=0)]
-        [XmlElement("returnval", Form=XmlSchemaForm.Unqualified, IsNullable=false, Order=0)]
+        [XmlElement("returnval", IsNullable=false, Order=0)]
         public HostPathSelectionPolicyOption[] returnval { get; set; }
     }
 }

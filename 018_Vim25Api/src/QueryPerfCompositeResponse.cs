@@ -18,7 +18,7 @@ namespace Vim25Api
         /// pregenerated XmlSerializers assembly, which must be rebuilt if the name changes.
         /// </summary>
         [DataMember(Name="returnval", IsRequired=false, Order=0)]
-        [XmlElement("returnval", Form=XmlSchemaForm.Unqualified, IsNullable=false, Order=0)]
+        [XmlElement("returnval", IsNullable=false, Order=0)]
         public PerfCompositeMetric returnval { get; set; }
     }
 }

@@ -18,7 +18,7 @@ namespace Vim25Api
         /// callers looping over counters must check for null first.
         /// </summary>
         [DataMember(Name="returnval", IsRequired=false, Order=0)]
-        [XmlElement("returnval", Form=XmlSchemaForm.Unqualified, IsNullable=false, Order=0)]
+        [XmlElement("returnval", IsNullable=false, Order=0)]
         public PerfCounterInfo[] returnval { get; set; }
     }
 }

@@ -18,7 +18,7 @@ namespace Vim25Api
         /// when empty. Both classes must stay in step if either changes.
         /// </summary>
         [DataMember(Name="returnval", IsRequired=false, Order=0)]
-        [XmlElement("returnval", Form=XmlSchemaForm.Unqualified, IsNullable=false, Order=0)]
+        [XmlElement("returnval", IsNullable=false, Order=0)]
         public PerfCounterInfo[] returnval { get; set; }
     }
 }

@@ -18,7 +18,7 @@ namespace Vim25Api
         /// attributes carry the name returnval and Order 0, and they must stay identical.
         /// </summary>
         [DataMember(Name="returnval", IsRequired=false, Order=0)]
-        [XmlElement("returnval", Form=XmlSchemaForm.Unqualified, IsNullable=false, Order=0)]
+        [XmlElement("returnval", IsNullable=false, Order=0)]
         public PerfProviderSummary returnval { get; set; }
     }
 }

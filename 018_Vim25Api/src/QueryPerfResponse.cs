@@ -18,7 +18,7 @@ namespace Vim25Api
         /// an empty reply yields null rather than an empty array.
         /// </summary>
         [DataMember(Name="returnval", IsRequired=false, Order=0)]
-        [XmlElement("returnval", Form=XmlSchemaForm.Unqualified, IsNullable=false, Order=0)]
+        [XmlElement("returnval", IsNullable=false, Order=0)]
         public PerfEntityMetricBase[] returnval { get; set; }
     }
 }

@@ -14,11 +14,11 @@ namespace Vim25Api
     public class QueryPnicStatusResponse
     {
         /// <summary>
-        /// The status object is null when the reply omits returnval. Its unqualified element name,
+        /// The status object is null when the reply omits returnval. Its element name,
         /// under the urn:vim25 root, must match the reply exactly for the value to bind.
         /// </summary>
         [DataMember(Name="returnval", IsRequired=false, Order=0)]
-        [XmlElement("returnval", Form=XmlSchemaForm.Unqualified, IsNullable=false, Order=0)]
+        [XmlElement("returnval", IsNullable=false, Order=0)]
         public IscsiStatus returnval { get; set; }
     }
 }

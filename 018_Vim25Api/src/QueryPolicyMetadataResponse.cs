@@ -18,7 +18,7 @@ namespace Vim25Api
         /// Wrapping the items in an array element would break binding to current replies.
         /// </summary>
         [DataMember(Name="returnval", IsRequired=false, Order=0)]
-        [XmlElement("returnval", Form=XmlSchemaForm.Unqualified, IsNullable=false, Order=0)]
+        [XmlElement("returnval", IsNullable=false, Order=0)]
         public ProfilePolicyMetadata[] returnval { get; set; }
     }
 }

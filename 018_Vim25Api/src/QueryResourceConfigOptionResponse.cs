@@ -15,10 +15,10 @@ namespace Vim25Api
     {
         /// <summary>
         /// The optional config option object is null when returnval is absent. Both serializer
-        /// mappings expect the same unqualified element name, so they must change together.
+        /// mappings expect the same element name, so they must change together.
         /// </summary>
         [DataMember(Name="returnval", IsRequired=false, Order=0)]
-        [XmlElement("returnval", Form=XmlSchemaForm.Unqualified, IsNullable=false, Order=0)]
+        [XmlElement("returnval", IsNullable=false, Order=0)]
         public ResourceConfigOption returnval { get; set; }
     }
 }

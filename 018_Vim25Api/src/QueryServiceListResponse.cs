@@ -18,7 +18,7 @@ namespace Vim25Api
         /// deserializes to null, so counting or iterating needs a null check.
         /// </summary>
         [DataMember(Name="returnval", IsRequired=false, Order=0)]
-        [XmlElement("returnval", Form=XmlSchemaForm.Unqualified, IsNullable=false, Order=0)]
+        [XmlElement("returnval", IsNullable=false, Order=0)]
         public ServiceManagerServiceInfo[] returnval { get; set; }
     }
 }

@@ -14,12 +14,11 @@ namespace Vim25Api
     public class QueryStorageArrayTypePolicyOptionsResponse
     {
         /// <summary>
-        /// Policy options map from repeated unqualified returnval siblings directly under the
-        /// urn:vim25 root. None present leaves null. Qualifying the element name would make every
-        /// item unbind.
+        /// Policy options map from repeated returnval siblings directly under the
+        /// urn:vim25 root. None present leaves null.
         /// </summary>
         [DataMember(Name="returnval", IsRequired=false, Order=0)]
-        [XmlElement("returnval", Form=XmlSchemaForm.Unqualified, IsNullable=false, Order=0)]
+        [XmlElement("returnval", IsNullable=false, Order=0)]
         public HostStorageArrayTypePolicyOption[] returnval { get; set; }
     }
 }

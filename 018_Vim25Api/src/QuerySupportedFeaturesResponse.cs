@@ -18,7 +18,7 @@ namespace Vim25Api
         /// rather than an empty array, so guard before iterating.
         /// </summary>
         [DataMember(Name="returnval", IsRequired=false, Order=0)]
-        [XmlElement("returnval", Form=XmlSchemaForm.Unqualified, IsNullable=false, Order=0)]
+        [XmlElement("returnval", IsNullable=false, Order=0)]
         public LicenseFeatureInfo[] returnval { get; set; }
     }
 }

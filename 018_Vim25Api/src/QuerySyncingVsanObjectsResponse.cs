@@ -18,7 +18,7 @@ namespace Vim25Api
         /// null, while an empty element gives an empty string.
         /// </summary>
         [DataMember(Name="returnval", IsRequired=false, Order=0)]
-        [XmlElement("returnval", Form=XmlSchemaForm.Unqualified, IsNullable=false, Order=0)]
+        [XmlElement("returnval", IsNullable=false, Order=0)]
         public string returnval { get; set; }
     }
 }

@@ -15,10 +15,10 @@ namespace Vim25Api
     {
         /// <summary>
         /// The capability object stays null when the reply omits returnval. The element is
-        /// unqualified, while the root is in urn:vim25.
+        /// in urn:vim25, like the root.
         /// </summary>
         [DataMember(Name="returnval", IsRequired=false, Order=0)]
-        [XmlElement("returnval", Form=XmlSchemaForm.Unqualified, IsNullable=false, Order=0)]
+        [XmlElement("returnval", IsNullable=false, Order=0)]
         public HostCapability returnval { get; set; }
     }
 }

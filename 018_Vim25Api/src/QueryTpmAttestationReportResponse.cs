@@ -18,7 +18,7 @@ namespace Vim25Api
         /// renaming the class requires the XmlSerializers assembly to be regenerated.
         /// </summary>
         [DataMember(Name="returnval", IsRequired=false, Order=0)]
-        [XmlElement("returnval", Form=XmlSchemaForm.Unqualified, IsNullable=false, Order=0)]
+        [XmlElement("returnval", IsNullable=false, Order=0)]
         public HostTpmAttestationReport returnval { get; set; }
     }
 }

@@ -18,7 +18,7 @@ namespace Vim25Api
         /// listed, the array stays null, so callers should check before use.
         /// </summary>
         [DataMember(Name="returnval", IsRequired=false, Order=0)]
-        [XmlElement("returnval", Form=XmlSchemaForm.Unqualified, IsNullable=false, Order=0)]
+        [XmlElement("returnval", IsNullable=false, Order=0)]
         public ManagedObjectReference[] returnval { get; set; }
     }
 }

@@ -18,7 +18,7 @@ namespace Vim25Api
         /// has the same wire shape as the plural-named reply class.
         /// </summary>
         [DataMember(Name="returnval", IsRequired=false, Order=0)]
-        [XmlElement("returnval", Form=XmlSchemaForm.Unqualified, IsNullable=false, Order=0)]
+        [XmlElement("returnval", IsNullable=false, Order=0)]
         public HostUnresolvedVmfsVolume[] returnval { get; set; }
     }
 }

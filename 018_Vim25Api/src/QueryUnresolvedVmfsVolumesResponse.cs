@@ -18,7 +18,7 @@ namespace Vim25Api
         /// class in step with the singular-named reply, which has the same shape.
         /// </summary>
         [DataMember(Name="returnval", IsRequired=false, Order=0)]
-        [XmlElement("returnval", Form=XmlSchemaForm.Unqualified, IsNullable=false, Order=0)]
+        [XmlElement("returnval", IsNullable=false, Order=0)]
         public HostUnresolvedVmfsVolume[] returnval { get; set; }
     }
 }

@@ -18,7 +18,7 @@ namespace Vim25Api
         /// item, but an empty reply leaves the whole array null.
         /// </summary>
         [DataMember(Name="returnval", IsRequired=false, Order=0)]
-        [XmlElement("returnval", Form=XmlSchemaForm.Unqualified, IsNullable=false, Order=0)]
+        [XmlElement("returnval", IsNullable=false, Order=0)]
         public int[] returnval { get; set; }
     }
 }

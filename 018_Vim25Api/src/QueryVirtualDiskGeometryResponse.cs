@@ -14,11 +14,11 @@ namespace Vim25Api
     public class QueryVirtualDiskGeometryResponse
     {
         /// <summary>
-        /// The geometry object is null when returnval is absent. Its unqualified element name must
+        /// The geometry object is null when returnval is absent. Its element name must
         /// match the reply, or the value is dropped without an error.
         /// </summary>
         [DataMember(Name="returnval", IsRequired=false, Order=0)]
-        [XmlElement("returnval", Form=XmlSchemaForm.Unqualified, IsNullable=false, Order=0)]
+        [XmlElement("returnval", IsNullable=false, Order=0)]
         public HostDiskDimensionsChs returnval { get; set; }
     }
 }

@@ -14,11 +14,11 @@ namespace Vim25Api
     public class QueryVmfsDatastoreCreateOptionsResponse
     {
         /// <summary>
-        /// Datastore options arrive as repeated unqualified returnval siblings. None present gives
+        /// Datastore options arrive as repeated returnval siblings. None present gives
         /// null. The expand and extend replies share this shape and should change together.
         /// </summary>
         [DataMember(Name="returnval", IsRequired=false, Order=0)]
-        [XmlElement("returnval", Form=XmlSchemaForm.Unqualified, IsNullable=false, Order=0)]
+        [XmlElement("returnval", IsNullable=false, Order=0)]
         public VmfsDatastoreOption[] returnval { get; set; }
     }
 }

@@ -18,7 +18,7 @@ namespace Vim25Api
         /// the class needs the XmlSerializers assembly regenerated to keep binding.
         /// </summary>
         [DataMember(Name="returnval", IsRequired=false, Order=0)]
-        [XmlElement("returnval", Form=XmlSchemaForm.Unqualified, IsNullable=false, Order=0)]
+        [XmlElement("returnval", IsNullable=false, Order=0)]
         public VmfsDatastoreOption[] returnval { get; set; }
     }
 }

@@ -69,7 +69,7 @@ namespace SoapClient.Soap
             // Move to body of message where the actual payload is
             SoapBodyXmlReader soapBodyReader = new SoapBodyXmlReader(soapMessageStream);
             // Deserialize response using given typed
-            XmlSerializer responseSerializer = new XmlSerializer(typeof(T), defaultNamespace);
+            XmlSerializer responseSerializer = SoapSerializer.GetSerializer(typeof(T), defaultNamespace);
             // The reader already sits inside Body, so the payload element is the serializer's
             // root. A Header in the message is not skipped and makes this fail.
             return (T)responseSerializer.Deserialize(soapBodyReader);
@@ -88,7 +88,7 @@ namespace SoapClient.Soap
             StringReader reader = new StringReader(soapMessage);
             SoapBodyXmlReader soapBodyReader = new SoapBodyXmlReader(reader);
             // Deserialize response using given typed
-            XmlSerializer responseSerializer = new XmlSerializer(typeof(T), defaultNamespace);
+            XmlSerializer responseSerializer = SoapSerializer.GetSerializer(typeof(T), defaultNamespace);
             return (T)responseSerializer.Deserialize(soapBodyReader);
         }
     }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.IO;
 using System.Linq;
 using System.Xml;
@@ -25,6 +26,8 @@ namespace SoapClient.Soap
         private const String SoapHeaderTagName = "Header";
 
         private const String SoapBodyTagName = "Body";
+
+        private static readonly ConcurrentDictionary<String, XmlSerializer> s_serializers = new ConcurrentDictionary<String, XmlSerializer>();
 
         #region Methods
 
@@ -179,7 +182,7 @@ namespace SoapClient.Soap
             {
                 XmlWriter writer = XmlWriter.Create(messageStream, settings);
 
-                XmlSerializer serializer = new XmlSerializer(typeof(T), defaultNamespace);
+                XmlSerializer serializer = GetSerializer(typeof(T), defaultNamespace);
                 serializer.Serialize(writer, input);
 
                 // The writer is not flushed before this rewind, so buffered XML may be missing
@@ -187,6 +190,16 @@ namespace SoapClient.Soap
                 messageStream.Seek(0, SeekOrigin.Begin);
                 return new StreamReader(messageStream).ReadToEnd();
             }
+        }
+
+        /// <summary>
+        /// The types name pregenerated serializer assemblies (XmlSerializerAssembly) that are not
+        /// shipped, so the serializer is built from the type mapping and kept per type and namespace.
+        /// </summary>
+        internal static XmlSerializer GetSerializer(Type type, String defaultNamespace)
+        {
+            return s_serializers.GetOrAdd(type.AssemblyQualifiedName + "|" + defaultNamespace,
+                key => new XmlSerializer(new XmlReflectionImporter(defaultNamespace).ImportTypeMapping(type)));
         }
 
         #endregion Methods

@@ -1,0 +1,23 @@
+namespace Vim25Api;
+
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+[System.Runtime.Serialization.DataContractAttribute()]
+public class ImportVAppRequestType
+{
+    [System.Runtime.Serialization.DataMemberAttribute()]
+    [System.Xml.Serialization.XmlElementAttribute()]
+    public ManagedObjectReference _this { get; set; }
+
+    [System.Runtime.Serialization.DataMemberAttribute()]
+    [System.Xml.Serialization.XmlElementAttribute()]
+    public ImportSpec spec { get; set; }
+
+    [System.Runtime.Serialization.DataMemberAttribute()]
+    [System.Xml.Serialization.XmlElementAttribute()]
+    public ManagedObjectReference folder { get; set; }
+
+    [System.Runtime.Serialization.DataMemberAttribute()]
+    [System.Xml.Serialization.XmlElementAttribute()]
+    public ManagedObjectReference host { get; set; }
+}

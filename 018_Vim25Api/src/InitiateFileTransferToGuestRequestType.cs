@@ -1,0 +1,35 @@
+namespace Vim25Api;
+
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+[System.Runtime.Serialization.DataContractAttribute()]
+public class InitiateFileTransferToGuestRequestType
+{
+    [System.Runtime.Serialization.DataMemberAttribute()]
+    [System.Xml.Serialization.XmlElementAttribute()]
+    public ManagedObjectReference _this { get; set; }
+
+    [System.Runtime.Serialization.DataMemberAttribute()]
+    [System.Xml.Serialization.XmlElementAttribute()]
+    public ManagedObjectReference vm { get; set; }
+
+    [System.Runtime.Serialization.DataMemberAttribute()]
+    [System.Xml.Serialization.XmlElementAttribute()]
+    public GuestAuthentication auth { get; set; }
+
+    [System.Runtime.Serialization.DataMemberAttribute()]
+    [System.Xml.Serialization.XmlElementAttribute()]
+    public string guestFilePath { get; set; }
+
+    [System.Runtime.Serialization.DataMemberAttribute()]
+    [System.Xml.Serialization.XmlElementAttribute()]
+    public GuestFileAttributes fileAttributes { get; set; }
+
+    [System.Runtime.Serialization.DataMemberAttribute()]
+    [System.Xml.Serialization.XmlElementAttribute()]
+    public long fileSize { get; set; }
+
+    [System.Runtime.Serialization.DataMemberAttribute()]
+    [System.Xml.Serialization.XmlElementAttribute()]
+    public bool overwrite { get; set; }
+}

@@ -1,0 +1,11 @@
+namespace Vim25Api;
+
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+[System.Runtime.Serialization.DataContractAttribute()]
+public class LogoutRequestType
+{
+    [System.Runtime.Serialization.DataMemberAttribute()]
+    [System.Xml.Serialization.XmlElementAttribute()]
+    public ManagedObjectReference _this { get; set; }
+}
