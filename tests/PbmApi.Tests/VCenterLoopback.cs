@@ -34,6 +34,7 @@ namespace PbmApi.Tests
             Add("group-v1", "Folder", "vm", "childEntity", new[] { "VirtualMachine:vm-1", "VirtualMachine:vm-2" });
             Add("vm-1", "VirtualMachine", "web", null, null);
             Add("vm-2", "VirtualMachine", "db", null, null);
+            Add("datastore-1", "Datastore", "ds1", null, null);
 
             TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
@@ -117,6 +118,7 @@ namespace PbmApi.Tests
                     break;
                 case "RetrieveProperties":
                 case "QueryOptions":
+                case "RefreshDatastore":
                 case "PbmRetrieveServiceContent":
                 case "PbmQueryProfile":
                     if (session == null || !m_sessions.Contains(session))
@@ -127,6 +129,19 @@ namespace PbmApi.Tests
                     else if (call.LocalName == "RetrieveProperties")
                     {
                         body = Reply("urn:vim25", call.LocalName, RetrieveProperties(call), false);
+                    }
+                    else if (call.LocalName == "RefreshDatastore")
+                    {
+                        Dictionary<string, object> datastore;
+                        if (!m_objects.TryGetValue(Child(call, "_this"), out datastore) || (string)datastore["@type"] != "Datastore")
+                        {
+                            status = 500;
+                            body = Fault("The object has already been deleted or has not been completely created", "ManagedObjectNotFound");
+                        }
+                        else
+                        {
+                            body = Envelope("<RefreshDatastoreResponse xmlns=\"urn:vim25\"></RefreshDatastoreResponse>");
+                        }
                     }
                     else if (call.LocalName == "QueryOptions")
                     {

@@ -1,6 +1,8 @@
+using System.ComponentModel;
 using System.Linq;
 using System.Net.Http;
 using System.ServiceModel;
+using System.Threading;
 using System.Xml;
 using SoapClient.Soap;
 using Vim25Api;
@@ -68,6 +70,26 @@ namespace PbmApi.Tests
                 OptionValue[] options = service.QueryOptions(Mor("OptionManager", "VpxSettings"), "config.vpxd.");
 
                 Assert.Equal(new object[] { "vc.local", 443 }, options.OrderBy(o => o.key).Select(o => o.value));
+            }
+        }
+
+        [Fact]
+        public void RefreshDatastoreAsyncReportsEachCallThroughTheCompletedEvent()
+        {
+            using (VCenterLoopback vcenter = new VCenterLoopback())
+            {
+                VimService service = new VimService(vcenter.Url + "sdk", new VimLoginBroker(new HttpClient(), null));
+                service.Login(Mor("SessionManager", "SessionManager"), "admin", "secret", null);
+                CountdownEvent done = new CountdownEvent(2);
+                AsyncCompletedEventArgs[] results = new AsyncCompletedEventArgs[2];
+                service.RefreshDatastoreCompleted += (sender, e) => { results[(int)e.UserState] = e; done.Signal(); };
+
+                service.RefreshDatastoreAsync(Mor("Datastore", "datastore-1"), 0);
+                service.RefreshDatastoreAsync(Mor("Datastore", "datastore-9"), 1);
+
+                Assert.True(done.Wait(60000));
+                Assert.Null(results[0].Error);
+                Assert.Equal("ManagedObjectNotFoundFault", ((FaultException<XmlNode>)results[1].Error).Detail.LocalName);
             }
         }
 
