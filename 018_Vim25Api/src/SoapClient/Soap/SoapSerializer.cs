@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Collections.Concurrent;
 using System.IO;
 using System.Linq;
@@ -194,12 +195,59 @@ namespace SoapClient.Soap
 
         /// <summary>
         /// The types name pregenerated serializer assemblies (XmlSerializerAssembly) that are not
-        /// shipped, so the serializer is built from the type mapping and kept per type and namespace.
+        /// shipped, so the serializers are built from the type mappings and kept per type and
+        /// namespace. Building one costs as much as building those of all the assembly's message
+        /// types (XmlRoot) at once, so they are built together on first use.
         /// </summary>
         internal static XmlSerializer GetSerializer(Type type, String defaultNamespace)
         {
-            return s_serializers.GetOrAdd(type.AssemblyQualifiedName + "|" + defaultNamespace,
-                key => new XmlSerializer(new XmlReflectionImporter(defaultNamespace).ImportTypeMapping(type)));
+            XmlSerializer serializer;
+            if (!s_serializers.TryGetValue(SerializerKey(type, defaultNamespace), out serializer))
+            {
+                lock (s_serializers)
+                {
+                    if (!s_serializers.TryGetValue(SerializerKey(type, defaultNamespace), out serializer))
+                    {
+                        serializer = CreateSerializers(type, defaultNamespace);
+                    }
+                }
+            }
+            return serializer;
+        }
+
+        private static XmlSerializer CreateSerializers(Type type, String defaultNamespace)
+        {
+            XmlReflectionImporter importer = new XmlReflectionImporter(defaultNamespace);
+            List<Type> types = new List<Type> { type };
+            List<XmlTypeMapping> mappings = new List<XmlTypeMapping> { importer.ImportTypeMapping(type) };
+            foreach (Type messageType in type.Assembly.GetExportedTypes())
+            {
+                if (messageType == type || messageType.IsAbstract || messageType.ContainsGenericParameters ||
+                    !messageType.IsDefined(typeof(XmlRootAttribute), false) ||
+                    s_serializers.ContainsKey(SerializerKey(messageType, defaultNamespace)))
+                {
+                    continue;
+                }
+                try
+                {
+                    mappings.Add(importer.ImportTypeMapping(messageType));
+                    types.Add(messageType);
+                }
+                catch (InvalidOperationException)
+                {
+                }
+            }
+            XmlSerializer[] serializers = XmlSerializer.FromMappings(mappings.ToArray());
+            for (int i = 0; i < types.Count; i++)
+            {
+                s_serializers[SerializerKey(types[i], defaultNamespace)] = serializers[i];
+            }
+            return serializers[0];
+        }
+
+        private static String SerializerKey(Type type, String defaultNamespace)
+        {
+            return type.AssemblyQualifiedName + "|" + defaultNamespace;
         }
 
         #endregion Methods
