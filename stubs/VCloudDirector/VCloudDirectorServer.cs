@@ -64,15 +64,22 @@ namespace VCloudDirectorStandIn
                 {
                     return;
                 }
-                lock (m_sessions)
+                try
                 {
-                    var (status, reply) = Answer(context.Request, context.Response);
-                    Console.WriteLine($"{context.Request.HttpMethod} {context.Request.Url.AbsolutePath} -> {status}");
-                    context.Response.StatusCode = status;
-                    var bytes = Encoding.UTF8.GetBytes(reply?.ToString() ?? "");
-                    context.Response.ContentType = "application/*+xml";
-                    context.Response.OutputStream.Write(bytes, 0, bytes.Length);
-                    context.Response.Close();
+                    lock (m_sessions)
+                    {
+                        var (status, reply) = Answer(context.Request, context.Response);
+                        Console.WriteLine($"{context.Request.HttpMethod} {context.Request.Url.AbsolutePath} -> {status}");
+                        context.Response.StatusCode = status;
+                        var bytes = Encoding.UTF8.GetBytes(reply.ToString());
+                        context.Response.ContentType = "application/*+xml";
+                        context.Response.OutputStream.Write(bytes, 0, bytes.Length);
+                        context.Response.Close();
+                    }
+                }
+                catch (Exception e)
+                {
+                    Console.WriteLine($"{context.Request.HttpMethod} {context.Request.Url.AbsolutePath} failed: {e.Message}");
                 }
             }
         }

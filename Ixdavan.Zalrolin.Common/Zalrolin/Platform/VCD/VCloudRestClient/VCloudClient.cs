@@ -54,7 +54,7 @@ namespace Ixdavan.Zalrolin.Platform.VCD.VCloudRestClient
             var organization = string.IsNullOrEmpty(m_configuration.Organization) ? c_systemOrganization : m_configuration.Organization;
             var credentials = Convert.ToBase64String(Encoding.UTF8.GetBytes($"{m_configuration.Username}@{organization}:{m_configuration.Password}"));
             var headers = new WebHeaderCollection { { HttpRequestHeader.Authorization, "Basic " + credentials } };
-            m_restClient.Send("POST", new Uri(m_baseUri, c_sessionsPath), headers, null, null, out var responseHeaders);
+            m_restClient.Send("POST", new Uri(m_baseUri, c_sessionsPath), headers, null, "", out var responseHeaders);
             m_sessionToken = responseHeaders[c_authorizationHeader];
         }
 
