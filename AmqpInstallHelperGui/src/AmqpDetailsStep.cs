@@ -106,7 +106,7 @@ namespace AmqpInstallHelperGui
         {
             SuspendLayout();
             m_nextRowTop = 12;
-            AddHeading("Enter the VMware vCloud Director to configure and the AMQP server it is to use.");
+            AddHeading("Enter the vCloud Director to configure and the AMQP server it is to use.");
             AddHeading("VMware vCloud Director");
             vcdAddressTextBox = AddRow("IP / Host Name:", new TextBox());
             vcdUserTextBox = AddRow("System Administrator:", new TextBox());
@@ -126,7 +126,7 @@ namespace AmqpInstallHelperGui
 
         private void AddHeading(string text)
         {
-            Controls.Add(new Label { Text = text, Location = new Point(15, m_nextRowTop), Size = new Size(480, 20) });
+            Controls.Add(new Label { Text = text, Location = new Point(15, m_nextRowTop), Size = new Size(430, 20) });
             m_nextRowTop += 26;
         }
 
