@@ -21,6 +21,7 @@ using Ixdavan.Storage.Configuration.Factory;
 using Ixdavan.Storage.NHibernate.Fluent.SensitiveData;
 using ActionResult = Microsoft.Deployment.WindowsInstaller.ActionResult;
 using Session = Microsoft.Deployment.WindowsInstaller.Session;
+using CustomActionAttribute = Microsoft.Deployment.WindowsInstaller.CustomActionAttribute;
 using IStorageProperties = Ixdavan.Infra.Storage.Configuration.IStorageProperties;
 
 namespace ZalrolinCA
@@ -709,6 +710,8 @@ namespace ZalrolinCA
 
             try
             {
+                Ixdavan.Infra.IO.FileSystem.IxdavanEnvironment.InstallDirectory = session.GetStrValue(InstallDir);
+
                 // In cluster mode, and for an availability-group database, only the file system
                 // key is removed and the database is kept. Every Success path removes that key.
                 if (IsClusterMode(session))
