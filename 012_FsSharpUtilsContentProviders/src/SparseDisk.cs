@@ -53,7 +53,9 @@ public class SparseDisk : VirtualDisk
         }
     }
 
-    public override Geometry Geometry
+    public override bool CanWrite => false;
+
+    public override Geometry? Geometry
     {
         get
         {
@@ -69,7 +71,7 @@ public class SparseDisk : VirtualDisk
         }
     }
 
-    public override VirtualDisk CreateDifferencingDisk(string path)
+    public override VirtualDisk CreateDifferencingDisk(string path, bool useAsync)
     {
         throw new NotImplementedException();
     }

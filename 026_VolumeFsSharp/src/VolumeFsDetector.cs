@@ -2,6 +2,7 @@ using CommonFsSharp;
 using CommonFsSharp.Interfaces;
 using CommonFsSharp.Partition;
 using ExtSharp;
+using NtfsSharp;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -34,6 +35,7 @@ namespace VolumeFsSharp
         /// </summary>
         private static readonly List<IFileSystemVolumeProbe> AllProbes = new List<IFileSystemVolumeProbe>()
         {
+            new NtfsFsPartitionProbe(),
             new ExtFsPartitionProbe(),
             new LinuxSwapFsPartitionProbe(),
             new FatFsPartitionProbe(),
