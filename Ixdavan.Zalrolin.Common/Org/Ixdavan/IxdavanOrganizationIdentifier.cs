@@ -7,6 +7,8 @@ namespace Ixdavan.Zalrolin.Common.Org.Ixdavan
     [DataContract]
     public class IxdavanOrganizationIdentifier : IIdentifier, IEquatable<IxdavanOrganizationIdentifier>
     {
+        public static readonly IxdavanOrganizationIdentifier None = new IxdavanOrganizationIdentifier(Guid.Empty);
+
         public IxdavanOrganizationIdentifier(Guid organizationGuid)
         {
             OrganizationGuid = organizationGuid;
