@@ -7,8 +7,8 @@ using DiscUtils.Streams;
 namespace FsSharpUtils.ContentProviders;
 
 /// <summary>
-/// A VirtualDisk over a SparseFileContentProvider, exposing only capacity and content; every other
-/// member throws NotImplementedException.
+/// A read-only VirtualDisk over a SparseFileContentProvider, exposing only capacity and content;
+/// every other member throws NotImplementedException.
 /// </summary>
 public class SparseDisk : VirtualDisk
 {

@@ -85,7 +85,7 @@ namespace DiscUtils.Lvm
                 {
                     if (Text(segment, "type") != "striped" || Number(segment, "stripe_count") != 1)
                     {
-                        throw new NotSupportedException($"Logical volume {volume.Key}: only linear segments are read, not {Text(segment, "type")} over {Number(segment, "stripe_count")}");
+                        throw new NotSupportedException($"Logical volume {volume.Key}: only linear segments are read, not {Text(segment, "type")}");
                     }
                     var stripe = (List<string>)segment["stripes"];
                     var physicalVolume = Section(groupPhysicalVolumes, Unquote(stripe[0]));
