@@ -11,6 +11,7 @@ using VolumeFsSharp.UnsupportedFilesystems.JFS;
 using VolumeFsSharp.UnsupportedFilesystems.LinuxSwap;
 using VolumeFsSharp.UnsupportedFilesystems.ReFS;
 using VolumeFsSharp.UnsupportedFilesystems.ReiserFs;
+using XfsSharp;
 using Ixdavan.Infra.Extensions;
 using Ixdavan.Infra.Log;
 
@@ -36,6 +37,7 @@ namespace VolumeFsSharp
         {
             new ExtFsPartitionProbe(),
             new LinuxSwapFsPartitionProbe(),
+            new XfsFsPartitionProbe(),
             new FatFsPartitionProbe(),
             new JfsFsPartitionProbe(),
             new ReiserFsPartitionProbe(),

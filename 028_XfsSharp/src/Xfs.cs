@@ -10,6 +10,8 @@ using Ixdavan.Vba.Infra;
 using XfsSharp.AllocationGroups;
 using XfsSharp.Inode;
 using XfsSharp.Metadata.Records;
+using DataStructures = Ixdavan.Infra.DataStructures;
+using Volume = CommonFsSharp.Volume;
 
 namespace XfsSharp
 {

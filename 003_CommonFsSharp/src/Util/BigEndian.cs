@@ -20,6 +20,21 @@ namespace CommonFsSharp.Util
             return ToUInt(arr, offset, 8);
         }
 
+        public static ushort ToUInt16(byte[] arr, uint offset)
+        {
+            return ToUInt16(arr, (int)offset);
+        }
+
+        public static uint ToUInt32(byte[] arr, uint offset)
+        {
+            return ToUInt32(arr, (int)offset);
+        }
+
+        public static ulong ToUInt64(byte[] arr, uint offset)
+        {
+            return ToUInt64(arr, (int)offset);
+        }
+
         /// <summary>
         /// Reads an unsigned value of length bytes (at most 8), most significant byte first.
         /// </summary>

@@ -1,4 +1,5 @@
 using CommonFsSharp;
+using CommonFsSharp.Interfaces;
 using CommonFsSharp.Util;
 using XfsSharp.Inode.Btree;
 

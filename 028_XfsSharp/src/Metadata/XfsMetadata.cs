@@ -2,6 +2,8 @@ using CommonFsSharp;
 using CommonFsSharp.Util;
 using System;
 using System.Collections.Generic;
+using Ixdavan.Infra;
+using XfsSharp.Configuration;
 using XfsSharp.Metadata.Records;
 
 namespace XfsSharp.Metadata
@@ -89,6 +91,18 @@ namespace XfsSharp.Metadata
                 {
                     throw new FileSystemCorrupted(FileSystemCorruptionReason.InvalidChecksum,
                         $"Invalid checksum was not found at offset {checksumOffset}");
+                }
+            }
+
+            /// <summary>
+            /// Validates the checksum of a buffer that starts at offset 0 while the
+            /// t_XfsVerifyMetadataWithChecksum tweak is on.
+            /// </summary>
+            public static void ValidateChecksumWhenEnabled(byte[] buffer, int bufferLength, int checksumOffset)
+            {
+                if (Tweaks.Get<XfsTweaksRepository>().VerifyMetadataWithChecksum)
+                {
+                    ValidateChecksumInBuffer(buffer, 0, bufferLength, checksumOffset);
                 }
             }
 

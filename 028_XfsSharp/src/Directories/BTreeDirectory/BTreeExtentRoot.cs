@@ -42,7 +42,7 @@ namespace XfsSharp.Directories.BTreeDirectory
             bool isV5 = m_inode.Partition.SuperBlock.SbVersion == 5;
             for (int i = 0; i < m_numberOfRecords; ++i)
             {
-                byte[] extentBlock = m_inode.Partition.ReadDirectoryBlock(m_pointers[i]);
+                byte[] extentBlock = m_inode.Partition.ReadBlock(m_pointers[i], m_inode.Partition.SuperBlock.BlockSize);
                 // Level 1 means the children are leaves; any other level builds interior nodes.
                 IBTreeExtentNode node = m_level == 1 ?
                     (isV5 ? new BTreeExtentLeafV5(m_inode.Partition, extentBlock) : new BTreeExtentLeaf(m_inode.Partition, extentBlock))

@@ -71,7 +71,7 @@ namespace XfsSharp.Directories.BlockDirectory
                 }
                 else
                 {
-                    entry = new BlockDirectoryDataEntry(block, offset, IsV5);
+                    entry = new BlockDirectoryDataEntry(block, offset, m_superblock.HasInodeTypeInDir);
                 }
 
                 // A zero size would never advance the offset, and an entry that runs past the
@@ -166,7 +166,7 @@ namespace XfsSharp.Directories.BlockDirectory
 
         public override uint Size { get; }
 
-        public BlockDirectoryDataEntry(byte[] block, uint offset, bool isV5)
+        public BlockDirectoryDataEntry(byte[] block, uint offset, bool hasFileType)
         {
             InodeNumber = BigEndian.ToUInt64(block, offset); //8 bytes
             m_nameLength = block[offset + 8]; //1 byte
@@ -175,21 +175,21 @@ namespace XfsSharp.Directories.BlockDirectory
             // The name stays as raw bytes and is decoded only for display.
             Array.Copy(block, offset + 9, Name, 0, m_nameLength);
 
-            uint tagOffset = GetTagOffset(isV5);
+            uint tagOffset = GetTagOffset(hasFileType);
             m_tag = BigEndian.ToUInt16(block, offset + tagOffset); // 2 bytes
 
             Size = tagOffset + 2 + 0; // +2 bytes for the tag
         }
 
         /// <summary>
-        /// Example: name length 5 in V4 gives 8 + 1 + 5 + 1 = 15, (15 + 2) % 8 = 1, padding 7, tag
-        /// offset 22, Size 24. In V5 it is 16, padding 6, tag offset 22, Size 24.
+        /// Example: name length 5 without a file-type byte gives 8 + 1 + 5 = 14, (14 + 2) % 8 = 0,
+        /// no padding, tag offset 14, Size 16. With it, 15, padding 7, tag offset 22, Size 24.
         /// </summary>
-        private uint GetTagOffset(bool isV5)
+        private uint GetTagOffset(bool hasFileType)
         {
-            // Size : inode + namelen + name + 1 byte + v5 1 byte (Null terminator)
-            uint size = (uint)(sizeof(ulong) + sizeof(byte) + m_nameLength + (uint)1);
-            size += (uint)(isV5?1:0);
+            // Size : inode + namelen + name + file type byte (V5, or V4 with the ftype feature)
+            uint size = (uint)(sizeof(ulong) + sizeof(byte) + m_nameLength);
+            size += (uint)(hasFileType?1:0);
 
             // The +2 accounts for the tag that follows, so the entry ends on an 8-byte boundary.
             uint restAfterTwoAlignment = (size + 2) % 8;

@@ -58,7 +58,7 @@ namespace XfsSharp.Metadata.Records
         public readonly uint AgBlocks;
         public readonly uint AgCount;
         public readonly uint LogBlocks;
-        public readonly ushort SectorSize;
+        public readonly uint SectorSize;
         public readonly ushort LogSectorSize;
         public readonly ushort InodeSize;
         public readonly string FilesystemName;

@@ -1,0 +1,11 @@
+using XfsSharp.Metadata.Records;
+
+namespace XfsSharp.Inode.Btree
+{
+    internal class BTreeInodeLeaf : BTreeHeader
+    {
+        public BTreeInodeLeaf(byte[] block, SuperBlock superBlock) : base(block, superBlock)
+        {
+        }
+    }
+}
