@@ -12,6 +12,7 @@ using VolumeFsSharp.UnsupportedFilesystems.JFS;
 using VolumeFsSharp.UnsupportedFilesystems.LinuxSwap;
 using VolumeFsSharp.UnsupportedFilesystems.ReFS;
 using VolumeFsSharp.UnsupportedFilesystems.ReiserFs;
+using XfsSharp;
 using Ixdavan.Infra.Extensions;
 using Ixdavan.Infra.Log;
 
@@ -38,6 +39,7 @@ namespace VolumeFsSharp
             new NtfsFsPartitionProbe(),
             new ExtFsPartitionProbe(),
             new LinuxSwapFsPartitionProbe(),
+            new XfsFsPartitionProbe(),
             new FatFsPartitionProbe(),
             new JfsFsPartitionProbe(),
             new ReiserFsPartitionProbe(),
