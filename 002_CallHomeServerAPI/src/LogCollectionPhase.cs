@@ -14,6 +14,18 @@ namespace CallHomeServerAPI
         CollectionAbortedByUser,
         DownloadAbortedByUser,
         UploadAbortedByUser,
-        ProcessAbortedByUser
+        ProcessAbortedByUser,
+        Start,
+        Collection,
+        Download,
+        Failed,
+        ServerPackagingFailed,
+        DownloadFailed,
+        Uploading = UploadStarted,
+        UploadEnded = UploadDone,
+        LogBundleUploaded = UploadDone,
+        ServerPackagingEnded = CollectionEnded,
+        CollectionFailed = LogCollectionFailed,
+        UserAborted = ProcessAbortedByUser
     }
 }

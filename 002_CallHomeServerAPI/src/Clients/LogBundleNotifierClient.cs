@@ -6,7 +6,6 @@ using Ixdavan.Infra.Extensions;
 using Ixdavan.Infra.Log;
 using Ixdavan.Zalrolin.Common;
 using Ixdavan.Zalrolin.Common.CallHome;
-using Ixdavan.Zalrolin.Common.Common;
 
 namespace CallHomeServerAPI.Clients
 {

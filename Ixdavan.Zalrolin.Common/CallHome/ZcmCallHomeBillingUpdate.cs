@@ -1,0 +1,9 @@
+using System.Runtime.Serialization;
+
+namespace Ixdavan.Zalrolin.Common.CallHome
+{
+    [DataContract]
+    public class ZcmCallHomeBillingUpdate
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using System.Runtime.Serialization;
+
+namespace Ixdavan.Zalrolin.Common.LogCollection
+{
+    [DataContract]
+    public class LogCollectionVersionInfo
+    {
+    }
+}
