@@ -1,0 +1,33 @@
+using System;
+using System.IO;
+using System.Net;
+
+namespace Ixdavan.Infra.Communication.FileTransferClients
+{
+    /// <summary>
+    /// Stores the file on an FTP server in passive binary mode.
+    /// </summary>
+    public class FtpClient : IFileTransferClient
+    {
+        public void UploadFile(string filePath, string hostName, string userName, string password,
+            Action<ulong, ulong> statusNotification, string remoteDir, string fileNameSuffix)
+        {
+            var request = (FtpWebRequest)WebRequest.Create(FileTransferUtils.GetTargetUri("ftp", hostName, remoteDir, filePath, fileNameSuffix));
+            request.Method = WebRequestMethods.Ftp.UploadFile;
+            request.Credentials = new NetworkCredential(userName, password);
+            request.UseBinary = true;
+            request.UsePassive = true;
+            using (var file = File.OpenRead(filePath))
+            {
+                request.ContentLength = file.Length;
+                using (var requestStream = request.GetRequestStream())
+                {
+                    FileTransferUtils.CopyWithProgress(file, requestStream, statusNotification);
+                }
+            }
+            using (request.GetResponse())
+            {
+            }
+        }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Ixdavan.Zalrolin.Common.LogCollection
+{
+    public enum LogBundleSupportedUploadServer
+    {
+        FTP,
+        S3
+    }
+}

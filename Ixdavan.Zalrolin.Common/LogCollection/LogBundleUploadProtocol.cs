@@ -1,0 +1,10 @@
+namespace Ixdavan.Zalrolin.Common.LogCollection
+{
+    public enum LogBundleUploadProtocol
+    {
+        FTP,
+        HTTP,
+        StandardFTP = FTP,
+        REST = HTTP
+    }
+}
