@@ -5,7 +5,8 @@ using System.Net;
 namespace Ixdavan.Infra.Communication.FileTransferClients
 {
     /// <summary>
-    /// Stores the file on an FTP server in passive binary mode.
+    /// Stores the file on an FTP server in passive binary mode. A refused store is reported as "(550) File
+    /// unavailable" whatever the runtime's own wording.
     /// </summary>
     public class FtpClient : IFileTransferClient
     {
@@ -17,16 +18,23 @@ namespace Ixdavan.Infra.Communication.FileTransferClients
             request.Credentials = new NetworkCredential(userName, password);
             request.UseBinary = true;
             request.UsePassive = true;
-            using (var file = File.OpenRead(filePath))
+            try
             {
-                request.ContentLength = file.Length;
-                using (var requestStream = request.GetRequestStream())
+                using (var file = File.OpenRead(filePath))
                 {
-                    FileTransferUtils.CopyWithProgress(file, requestStream, statusNotification);
+                    request.ContentLength = file.Length;
+                    using (var requestStream = request.GetRequestStream())
+                    {
+                        FileTransferUtils.CopyWithProgress(file, requestStream, statusNotification);
+                    }
+                }
+                using (request.GetResponse())
+                {
                 }
             }
-            using (request.GetResponse())
+            catch (WebException e) when ((e.Response as FtpWebResponse)?.StatusCode == FtpStatusCode.ActionNotTakenFileUnavailable)
             {
+                throw new WebException("The remote server returned an error: (550) File unavailable.", e, e.Status, e.Response);
             }
         }
     }
