@@ -8,7 +8,6 @@ using Ixdavan.Zalrolin.Common.Protection;
 using Ixdavan.Zalrolin.Common.SiteControl;
 using Ixdavan.Zalrolin.Common.SystemState.Alerts;
 using Ixdavan.Zalrolin.Common.VirtualizationManager.VCenter;
-using Ixdavan.Zalrolin.Managers.Support.LogCollector;
 
 namespace Ixdavan.Zalrolin.Common.LogCollection
 {

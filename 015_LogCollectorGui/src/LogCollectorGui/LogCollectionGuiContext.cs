@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using Ixdavan.Infra.Logging;
 using Ixdavan.Zalrolin.Common.LogCollection;
 using Ixdavan.Zalrolin.Common.SystemState.Alerts;
 

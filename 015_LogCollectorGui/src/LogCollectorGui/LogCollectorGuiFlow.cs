@@ -10,6 +10,7 @@ using Ixdavan.Zalrolin.Common.Protection;
 using Ixdavan.Zalrolin.Common.SystemState.Alerts;
 using Ixdavan.Zalrolin.Common.VirtualizationManager.VCenter;
 using InstallerInfra.ActionStep;
+using ActionStep = InstallerInfra.ActionStep;
 
 namespace LogCollectorGui
 {

@@ -63,6 +63,29 @@ namespace LogCollectorGui
             summaryTextBox.Text = summaryText;
         }
 
+        private void EvaluateNextButton()
+        {
+            m_nextButton.Enabled = true;
+        }
+
+        /// <summary>
+        /// The multiline TextBox breaks lines only on \r\n.
+        /// </summary>
+        private static string FixNewLines(string text)
+        {
+            return text.Replace("\r\n", "\n").Replace("\n", "\r\n");
+        }
+
+        public UserControl GetView()
+        {
+            return this;
+        }
+
+        public string GetOptionalStepName()
+        {
+            return "Summary";
+        }
+
         #endregion
 
         #region Make Summary Text

@@ -1,6 +1,6 @@
 using Ixdavan.Infra.Configuration.Tweaks;
 
-namespace Ixdavan.Zalrolin.Managers.Support.LogCollector
+namespace Ixdavan.Zalrolin.Common.LogCollection
 {
     public sealed class LogCollectionTweaksRepository : TweaksRepositoryBase
     {
