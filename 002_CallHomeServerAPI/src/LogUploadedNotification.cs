@@ -1,8 +1,7 @@
 using System.Runtime.Serialization;
-using CallHomeServerAPI;
 using Ixdavan.Zalrolin.Common.LogCollection;
 
-namespace Ixdavan.Zalrolin.Common.CallHome
+namespace CallHomeServerAPI
 {
     /// <summary>
     /// What the call-home server is told about a log collection at each of its phases.
