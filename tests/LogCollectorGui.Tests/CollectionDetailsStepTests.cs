@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using InstallerInfra;
 using Ixdavan.Zalrolin.Common.LogCollection;
 using Ixdavan.Zalrolin.Common.SiteControl;
 using Ixdavan.Zalrolin.Common.VirtualizationManager;
@@ -12,23 +11,13 @@ using Xunit;
 namespace LogCollectorGui.Tests
 {
     [Collection("Gui")]
-    public class CollectionDetailsStepTests : IWizardButtons, IWizardActions
+    public class CollectionDetailsStepTests
     {
-        private int m_nextCount;
-
-        public Button Next { get; } = new Button();
-        public Button Prev { get; } = new Button();
-        public Button Cancel { get; } = new Button();
-
-        void IWizardActions.Next() => m_nextCount++;
-        void IWizardActions.Prev() { }
-        void IWizardActions.Cancel() { }
+        private readonly StepHost m_host = new StepHost();
 
         private LogCollectorCollectionDetailsStep StartStep(LogCollectionGuiContext context, Func<List<SiteIdentifier>, int, string> validateSpace)
         {
-            var step = new LogCollectorCollectionDetailsStep(context, validateSpace);
-            step.StartStep(this, this, InstallerWizardDirection.Forward);
-            return step;
+            return m_host.Start(new LogCollectorCollectionDetailsStep(context, validateSpace));
         }
 
         private static LogCollectionGuiContext Context(Guid site)
@@ -52,7 +41,7 @@ namespace LogCollectorGui.Tests
                 step.Next();
 
                 Assert.Equal(4 * 9 + 3000, askedSize);
-                Assert.Equal(nextCount, m_nextCount);
+                Assert.Equal(nextCount, m_host.NextCount);
                 Assert.Equal(spaceMessage == "" ? new string[0] : new[] { spaceMessage }, gui.Shown);
             }
         }
@@ -72,7 +61,7 @@ namespace LogCollectorGui.Tests
 
                 step.Next();
 
-                Assert.Equal(0, m_nextCount);
+                Assert.Equal(0, m_host.NextCount);
                 Assert.Equal(new[] { "Not enough disk space to perform log collection on: lochalhost" }, gui.Shown);
             }
         }
@@ -95,7 +84,7 @@ namespace LogCollectorGui.Tests
 
                 step.Next();
 
-                Assert.Equal(nextCount, m_nextCount);
+                Assert.Equal(nextCount, m_host.NextCount);
                 Assert.Equal(caseNumber, context.UserData.CaseNumber);
                 Assert.Equal(nextCount == 1 ? LogBundleFtpSite.US : (LogBundleFtpSite?)null, context.UserData.FtpSite);
             }

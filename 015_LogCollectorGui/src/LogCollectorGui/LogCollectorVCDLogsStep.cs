@@ -129,12 +129,12 @@ namespace LogCollectorGui
         private void InitializeComponent()
         {
             titleLabel = new Label { Location = new Point(15, 12), Size = new Size(540, 40), Text = "Select the vCloud Director log bundles to collect." };
-            localVcdCheckBox = new CheckBox { Location = new Point(15, 60), Size = new Size(540, 24), Text = "Collect the VCD log bundle of the local site" };
-            localPanel = CreateRequestPanel(new Point(35, 88), 0, out localIpTextBox, out localUserTextBox, out localPasswordTextBox);
-            remoteVcdCheckBox = new CheckBox { Location = new Point(15, 200), Size = new Size(540, 24), Text = "Collect the VCD log bundle of a remote site" };
+            localVcdCheckBox = new CheckBox { Name = "localVcdCheckBox", Location = new Point(15, 60), Size = new Size(540, 24), Text = "Collect the VCD log bundle of the local site" };
+            localPanel = CreateRequestPanel("local", new Point(35, 88), 0, out localIpTextBox, out localUserTextBox, out localPasswordTextBox);
+            remoteVcdCheckBox = new CheckBox { Name = "remoteVcdCheckBox", Location = new Point(15, 200), Size = new Size(540, 24), Text = "Collect the VCD log bundle of a remote site" };
             remoteSiteLabel = new Label { Location = new Point(0, 3), Size = new Size(110, 24), Text = "Remote site:" };
-            remoteSiteComboBox = new ComboBox { Location = new Point(115, 0), Size = new Size(250, 28), DropDownStyle = ComboBoxStyle.DropDownList };
-            remotePanel = CreateRequestPanel(new Point(35, 228), 34, out remoteIpTextBox, out remoteUserTextBox, out remotePasswordTextBox);
+            remoteSiteComboBox = new ComboBox { Name = "remoteSiteComboBox", Location = new Point(115, 0), Size = new Size(250, 28), DropDownStyle = ComboBoxStyle.DropDownList };
+            remotePanel = CreateRequestPanel("remote", new Point(35, 228), 34, out remoteIpTextBox, out remoteUserTextBox, out remotePasswordTextBox);
             remotePanel.Controls.AddRange(new Control[] { remoteSiteLabel, remoteSiteComboBox });
             localVcdCheckBox.CheckedChanged += Field_Changed;
             remoteVcdCheckBox.CheckedChanged += Field_Changed;
@@ -152,12 +152,12 @@ namespace LogCollectorGui
             ResumeLayout(false);
         }
 
-        private static Panel CreateRequestPanel(Point location, int top, out TextBox ip, out TextBox user, out TextBox password)
+        private static Panel CreateRequestPanel(string name, Point location, int top, out TextBox ip, out TextBox user, out TextBox password)
         {
-            var panel = new Panel { Location = location, Size = new Size(520, top + 100) };
-            ip = new TextBox { Location = new Point(115, top), Size = new Size(250, 26) };
-            user = new TextBox { Location = new Point(115, top + 34), Size = new Size(250, 26) };
-            password = new TextBox { Location = new Point(115, top + 68), Size = new Size(250, 26), UseSystemPasswordChar = true };
+            var panel = new Panel { Name = name + "Panel", Location = location, Size = new Size(520, top + 100) };
+            ip = new TextBox { Name = name + "IpTextBox", Location = new Point(115, top), Size = new Size(250, 26) };
+            user = new TextBox { Name = name + "UserTextBox", Location = new Point(115, top + 34), Size = new Size(250, 26) };
+            password = new TextBox { Name = name + "PasswordTextBox", Location = new Point(115, top + 68), Size = new Size(250, 26), UseSystemPasswordChar = true };
             panel.Controls.AddRange(new Control[]
             {
                 new Label { Location = new Point(0, top + 3), Size = new Size(110, 24), Text = "VCD address:" }, ip,
