@@ -24,7 +24,7 @@ namespace Ixdavan.Platform.PublicCloud.DTO
             S3UploadRegion_us = store.RegisterTweak("t_S3UploadRegionUs", "us-east-1", nameof(S3UploadRegion_us));
             S3UploadRegion_emea = store.RegisterTweak("t_S3UploadRegionEmea", "eu-west-1", nameof(S3UploadRegion_emea));
             S3UploadRegion_apj = store.RegisterTweak("t_S3UploadRegionApj", "ap-southeast-1", nameof(S3UploadRegion_apj));
-            S3UploadServiceUrl = store.RegisterTweak("t_S3UploadServiceUrl", "", nameof(S3UploadServiceUrl));
+            S3UploadServiceUrl = store.RegisterTweak("t_S3UploadServiceUrl", "http://localhost:8092", nameof(S3UploadServiceUrl));
         }
     }
 }
