@@ -15,5 +15,10 @@ namespace Ixdavan.Infra.Extensions
             }
             return value;
         }
+
+        public static string RemoveLeadingSlashIfExist(this string value)
+        {
+            return value != null && value.StartsWith("/") ? value.Substring(1) : value;
+        }
     }
 }
