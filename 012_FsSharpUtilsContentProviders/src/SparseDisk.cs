@@ -7,8 +7,8 @@ using DiscUtils.Streams;
 namespace FsSharpUtils.ContentProviders;
 
 /// <summary>
-/// A VirtualDisk over a SparseFileContentProvider, exposing only capacity and content; every other
-/// member throws NotImplementedException.
+/// A read-only VirtualDisk over a SparseFileContentProvider, exposing only capacity and content;
+/// every other member throws NotImplementedException.
 /// </summary>
 public class SparseDisk : VirtualDisk
 {
@@ -53,7 +53,9 @@ public class SparseDisk : VirtualDisk
         }
     }
 
-    public override Geometry Geometry
+    public override bool CanWrite => false;
+
+    public override Geometry? Geometry
     {
         get
         {
@@ -69,7 +71,7 @@ public class SparseDisk : VirtualDisk
         }
     }
 
-    public override VirtualDisk CreateDifferencingDisk(string path)
+    public override VirtualDisk CreateDifferencingDisk(string path, bool useAsync)
     {
         throw new NotImplementedException();
     }

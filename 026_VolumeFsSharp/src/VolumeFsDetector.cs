@@ -2,6 +2,7 @@ using CommonFsSharp;
 using CommonFsSharp.Interfaces;
 using CommonFsSharp.Partition;
 using ExtSharp;
+using NtfsSharp;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -11,6 +12,7 @@ using VolumeFsSharp.UnsupportedFilesystems.JFS;
 using VolumeFsSharp.UnsupportedFilesystems.LinuxSwap;
 using VolumeFsSharp.UnsupportedFilesystems.ReFS;
 using VolumeFsSharp.UnsupportedFilesystems.ReiserFs;
+using XfsSharp;
 using Ixdavan.Infra.Extensions;
 using Ixdavan.Infra.Log;
 
@@ -34,8 +36,10 @@ namespace VolumeFsSharp
         /// </summary>
         private static readonly List<IFileSystemVolumeProbe> AllProbes = new List<IFileSystemVolumeProbe>()
         {
+            new NtfsFsPartitionProbe(),
             new ExtFsPartitionProbe(),
             new LinuxSwapFsPartitionProbe(),
+            new XfsFsPartitionProbe(),
             new FatFsPartitionProbe(),
             new JfsFsPartitionProbe(),
             new ReiserFsPartitionProbe(),
