@@ -12,6 +12,17 @@ namespace Ixdavan.Infra
     /// </summary>
     public static class Tweaks
     {
+        /// <summary>
+        /// Values of a tweak that switches a feature on: EnabledAndBreached also fails where the
+        /// feature is missing instead of going on without it.
+        /// </summary>
+        public static class Breach
+        {
+            public const int Disabled = 0;
+            public const int Enabled = 1;
+            public const int EnabledAndBreached = 2;
+        }
+
         private static readonly TweaksStore s_store = CreateStore();
         private static readonly ConcurrentDictionary<Type, object> s_repositories = new ConcurrentDictionary<Type, object>();
 

@@ -12,12 +12,6 @@ using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using System.Xml.Schema;
 
-using VimAvailabilityManagerServiceClient;
-using VimStorageManagerServiceClient;
-using VimDatastoreBrowserServiceClient;
-using VimTenantManagerServiceClient;
-using VimVirtualDiskManagerServiceClient;
-using VimVstorageObjectManagerServiceClient;
 
 
 using Ixdavan.Infra.Concurrency;
@@ -29,9 +23,7 @@ using Ixdavan.Zalrolin.Common.VirtualizationManager;
 using Debug = System.Diagnostics.Debug;
 using Ixdavan.Infra.Communication;
 using Ixdavan.Zalrolin.Common.VirtualizationManager.VCenter;
-using Ixdavan.Infra.Basics.Utils;
 
-using PbmServiceClient = Vim25Api.PbmServiceClient;
 
 namespace VCenterConnectionLayer
 {

@@ -10,9 +10,7 @@ using PbmApi;
 using Ixdavan.Infra;
 using Ixdavan.Infra.Concurrency;
 using Ixdavan.Infra.Extensions;
-using Ixdavan.Infra.Extensions.NetStandardExtensions;
 using Ixdavan.Infra.Log;
-using Ixdavan.Infra.Utils;
 using Ixdavan.Zalrolin.Common.VirtualizationManager.VCenter.Configuration;
 
 namespace VCenterConnectionLayer

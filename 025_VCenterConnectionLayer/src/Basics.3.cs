@@ -6,7 +6,6 @@ using Ixdavan.Zalrolin.Common;
 using System.Linq;
 using Ixdavan.Infra.Log;
 using Ixdavan.Infra.Extensions;
-using Ixdavan.Infra.Communication.Basic;
 using VCenterConnectionLayer.EntityInformation;
 using VCenterConnectionLayer.Constants;
 
@@ -189,6 +188,11 @@ namespace VCenterConnectionLayer
       }
 
       m_basicsConnector.DestroyPropertyCollector(propertyCollector);
+    }
+
+    public ManagedObjectReference CreateCollectorForTasks()
+    {
+      return m_basicsConnector.CreateCollectorForTasks(new TaskFilterSpec());
     }
 
     public void DestroyTasksCollector(ManagedObjectReference tasksCollector)

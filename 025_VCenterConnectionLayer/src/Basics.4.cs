@@ -13,7 +13,6 @@ namespace VCenterConnectionLayer
     using Ixdavan.Infra.Concurrency.Utils;
     using Ixdavan.Infra.Extensions;
     using Ixdavan.Infra.Log;
-    using Ixdavan.Infra.Utils;
 
     public partial class Basics : IBasics, IStorageBasics, IFileGuestOsBasics, IProcessGuestOsBasics, IVCStatisticsFetcher
     {

@@ -1,10 +1,8 @@
 using System.Text.RegularExpressions;
 using Vim25Api;
-using Ixdavan.IO;
 using Ixdavan.Zalrolin.Common.VirtualizationManager;
 using Ixdavan.Zalrolin.Common.VirtualizationManager.Hypervisor;
 using System.Web;
-using Ixdavan.Infra.Concurrency.Locking;
 using Ixdavan.Infra.Communication;
 using Ixdavan.Infra.Log;
 using System;

@@ -1,6 +1,5 @@
 using Vim25Api;
 using System.Linq;
-using VMwareFaultException = VCenterNetworkLayer.VCISoapExceptions.VMwareFaultException;
 using Ixdavan.Infra;
 using Ixdavan.Infra.Concurrency;
 using Ixdavan.Infra.Log;

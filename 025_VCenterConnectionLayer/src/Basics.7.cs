@@ -7,9 +7,6 @@ using Ixdavan.Infra.Concurrency.Utils;
 using Ixdavan.Infra.Diagnostics.Monitoring;
 using Ixdavan.Infra.Extensions;
 using Ixdavan.Infra.Log;
-using Ixdavan.Infra.Logging;
-using Ixdavan.Infra.Tweak;
-using Ixdavan.Infra.Utils;
 
 using VirtualMachineConfigInfo = Vim25Api.VirtualMachineConfigInfo;
 using VirtualMachineConfigSpec = Vim25Api.VirtualMachineConfigSpec;
@@ -327,14 +324,14 @@ namespace VCenterConnectionLayer
                                                                                      shared,
                                                                                      minControllerNumber,
                                                                                      maxControllerNumber);
-            // Disks created here always use the IndependentNonpersistent disk mode.
+            // Disks created here always use the independent persistent disk mode.
             deviceConfigSpecs.Add(BasicsDisksHelpers.GetFlatDiskConfigSpecCreate(diskFileName,
                                                                                  diskLocation.UnitNumber,
                                                                                  diskLocation.ControllerKey,
                                                                                  volSizeKb,
                                                                                  isThinProvisioned,
                                                                                  shared,
-                                                                                 DiskMode.IndependentNonpersistent));
+                                                                                 DiskMode.independent_persistent));
 
             ApplyConfigSpec(vmMor,
                             new VirtualMachineConfigSpec
@@ -385,7 +382,7 @@ namespace VCenterConnectionLayer
                                                                                  volSizeKb,
                                                                                  isThinProvisioned,
                                                                                  shared,
-                                                                                 DiskMode.IndependentNonpersistent));
+                                                                                 DiskMode.independent_persistent));
 
             ApplyConfigSpec(vmMor, new VirtualMachineConfigSpec { deviceChange = deviceConfigSpecs.ToArray() });
 
@@ -465,7 +462,7 @@ namespace VCenterConnectionLayer
             string diskFileName,
             bool shared,
             VolumeMode vmdkMode,
-            DiskMode diskMode=DiskMode.IndependentNonpersistent)
+            DiskMode diskMode=DiskMode.independent_persistent)
         {
             s_logger.Info("Attaching {0}. Auto-selecting unitNumber and SCSI controller", diskFileName);
 

@@ -7,7 +7,6 @@ using System.Web;
 using Vim25Api;
 using Ixdavan.Infra;
 using Ixdavan.Infra.Communication;
-using Ixdavan.Infra.Concurrency.SafeWaitHandles;
 using Ixdavan.Infra.Diagnostics;
 using Ixdavan.Infra.Extensions;
 using Ixdavan.Infra.Log;

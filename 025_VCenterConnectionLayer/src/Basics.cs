@@ -7,9 +7,7 @@ using System.ServiceModel;
 using System.Text.RegularExpressions;
 using System.Xml;
 using VCenterConnectionLayer;
-using VCenterConnectionLayer.Communicator;
 using VCenterConnectionLayer.Lock;
-using VCenterConnectionLayer.Operations;
 using Vim25Api;
 using Ixdavan.Infra.Concurrency.Utils;
 using Ixdavan.Infra.Extensions;
@@ -23,16 +21,10 @@ using System.Threading.Tasks;
 using Ixdavan.Infra.Diagnostics;
 using Task = System.Threading.Tasks.Task;
 using Ixdavan.Infra.Communication;
-using Ixdavan.Infra.Utils.DataSizes;
 using System.Net.Http;
 using System.Collections.Concurrent;
 using System.Net.WebSockets;
 using Ixdavan.Infra;
-using VimServiceClient;
-using Pbm;
-using PbmCommon;
-using PbmService;
-using Ixdavan.Infra.Tweak;
 
 namespace VCenterConnectionLayer
 {

@@ -1,4 +1,5 @@
 using PbmApi;
+using Vim25Api;
 
 namespace VCenterConnectionLayer
 {

@@ -1,4 +1,5 @@
 using PbmApi;
+using Vim25Api;
 using SoapClient.Soap;
 using System;
 using System.Net;

@@ -1,7 +1,6 @@
 using System.IO;
 using System.Net.Http.Headers;
 using System.Net.Http;
-using Ixdavan.Utils;
 using System;
 using System.Net;
 using Ixdavan.Infra.Log;

@@ -1,0 +1,7 @@
+namespace VCenterConnectionLayer.OvfDeployer
+{
+    internal interface IOvfDeployer
+    {
+        Vim25Api.ManagedObjectReference Execute();
+    }
+}

@@ -1,0 +1,4 @@
+namespace VCenterConnectionLayer
+{
+    public delegate void ProgressDelegate(long processedBytes);
+}

@@ -1,0 +1,4 @@
+namespace VCenterConnectionLayer
+{
+    public delegate void UploadFileStatusDelegate(long numOfBytesWritten);
+}

@@ -1,0 +1,8 @@
+namespace Ixdavan.Zalrolin.Common
+{
+    public enum VMVolumeType
+    {
+        SCSI,
+        NVMe
+    }
+}

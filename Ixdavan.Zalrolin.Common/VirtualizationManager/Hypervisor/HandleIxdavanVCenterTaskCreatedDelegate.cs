@@ -1,0 +1,4 @@
+namespace Ixdavan.Zalrolin.Common.VirtualizationManager.Hypervisor
+{
+    public delegate void HandleIxdavanVCenterTaskCreatedDelegate(IxdavanHypervisorTask task);
+}

@@ -1,0 +1,22 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace Ixdavan.Zalrolin.Common.VirtualizationManager.VirtualMachineConfiguration
+{
+    public class HypervisorGuestOSMapping
+    {
+        private readonly Dictionary<string, GuestOSMapping> m_byHypervisorOSId;
+
+        public HypervisorGuestOSMapping(IEnumerable<GuestOSMapping> mappings)
+        {
+            m_byHypervisorOSId = mappings.ToDictionary(mapping => mapping.HypervisorOSId, StringComparer.OrdinalIgnoreCase);
+        }
+
+        public GuestOSMapping GetByHypervisorOSId(string hypervisorOSId)
+        {
+            GuestOSMapping mapping;
+            return hypervisorOSId != null && m_byHypervisorOSId.TryGetValue(hypervisorOSId, out mapping) ? mapping : null;
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Ixdavan.Zalrolin.Common
+{
+    public enum VolumeMode
+    {
+        None,
+        Flat,
+        RDM,
+        VRDM
+    }
+}

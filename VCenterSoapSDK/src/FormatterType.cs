@@ -1,0 +1,10 @@
+namespace VCenterSoapSDK
+{
+    /// <summary>
+    /// How a request builder turns response bodies into objects.
+    /// </summary>
+    public enum FormatterType
+    {
+        XMLSerializer
+    }
+}

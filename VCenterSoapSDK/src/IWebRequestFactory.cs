@@ -1,0 +1,7 @@
+namespace VCenterSoapSDK
+{
+    public interface IWebRequestFactory
+    {
+        IWebRequestBuilder GetWebRequest(string url);
+    }
+}
