@@ -480,7 +480,7 @@ namespace VCenterConnectionLayer
                 return Enumerable.Empty<ManagedObjectReference>();
             }
 
-            s_logger.Debug($"VM running tasks: {string.Join("; ", vmTasks)}");
+            s_logger.Debug($"VM running tasks: {string.Join<ManagedObjectReference>("; ", vmTasks)}");
 
             // The Where is lazy. Each enumeration of the result queries the server again for every
             // task's info, so the set can differ between enumerations.

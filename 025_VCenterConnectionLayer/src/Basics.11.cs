@@ -57,7 +57,7 @@ namespace VCenterConnectionLayer
             var hostConfigManager = m_basicsConnector.GetDynamicProperty<HostConfigManager>(hostMor, "configManager");
             if (hostConfigManager == null)
             {
-                s_logger.Info("HostConfigManager object not found", methodName: nameof(GetHostConfigManager));
+                s_logger.Info(NonFormattableString.Create("HostConfigManager object not found"), methodName: nameof(GetHostConfigManager));
                 return null;
             }
 
@@ -676,7 +676,7 @@ namespace VCenterConnectionLayer
             // A datastore outside a storage pod is logged and skipped, not treated as an error.
             if (storagePod == null)
             {
-                s_logger.Info($"{nameof(storagePod)} is null. Make sure that it's parent is StoragePod.", nameof(SetStorageDrsVmConfigForDatastore));
+                s_logger.Info(NonFormattableString.Create($"{nameof(storagePod)} is null. Make sure that it's parent is StoragePod."), nameof(SetStorageDrsVmConfigForDatastore));
                 return;
             }
             // Only the task is started; its completion is not awaited here.

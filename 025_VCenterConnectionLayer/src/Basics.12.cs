@@ -11,6 +11,7 @@ using Ixdavan.Infra;
 using Ixdavan.Infra.Concurrency;
 using Ixdavan.Infra.Extensions;
 using Ixdavan.Infra.Log;
+using Ixdavan.Infra.Utils;
 using Ixdavan.Zalrolin.Common.VirtualizationManager.VCenter.Configuration;
 
 namespace VCenterConnectionLayer

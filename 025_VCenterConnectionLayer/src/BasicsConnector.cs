@@ -278,7 +278,7 @@ namespace VCenterConnectionLayer
             }
         }
 
-        public void WaitForTask(ManagedObjectReference taskmor, int timeoutInMilliseconds, Action<object> resultHandler)
+        public void WaitForTask(ManagedObjectReference taskmor, int timeoutInMilliseconds, Action<object> resultHandler = null)
         {
             ServiceUtilV25.WaitForTask(taskmor, resultHandler, timeoutInMilliseconds);
         }

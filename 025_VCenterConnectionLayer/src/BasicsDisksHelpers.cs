@@ -4,6 +4,7 @@ using System.Linq;
 using Vim25Api;
 using VCenterConnectionLayer;
 using Ixdavan.Infra;
+using Ixdavan.Infra.Configuration.Tweaks;
 using Ixdavan.Infra.Diagnostics;
 using Ixdavan.Infra.Log;
 using Ixdavan.Zalrolin.Common.VirtualizationManager.VCenter;
@@ -275,7 +276,7 @@ namespace VCenterConnectionLayer
         /// Returns null for an out-of-range request but throws when no slot fits. Controllers 0 to
         /// 3 are the only ones allowed.
         /// </summary>
-        public static DiskLocation FindAvailableDiskLocation(VirtualMachineConfigInfo vmConfigInfo, List<VirtualDeviceConfigSpec> configSpecs, bool shared, int minControllerNumber, int maxControllerNumber)
+        public static DiskLocation FindAvailableDiskLocation(VirtualMachineConfigInfo vmConfigInfo, List<VirtualDeviceConfigSpec> configSpecs, bool shared = false, int minControllerNumber = 0, int maxControllerNumber = 3)
         {
             if (minControllerNumber < 0 || maxControllerNumber > 3)
             {

@@ -55,7 +55,7 @@ namespace VCenterConnectionLayer
         /// </summary>
         public void connect(string userName, string password)
         {
-            m_logger.Info($"Started ", "connect");
+            m_logger.Info(NonFormattableString.Create("Started "), "connect");
             try
             {
                 GetServiceUtilV25().ClientConnect(userName, password);
@@ -156,7 +156,7 @@ namespace VCenterConnectionLayer
         /// </summary>
         public void connect(Cookie cookie)
         {
-            m_logger.Info($"Started ", "connect");
+            m_logger.Info(NonFormattableString.Create("Started "), "connect");
             try
             {
                 GetServiceUtilV25().ClientConnect(cookie);

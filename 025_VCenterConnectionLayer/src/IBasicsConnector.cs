@@ -41,7 +41,7 @@ namespace VCenterConnectionLayer
         void DisableMethods(ManagedObjectReference[] entity, DisabledMethodRequest[] method, string sourceId, bool sessionScope);
         void PowerOffVappTask(ManagedObjectReference vAppMor, int timeout);
         void PowerOnVappTask(ManagedObjectReference vAppMor, int timeoutInMilliseconds);
-        void WaitForTask(ManagedObjectReference taskmor, int timeoutInMilliseconds, Action<object> resultHandler);
+        void WaitForTask(ManagedObjectReference taskmor, int timeoutInMilliseconds, Action<object> resultHandler = null);
         void RegisterToIxdavanTaskCreated(HandleIxdavanVCenterTaskCreatedDelegate func);
         bool PbmExist { get; }
         bool PbmTestConnectivity();

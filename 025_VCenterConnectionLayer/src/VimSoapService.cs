@@ -11,6 +11,8 @@ using VCenterSoapSDK;
 using VCenterSoapSDK.Entities;
 using VCenterSoapSDK.Factory;
 using Vim25Api;
+using ConvertNamespacePathToUuidPathResponse = VCenterSoapSDK.Entities.ConvertNamespacePathToUuidPathResponse;
+using SearchDatastoreSubFolders_TaskResponse = VCenterSoapSDK.Entities.SearchDatastoreSubFolders_TaskResponse;
 
 namespace VCenterConnectionLayer
 {

@@ -14,6 +14,11 @@ namespace Ixdavan.Infra.Extensions
         /// <summary>
         /// Does not depend on the order of the items, so lists equal in any order hash alike.
         /// </summary>
+        public static IEnumerable<T> WhereNotNull<T>(this IEnumerable<T> items) where T : class
+        {
+            return items.Where(item => item != null);
+        }
+
         public static int EnumerableGetHashCode<T>(this IEnumerable<T> items)
         {
             return EqualityUtil.GetHashCodeByItems(items);

@@ -6,6 +6,7 @@ using System.Xml;
 using System.Linq;
 using System.Threading;
 using Vim25Api;
+using FileInfo = System.IO.FileInfo;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using Ixdavan.Infra.Log;
