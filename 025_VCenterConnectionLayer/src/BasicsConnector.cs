@@ -44,8 +44,9 @@ namespace VCenterConnectionLayer
         {
             // Both endpoints are built from the same host name: /sdk for the vSphere API and /pbm
             // for the storage policy API.
-            VimUrl = "https://" + vcenterHostName + "/sdk";
-            string pbm = "https://" + vcenterHostName + "/pbm";
+            string scheme = Tweaks.Get<VCenterConnectionTweakRepository>().VCenterUrlScheme;
+            VimUrl = scheme + "://" + vcenterHostName + "/sdk";
+            string pbm = scheme + "://" + vcenterHostName + "/pbm";
             s_logger.Info($"Initializing AppUtil with url '{VimUrl}'");
             AppUtil = new ExtendedAppUtil(appName, VimUrl, pbm);
         }
