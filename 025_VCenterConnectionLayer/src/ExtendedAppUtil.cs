@@ -176,7 +176,7 @@ namespace VCenterConnectionLayer
 
         public bool PbmTestConnectivity()
         {
-            return this.PbmTestConnectivity(this.GetPbmCookie());
+            return this.PbmTestConnectivity(this.GetCookie());
         }
 
         private bool PbmTestConnectivity(Cookie cookie)

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Net;
@@ -23,6 +24,8 @@ namespace VCenterSoapSDK
         private const string c_xsiNamespace = "http://www.w3.org/2001/XMLSchema-instance";
         private const string c_rawXsiNamespace = "urn:vcentersoapsdk:raw-xsi";
 
+        private static readonly ConcurrentDictionary<Type, XmlSerializer> s_serializers = new ConcurrentDictionary<Type, XmlSerializer>();
+
         private readonly string m_url;
         private readonly FormatterType m_formatterType;
 
@@ -35,8 +38,11 @@ namespace VCenterSoapSDK
         public T Get<T>(Dictionary<string, object> parameters, CookieContainer cookies)
         {
             XmlElement body = Send(parameters, cookies);
-            var root = (XmlRootAttribute)Attribute.GetCustomAttribute(typeof(T), typeof(XmlRootAttribute));
-            var serializer = new XmlSerializer(typeof(T), root?.Namespace ?? c_vimNamespace);
+            var serializer = s_serializers.GetOrAdd(typeof(T), type =>
+            {
+                var root = (XmlRootAttribute)Attribute.GetCustomAttribute(type, typeof(XmlRootAttribute));
+                return new XmlSerializer(new XmlReflectionImporter(root?.Namespace ?? c_vimNamespace).ImportTypeMapping(type));
+            });
             using (var reader = new XmlNodeReader(body))
             {
                 return (T)serializer.Deserialize(reader);

@@ -139,6 +139,10 @@ namespace VCenterStandIn
             try
             {
                 var session = pbm ? PbmSession(request) : VimSession(context, operation.Name.LocalName);
+                if (pbm)
+                {
+                    context.Response.AppendHeader("Set-Cookie", c_cookieName + "=\"" + session.Key + "\"; Path=/; HttpOnly");
+                }
                 object returnval;
                 lock (m_inventory.Lock)
                 {
