@@ -1,0 +1,6 @@
+namespace Ixdavan.Zalrolin.Accessors.Vra.Tracker
+{
+    public interface IVraAddressTracker
+    {
+    }
+}

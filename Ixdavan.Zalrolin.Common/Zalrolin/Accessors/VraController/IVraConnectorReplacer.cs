@@ -1,0 +1,6 @@
+namespace Ixdavan.Zalrolin.Accessors.VraController
+{
+    public interface IVraConnectorReplacer
+    {
+    }
+}

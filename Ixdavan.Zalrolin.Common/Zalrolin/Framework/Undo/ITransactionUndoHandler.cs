@@ -1,0 +1,6 @@
+namespace Ixdavan.Zalrolin.Framework.Undo
+{
+    public interface ITransactionUndoHandler
+    {
+    }
+}

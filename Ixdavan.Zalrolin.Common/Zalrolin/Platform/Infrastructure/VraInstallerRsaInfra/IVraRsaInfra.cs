@@ -1,0 +1,6 @@
+namespace Ixdavan.Zalrolin.Platform.Infrastructure.VraInstallerRsaInfra
+{
+    public interface IVraRsaInfra
+    {
+    }
+}

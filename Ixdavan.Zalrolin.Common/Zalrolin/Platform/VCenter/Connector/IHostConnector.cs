@@ -1,0 +1,6 @@
+namespace Ixdavan.Zalrolin.Platform.VCenter.Connector
+{
+    public interface IHostConnector
+    {
+    }
+}

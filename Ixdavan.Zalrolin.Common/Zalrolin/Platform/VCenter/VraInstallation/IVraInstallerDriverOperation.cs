@@ -1,0 +1,6 @@
+namespace Ixdavan.Zalrolin.Platform.VCenter.VraInstallation
+{
+    public interface IVraInstallerDriverOperation
+    {
+    }
+}
