@@ -31,11 +31,11 @@ namespace RalbeFen.Tests
         private static readonly TimeSpan s_timeout = TimeSpan.FromSeconds(120);
 
         private readonly Timer m_timer = new Timer { Interval = 50 };
-        private readonly Queue<Func<Form, bool>> m_moves = new Queue<Func<Form, bool>>();
+        private readonly Queue<Func<bool>> m_moves = new Queue<Func<bool>>();
         private readonly Dictionary<string, string> m_answers = new Dictionary<string, string>();
         private readonly Stopwatch m_watch = Stopwatch.StartNew();
 
-        public Desk()
+        public Desk(params string[] tweakLines)
         {
             Folder = Path.Combine(Path.GetTempPath(), "ralbefen-" + Guid.NewGuid());
             Directory.CreateDirectory(Folder);
@@ -45,7 +45,7 @@ namespace RalbeFen.Tests
                 "t_InternalServicesSecretFile=" + Path.Combine(Folder, "InternalServices.secret"),
                 "t_S3UploadServiceUrl=http://localhost:" + s_s3Port,
                 "t_CallHomeLogBundleNotifierPort=" + s_callHomePort
-            });
+            }.Concat(tweakLines));
             Tweaks.Load(tweaks, null);
             Environment.SetEnvironmentVariable("localappdata", Folder);
             InstallerGuiMessageBoxWrapper.s_allowDialogBoxes = true;
@@ -84,25 +84,36 @@ namespace RalbeFen.Tests
         /// </summary>
         public void Page<T>(Action<T> fill = null) where T : Control
         {
-            m_moves.Enqueue(wizard =>
+            m_moves.Enqueue(() =>
             {
-                var page = Find<Panel>(wizard, "dataPanel").Controls.OfType<T>().FirstOrDefault(c => c.Visible);
+                var wizard = Application.OpenForms.OfType<MainWizardDialog>().FirstOrDefault(w => w.Visible);
+                var page = wizard == null ? null : Find<Panel>(wizard, "dataPanel").Controls.OfType<T>().FirstOrDefault(c => c.Visible);
                 if (page == null)
                 {
                     return false;
                 }
                 fill?.Invoke(page);
-                wizard.BeginInvoke(new Action(() => ((MainWizardDialog)wizard).Next.PerformClick()));
+                wizard.BeginInvoke(new Action(() => wizard.Next.PerformClick()));
                 return true;
             });
         }
 
         /// <summary>
-        /// Does something once the wizard's state allows it.
+        /// Waits for a window of type T, lets the test fill it, and presses its button.
         /// </summary>
-        public void Then(Func<Form, bool> move)
+        public void Window<T>(string button, Action<T> fill = null) where T : Form
         {
-            m_moves.Enqueue(move);
+            m_moves.Enqueue(() =>
+            {
+                var window = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (window == null)
+                {
+                    return false;
+                }
+                fill?.Invoke(window);
+                window.BeginInvoke(new Action(() => Find<Button>(window, button).PerformClick()));
+                return true;
+            });
         }
 
         /// <summary>
@@ -111,7 +122,12 @@ namespace RalbeFen.Tests
         /// </summary>
         public void Click(Form form, string buttonName)
         {
-            Find<Button>(form, buttonName).PerformClick();
+            Run(() => Find<Button>(form, buttonName).PerformClick());
+        }
+
+        public void Run(Action action)
+        {
+            action();
             Assert.Empty(Unexpected);
             Assert.True(m_moves.Count == 0, $"{m_moves.Count} moves left");
         }
@@ -152,8 +168,7 @@ namespace RalbeFen.Tests
                 return;
             }
 
-            var wizard = Application.OpenForms.OfType<MainWizardDialog>().FirstOrDefault(w => w.Visible);
-            if (wizard != null && m_moves.Count > 0 && m_moves.Peek()(wizard))
+            if (m_moves.Count > 0 && m_moves.Peek()())
             {
                 m_moves.Dequeue();
             }
