@@ -8,7 +8,6 @@ using Ixdavan.Zalrolin.Common.SiteControl;
 using Ixdavan.Zalrolin.Common.VirtualizationManager;
 using Ixdavan.Zalrolin.Common.VirtualizationManager.VCenter;
 using Ixdavan.Zalrolin.Common.VirtualizationManager.VCenter.Configuration;
-using Ixdavan.Zalrolin.Common.VirtualizationManager.VCenter.InventoryBrowse;
 using Ixdavan.Zalrolin.Platform.Reflection.Interfaces;
 using Ixdavan.Zalrolin.Platform.Reflection.Models;
 
@@ -21,22 +20,6 @@ namespace Ixdavan.Zalrolin.Reflection.HypervisorReflectionInterface
     public interface IUnauthorizedPlatformHypervisorReflectionCache :
         IUnauthorizedVCenterReflectionCache,
         IPlatformHypervisorReflectionCache
-    {
-    }
-
-    /// <summary>
-    /// Groups every platform-neutral inventory query (VMs, hosts, clusters, storage, volumes,
-    /// networks, datacenters) under one interface.
-    /// </summary>
-    public interface IPlatformHypervisorReflectionCache :
-        Ixdavan.Zalrolin.Platform.Reflection.Interfaces.IPlatformReflectionVmQueries,
-        IPlatformReflectionHostQueries,
-        IPlatformReflectionClusterQueries,
-        IPlatformReflectionStorageQueries,
-        IPlatformReflectionDatastoreClusterQueries,
-        IPlatformReflectionVolumeQueries,
-        IPlatformReflectionNetworkingQueries,
-        IPlatformReflectionDatacenterQueries
     {
     }
 

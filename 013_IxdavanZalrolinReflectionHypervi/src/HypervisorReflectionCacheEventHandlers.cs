@@ -5,7 +5,6 @@ using System.Threading;
 using Ixdavan.Infra;
 using Ixdavan.Infra.DataStructures;
 using Ixdavan.Infra.Log;
-using Ixdavan.Infra.Utils;
 using Ixdavan.Zalrolin.Common.SiteControl;
 using Ixdavan.Zalrolin.Common.VirtualizationManager.EventData.Host;
 using Ixdavan.Zalrolin.Common.VirtualizationManager.EventData.Site;

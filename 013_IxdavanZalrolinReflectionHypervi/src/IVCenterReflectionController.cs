@@ -1,33 +1,11 @@
 using System;
 using System.Collections.Generic;
-using VimService = Vim.VimService;
-using Ixdavan.Infra.Logging;
-using Ixdavan.Zalrolin.Reflection.VCenterConnectionLayer;
-using VimConstants = Ixdavan.Zalrolin.Common.VirtualizationManager.VCenter.VimConstants;
 using VMIdentifier = Ixdavan.Zalrolin.Common.VirtualizationManager.VCenter.VMIdentifier;
 using Ixdavan.Zalrolin.Common;
-using Ixdavan.Zalrolin.Common.Errors;
-using Ixdavan.Zalrolin.Common.HypervisorChangedEventHandlers;
-using Ixdavan.Zalrolin.Common.HypervisorReflectionLayer.Properties;
-using Ixdavan.Zalrolin.Common.Locators;
 using Ixdavan.Zalrolin.Common.SiteControl;
-using Ixdavan.Zalrolin.Common.AlertsManager;
-using Ixdavan.Zalrolin.Common.Audit;
-using Ixdavan.Zalrolin.Common.Logging;
-using Ixdavan.Zalrolin.Common.SiteControl.LicensingService;
 using Ixdavan.Zalrolin.Common.VirtualizationManager;
 using Ixdavan.Zalrolin.Common.VirtualizationManager.VCenter;
 using Ixdavan.Zalrolin.Common.VirtualizationManager.VCenter.Configuration;
-using Ixdavan.Zalrolin.Common.VirtualizationManager.VCenter.HypervisorChanges;
-using Ixdavan.Zalrolin.Platform.Events;
-using Ixdavan.Zalrolin.Platform.Reflection.Interfaces.Hypervisors.VCenter;
-using Ixdavan.Zalrolin.Platform.Reflection.Models.Hypervisors.VCenter;
-using Ixdavan.Infra.Concurrency.ConcurrencyClasses;
-using Ixdavan.Infra.Concurrency.ConcurrencyClasses.ActionsExecuters;
-using Ixdavan.Infra.Concurrency.ConcurrencyClasses.ThreadPool.ThreadPool;
-using Ixdavan.Infra.Concurrency.TimeoutHandlers;
-using Ixdavan.Zalrolin.Common.VirtualizationManager.VCenter.VmwareTags;
-using VcPeeChanges = Ixdavan.Zalrolin.Common.VirtualizationManager.VCenter.VcPeeChanges;
 
 namespace Ixdavan.Zalrolin.Reflection.HypervisorReflectionInterface
 {

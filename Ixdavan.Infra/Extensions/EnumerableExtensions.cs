@@ -23,5 +23,15 @@ namespace Ixdavan.Infra.Extensions
         {
             return dictionary == null ? "null" : "{" + string.Join(", ", dictionary.Select(pair => pair.Key + "=" + pair.Value)) + "}";
         }
+
+        public static IEnumerable<T> WhereNotNull<T>(this IEnumerable<T> items) where T : class
+        {
+            return items.Where(item => item != null);
+        }
+
+        public static IReadOnlyList<T> ToReadOnlyList<T>(this IEnumerable<T> items)
+        {
+            return items.ToList();
+        }
     }
 }

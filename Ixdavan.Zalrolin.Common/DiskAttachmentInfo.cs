@@ -1,0 +1,37 @@
+namespace Ixdavan.Zalrolin.Common
+{
+    /// <summary>
+    /// Where a disk sits on its VM: the controller type and number, and the unit on that controller.
+    /// </summary>
+    public class DiskAttachmentInfo
+    {
+        public DiskAttachmentInfo(VMVolumeType volumeType, uint controllerNumber, uint unitNumber)
+        {
+            VolumeType = volumeType;
+            ControllerNumber = controllerNumber;
+            UnitNumber = unitNumber;
+        }
+
+        public VMVolumeType VolumeType { get; private set; }
+
+        public uint ControllerNumber { get; private set; }
+
+        public uint UnitNumber { get; private set; }
+
+        public override bool Equals(object obj)
+        {
+            var other = obj as DiskAttachmentInfo;
+            return other != null && VolumeType == other.VolumeType && ControllerNumber == other.ControllerNumber && UnitNumber == other.UnitNumber;
+        }
+
+        public override int GetHashCode()
+        {
+            return ((int)VolumeType * 397 ^ (int)ControllerNumber) * 397 ^ (int)UnitNumber;
+        }
+
+        public override string ToString()
+        {
+            return VolumeType + "" + ControllerNumber + ":" + UnitNumber;
+        }
+    }
+}

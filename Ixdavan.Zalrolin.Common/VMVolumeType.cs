@@ -1,0 +1,10 @@
+namespace Ixdavan.Zalrolin.Common
+{
+    public enum VMVolumeType
+    {
+        SCSI,
+        IDE,
+        SATA,
+        NVMe
+    }
+}

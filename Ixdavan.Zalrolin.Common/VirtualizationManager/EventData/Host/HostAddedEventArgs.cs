@@ -1,0 +1,15 @@
+using System;
+using Ixdavan.Zalrolin.Common.VirtualizationManager.VCenter;
+
+namespace Ixdavan.Zalrolin.Common.VirtualizationManager.EventData.Host
+{
+    public class HostAddedEventArgs : EventArgs
+    {
+        public HostAddedEventArgs(HostIdentifier host)
+        {
+            Host = host;
+        }
+
+        public HostIdentifier Host { get; private set; }
+    }
+}

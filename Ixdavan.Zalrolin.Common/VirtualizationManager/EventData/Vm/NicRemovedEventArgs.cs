@@ -1,0 +1,8 @@
+using System;
+
+namespace Ixdavan.Zalrolin.Common.VirtualizationManager.EventData.Vm
+{
+    public class NicRemovedEventArgs : EventArgs
+    {
+    }
+}

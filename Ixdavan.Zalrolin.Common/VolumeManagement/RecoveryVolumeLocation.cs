@@ -1,0 +1,6 @@
+namespace Ixdavan.Zalrolin.Common.VolumeManagement
+{
+    public class RecoveryVolumeLocation
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using System.Collections.Generic;
+using Ixdavan.Zalrolin.Common;
+using Ixdavan.Zalrolin.Common.SiteControl;
+using Ixdavan.Zalrolin.Common.VirtualizationManager.VCenter;
+
+namespace Ixdavan.Zalrolin.Platform.Reflection.Interfaces
+{
+    public interface IPlatformReflectionDatastoreClusterQueries
+    {
+        IReadOnlyList<IPlatformReflectionDatastoreCluster> GetDatastoreClusters(SiteIdentifier siteIdentifier);
+    }
+}
