@@ -5,11 +5,11 @@ namespace Ixdavan.Zalrolin.Common
     /// </summary>
     public class DiskAttachmentInfo
     {
-        public DiskAttachmentInfo(VMVolumeType volumeType, uint controllerNumber, uint unitNumber)
+        public DiskAttachmentInfo(uint controllerNumber, uint unitNumber, VMVolumeType volumeType = VMVolumeType.SCSI)
         {
-            VolumeType = volumeType;
             ControllerNumber = controllerNumber;
             UnitNumber = unitNumber;
+            VolumeType = volumeType;
         }
 
         public VMVolumeType VolumeType { get; private set; }

@@ -3,8 +3,6 @@ namespace Ixdavan.Zalrolin.Common
     public enum VMVolumeType
     {
         SCSI,
-        IDE,
-        SATA,
         NVMe
     }
 }

@@ -59,7 +59,7 @@ namespace Ixdavan.Zalrolin.Reflection.HypervisorReflectionInterface.Tests
             Assert.Equal(Vm1Disk, Platform.GetVolume(Local, Vm1, Scsi01).DiskLocationParams);
             Assert.Equal(Scsi01, Platform.GetPlatformVMVolumes(Local, Vm1).Single().AttachmentInfo);
             Assert.Equal(Scsi01, Controller.GetDiskAttachementInfo(Local, Vm1, Vm1Disk));
-            Assert.Null(Platform.GetVolume(Local, Vm1, new DiskAttachmentInfo(VMVolumeType.SCSI, 0, 2)));
+            Assert.Null(Platform.GetVolume(Local, Vm1, new DiskAttachmentInfo(0, 2)));
             Assert.Single(Platform.GetVolumes(Local));
 
             SpecificDisk disk = Controller.GetSpecificDisk(Local, Vm1, Scsi01);

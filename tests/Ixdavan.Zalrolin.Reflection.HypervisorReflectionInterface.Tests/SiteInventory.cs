@@ -28,7 +28,7 @@ namespace Ixdavan.Zalrolin.Reflection.HypervisorReflectionInterface.Tests
         public static readonly FolderIdentifier AppsFolder = Folder("group-v40");
         public static readonly VMIdentifier Vm1 = Vm("vm-100");
         public static readonly VMIdentifier Vm2 = Vm("vm-101");
-        public static readonly DiskAttachmentInfo Scsi01 = new DiskAttachmentInfo(VMVolumeType.SCSI, 0, 1);
+        public static readonly DiskAttachmentInfo Scsi01 = new DiskAttachmentInfo(0, 1);
         public static readonly DiskLocationParams Vm1Disk = new DiskLocationParams(Vm1, 1000, 1);
 
         public static HostIdentifier Host(string name) => new HostIdentifier(s_server, name);
