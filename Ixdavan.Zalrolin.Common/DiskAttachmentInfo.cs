@@ -1,9 +1,10 @@
+using System;
+using System.Runtime.Serialization;
+
 namespace Ixdavan.Zalrolin.Common
 {
-    /// <summary>
-    /// Where a disk sits on its VM: the controller type and number, and the unit on that controller.
-    /// </summary>
-    public class DiskAttachmentInfo
+    [DataContract]
+    public class DiskAttachmentInfo : IEquatable<DiskAttachmentInfo>
     {
         public DiskAttachmentInfo(uint controllerNumber, uint unitNumber, VMVolumeType volumeType = VMVolumeType.SCSI)
         {
@@ -12,26 +13,33 @@ namespace Ixdavan.Zalrolin.Common
             VolumeType = volumeType;
         }
 
-        public VMVolumeType VolumeType { get; private set; }
-
+        [DataMember]
         public uint ControllerNumber { get; private set; }
 
+        [DataMember]
         public uint UnitNumber { get; private set; }
+
+        [DataMember]
+        public VMVolumeType VolumeType { get; private set; }
+
+        public bool Equals(DiskAttachmentInfo other)
+        {
+            return other != null && ControllerNumber == other.ControllerNumber && UnitNumber == other.UnitNumber && VolumeType == other.VolumeType;
+        }
 
         public override bool Equals(object obj)
         {
-            var other = obj as DiskAttachmentInfo;
-            return other != null && VolumeType == other.VolumeType && ControllerNumber == other.ControllerNumber && UnitNumber == other.UnitNumber;
+            return Equals(obj as DiskAttachmentInfo);
         }
 
         public override int GetHashCode()
         {
-            return ((int)VolumeType * 397 ^ (int)ControllerNumber) * 397 ^ (int)UnitNumber;
+            return (int)(ControllerNumber * 16 + UnitNumber) ^ (int)VolumeType << 8;
         }
 
         public override string ToString()
         {
-            return VolumeType + "" + ControllerNumber + ":" + UnitNumber;
+            return string.Format("{0} controller {1}, unit {2}", VolumeType, ControllerNumber, UnitNumber);
         }
     }
 }

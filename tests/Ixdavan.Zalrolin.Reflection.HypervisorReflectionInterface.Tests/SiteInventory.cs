@@ -52,7 +52,7 @@ namespace Ixdavan.Zalrolin.Reflection.HypervisorReflectionInterface.Tests
             return new HostReflection
             {
                 HostIdentifier = host, DisplayName = name, HostStatus = HostStatus.HOST_STATUS_CONNECTED,
-                VersionInformation = new HostVersionInformation(new HostVersion(7, 0, 3), "21930508"),
+                VersionInformation = new HostVersionInformation(new HostVersion(new Version(7, 0, 3)), "21930508"),
                 Datastores = new List<DatastoreIdentifier>(datastores)
             };
         }

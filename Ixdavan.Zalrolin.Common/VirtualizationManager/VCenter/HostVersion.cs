@@ -1,23 +1,32 @@
+using System;
+
 namespace Ixdavan.Zalrolin.Common.VirtualizationManager.VCenter
 {
-    public class HostVersion
+    /// <summary>
+    /// An ESX host's product version, compared by its numbers.
+    /// </summary>
+    public class HostVersion : IComparable<HostVersion>
     {
-        public HostVersion(int major, int minor, int update)
+        public HostVersion(Version version)
         {
-            Major = major;
-            Minor = minor;
-            Update = update;
+            Version = version;
         }
 
-        public int Major { get; private set; }
+        public Version Version { get; private set; }
 
-        public int Minor { get; private set; }
+        public bool IsLargerOrEqualsTo(HostVersion other)
+        {
+            return CompareTo(other) >= 0;
+        }
 
-        public int Update { get; private set; }
+        public int CompareTo(HostVersion other)
+        {
+            return Version.CompareTo(other?.Version);
+        }
 
         public override string ToString()
         {
-            return Major + "." + Minor + "." + Update;
+            return Version.ToString();
         }
     }
 }
