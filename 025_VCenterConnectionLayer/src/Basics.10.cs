@@ -12,12 +12,6 @@ using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using System.Xml.Schema;
 
-using VimAvailabilityManagerServiceClient;
-using VimStorageManagerServiceClient;
-using VimDatastoreBrowserServiceClient;
-using VimTenantManagerServiceClient;
-using VimVirtualDiskManagerServiceClient;
-using VimVstorageObjectManagerServiceClient;
 
 
 using Ixdavan.Infra.Concurrency;
@@ -29,9 +23,7 @@ using Ixdavan.Zalrolin.Common.VirtualizationManager;
 using Debug = System.Diagnostics.Debug;
 using Ixdavan.Infra.Communication;
 using Ixdavan.Zalrolin.Common.VirtualizationManager.VCenter;
-using Ixdavan.Infra.Basics.Utils;
 
-using PbmServiceClient = Vim25Api.PbmServiceClient;
 
 namespace VCenterConnectionLayer
 {
@@ -488,7 +480,7 @@ namespace VCenterConnectionLayer
                 return Enumerable.Empty<ManagedObjectReference>();
             }
 
-            s_logger.Debug($"VM running tasks: {string.Join("; ", vmTasks)}");
+            s_logger.Debug($"VM running tasks: {string.Join<ManagedObjectReference>("; ", vmTasks)}");
 
             // The Where is lazy. Each enumeration of the result queries the server again for every
             // task's info, so the set can differ between enumerations.
