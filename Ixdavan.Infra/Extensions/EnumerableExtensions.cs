@@ -11,14 +11,14 @@ namespace Ixdavan.Infra.Extensions
             return items == null ? "null" : "[" + string.Join(separator, items.Cast<object>()) + "]";
         }
 
-        /// <summary>
-        /// Does not depend on the order of the items, so lists equal in any order hash alike.
-        /// </summary>
         public static IEnumerable<T> WhereNotNull<T>(this IEnumerable<T> items) where T : class
         {
             return items.Where(item => item != null);
         }
 
+        /// <summary>
+        /// Does not depend on the order of the items, so lists equal in any order hash alike.
+        /// </summary>
         public static int EnumerableGetHashCode<T>(this IEnumerable<T> items)
         {
             return EqualityUtil.GetHashCodeByItems(items);
@@ -27,11 +27,6 @@ namespace Ixdavan.Infra.Extensions
         public static string DictionaryAsString<TKey, TValue>(this IDictionary<TKey, TValue> dictionary)
         {
             return dictionary == null ? "null" : "{" + string.Join(", ", dictionary.Select(pair => pair.Key + "=" + pair.Value)) + "}";
-        }
-
-        public static IEnumerable<T> WhereNotNull<T>(this IEnumerable<T> items) where T : class
-        {
-            return items.Where(item => item != null);
         }
 
         public static IReadOnlyList<T> ToReadOnlyList<T>(this IEnumerable<T> items)
