@@ -3,18 +3,22 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using Ixdavan.Common;
+using Ixdavan.Zalrolin.Common;
 using Ixdavan.Zalrolin.Common.VirtualizationManager;
 using Ixdavan.Zalrolin.Common.VirtualizationManager.VCenter;
 using Ixdavan.Zalrolin.HypervisorServices;
+using Ixdavan.Zalrolin.HypervisorServices.InitialReflectionContext;
 using VCenterConnectionLayer;
 using Vim25Api;
+using MacAddress = Ixdavan.Zalrolin.Common.VirtualizationManager.VCenter.MacAddress;
 
 namespace Ixdavan.Zalrolin.Platform.VCenter.Proxy
 {
     /// <summary>
     /// One vCenter Server through the vCenter access layer: its datacenters, hosts with their datastores,
-    /// host BIOS UUIDs and host diagnostic bundles. Entities are named by their managed object ids under a
-    /// server identifier made when the proxy starts.
+    /// host BIOS UUIDs, host diagnostic bundles, and single VMs and VM folders read outside the cached
+    /// reflection. Entities are named by their managed object ids under a server identifier made when the
+    /// proxy starts.
     /// </summary>
     public class VCenterProxy : IHypervisorProxy
     {
@@ -65,7 +69,7 @@ namespace Ixdavan.Zalrolin.Platform.VCenter.Proxy
                 {
                     HostIdentifier = new HostIdentifier(m_serverIdentifier, hosts.Key),
                     DisplayName = m_basics.GetObjectName(hosts.First()),
-                    AssociatedDatastoreIdentifiers = (m_basics.GetDynamicPropertyOrNull<ManagedObjectReference[]>(hosts.First(), "datastore") ?? new ManagedObjectReference[0])
+                    Datastores = (m_basics.GetDynamicPropertyOrNull<ManagedObjectReference[]>(hosts.First(), "datastore") ?? new ManagedObjectReference[0])
                         .Select(datastore => new DatastoreIdentifier(m_serverIdentifier, datastore.Value)).ToList()
                 })
                 .ToList();
@@ -89,6 +93,95 @@ namespace Ixdavan.Zalrolin.Platform.VCenter.Proxy
         public void GetDiagnostics(Dictionary<IIdentifier, string> entitiesToPaths)
         {
             m_basics.GetDiagnosticBundle(entitiesToPaths.ToDictionary(entity => Reference("HostSystem", (VCenterEntityIdentifier)entity.Key), entity => entity.Value), null);
+        }
+
+        public bool IsVMExists(VMIdentifier vmIdentifier)
+        {
+            return m_basics.IsNamedObjectExists(Reference("VirtualMachine", vmIdentifier));
+        }
+
+        public bool IsVMOn(VMIdentifier vmIdentifier)
+        {
+            return m_basics.IsVmPoweredOn(Reference("VirtualMachine", vmIdentifier));
+        }
+
+        public List<VNicReflection> GetVNicsReflections(VMIdentifier vmIdentifier)
+        {
+            var vm = Reference("VirtualMachine", vmIdentifier);
+            var guestNics = m_basics.GetDynamicPropertyOrNull<GuestInfo>(vm, "guest")?.net ?? new GuestNicInfo[0];
+            return m_basics.GetVmConfigInfo(vm).hardware.device.OfType<VirtualEthernetCard>()
+                .Select(card => new VNicReflection
+                {
+                    DisplayName = card.deviceInfo?.label,
+                    NetworkIdentifier = (card.backing as VirtualEthernetCardNetworkBackingInfo)?.network is ManagedObjectReference network
+                        ? new NetworkIdentifier(m_serverIdentifier, network.Value)
+                        : null,
+                    MacAddress = new MacAddress(card.macAddress),
+                    IpAddresses = guestNics.Where(nic => nic.macAddress == card.macAddress).SelectMany(nic => nic.ipAddress ?? new string[0]).ToList()
+                })
+                .ToList();
+        }
+
+        public VirtualMachineReflection GetVmReflectionSingleQuery(VMIdentifier vmIdentifier, FolderIdentifier owningFolder,
+            Func<string, DatastoreIdentifier> datastoreNameToIdentifier, string guestComputerName)
+        {
+            var vm = Reference("VirtualMachine", vmIdentifier);
+            VirtualMachineConfigInfo config = m_basics.GetVmConfigInfo(vm);
+            var runtime = m_basics.GetDynamicProperty<VirtualMachineRuntimeInfo>(vm, "runtime");
+            var resourcePool = m_basics.GetDynamicPropertyOrNull<ManagedObjectReference>(vm, "resourcePool");
+            var controllers = config.hardware.device.OfType<VirtualController>().ToDictionary(controller => controller.key);
+            var disks = config.hardware.device.OfType<VirtualDisk>().ToList();
+            return new VirtualMachineReflection
+            {
+                VMIdentifier = vmIdentifier,
+                DisplayName = config.name,
+                OwningFolder = owningFolder,
+                HostIdentifier = runtime.host == null ? null : new HostIdentifier(m_serverIdentifier, runtime.host.Value),
+                ResourcePool = resourcePool == null ? null : new ResourcePoolIdentifier(m_serverIdentifier, resourcePool.Value),
+                GuestComputerName = guestComputerName,
+                Version = config.version,
+                ProvisionedSizeInMB = (int)(disks.Sum(disk => disk.capacityInKB) / 1024),
+                IsVMPowered = runtime.powerState == VirtualMachinePowerState.poweredOn,
+                IsConnectedToVC = runtime.connectionState == VirtualMachineConnectionState.connected,
+                VirtualNics = GetVNicsReflections(vmIdentifier),
+                Volumes = disks.Select(disk => new VMVolumeReflection
+                {
+                    DisplayName = disk.deviceInfo?.label,
+                    VMVolumeInfo = new VMVolumeInfo(vmIdentifier, new DiskLocationParams(vmIdentifier, disk.controllerKey.Value, disk.unitNumber.Value),
+                        datastoreNameToIdentifier(DatastoreName((disk.backing as VirtualDeviceFileBackingInfo)?.fileName)), disk.capacityInKB / 1024,
+                        (disk.backing as VirtualDiskFlatVer2BackingInfo)?.uuid),
+                    AttachmentInfo = new DiskAttachmentInfo((uint)controllers[disk.controllerKey.Value].busNumber, (uint)disk.unitNumber.Value)
+                }).ToList()
+            };
+        }
+
+        public VmFolderReflection GetVmFolderReflection(FolderIdentifier folderIdentifier, DatacenterIdentifier datacenterIdentifier,
+            List<HostReflection> hostReflections, VCenterInitialReflectionContext initialReflectionContext)
+        {
+            var folder = Reference("Folder", folderIdentifier);
+            var children = m_basics.GetDynamicPropertyOrNull<ManagedObjectReference[]>(folder, "childEntity") ?? new ManagedObjectReference[0];
+            var datastores = GetDatastoresWithNames(datacenterIdentifier);
+            return new VmFolderReflection
+            {
+                FolderIdentifier = folderIdentifier,
+                DisplayName = m_basics.GetObjectName(folder),
+                VmFolders = children.Where(child => child.type == "Folder")
+                    .Select(child => GetVmFolderReflection(new FolderIdentifier(m_serverIdentifier, child.Value), datacenterIdentifier, hostReflections, initialReflectionContext))
+                    .ToList(),
+                VirtualMachines = children.Where(child => child.type == "VirtualMachine")
+                    .Select(child => GetVmReflectionSingleQuery(new VMIdentifier(m_serverIdentifier, child.Value), folderIdentifier,
+                        name => datastores.FirstOrDefault(datastore => datastore.Name == name)?.Entity,
+                        m_basics.GetDynamicPropertyOrNull<GuestInfo>(child, "guest")?.hostName))
+                    .ToList()
+            };
+        }
+
+        /// <summary>
+        /// The datastore of a file path such as "[datastore1] web01/web01.vmdk".
+        /// </summary>
+        private static string DatastoreName(string filePath)
+        {
+            return filePath == null || !filePath.StartsWith("[") ? null : filePath.Substring(1, filePath.IndexOf(']') - 1);
         }
 
         private static ManagedObjectReference Reference(string type, VCenterEntityIdentifier identifier)

@@ -44,7 +44,7 @@ namespace RalbeFen.VraDeploymentDiagnosticsClient
             {
                 NamedEntity<HostIdentifier> hostId = new NamedEntity<HostIdentifier>(host.HostIdentifier, host.DisplayName);
                 List<NamedEntity<DatastoreIdentifier>> datastores = new List<NamedEntity<DatastoreIdentifier>>();
-                foreach (var datastoreId in host.AssociatedDatastoreIdentifiers)
+                foreach (var datastoreId in host.Datastores)
                 {
                     // The indexer throws KeyNotFoundException if a host lists a datastore not
                     // returned by any datacenter; Connect then fails and the wizard offers a
