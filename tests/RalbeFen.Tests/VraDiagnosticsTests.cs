@@ -3,6 +3,9 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using Ixdavan.Zalrolin.Common.VirtualizationManager;
+using Ixdavan.Zalrolin.Common.VirtualizationManager.VCenter;
+using Ixdavan.Zalrolin.Platform.VCenter.Proxy;
 using RalbeFen.VraDeploymentDiagnosticsClient;
 using VCenterStandIn;
 using Xunit;
@@ -40,6 +43,32 @@ namespace RalbeFen.Tests
 
                 Assert.Equal(new[] { "esx01.lab.local", "esx02.lab.local", "esx03.lab.local" }, offered);
                 Assert.Equal(new[] { "Failed to instal on host esx03.lab.local" }, results);
+            }
+        }
+
+        [Fact]
+        public void TheVCenterProxyReadsAVmFolderWithItsVmsDisksAndNics()
+        {
+            using (new Desk("t_VCenterUrlScheme=http"))
+            using (var vcenter = new VCenterServer(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "inventory.xml")))
+            {
+                vcenter.Start();
+                var proxy = new VCenterProxy(vcenter.HostName, "administrator@vsphere.local", "Stand-in1!", null);
+                proxy.Start();
+                var datacenter = proxy.GetDatacenters().Single();
+                var server = datacenter.ServerIdentifier;
+
+                var folder = proxy.GetVmFolderReflection(new FolderIdentifier(server, "group-v3"), datacenter, proxy.GetAllHostReflections(), null);
+
+                var db01 = folder.VirtualMachines.Single(vm => vm.DisplayName == "db01");
+                Assert.Equal(new[] { "web01", "db01" }, folder.VirtualMachines.Select(vm => vm.DisplayName));
+                Assert.Equal(new[] { "app01" }, folder.VmFolders.Single().VirtualMachines.Select(vm => vm.DisplayName));
+                Assert.True(db01.IsVMPowered);
+                Assert.Equal(new HostIdentifier(server, "host-12"), db01.HostIdentifier);
+                Assert.Equal(new[] { 0u, 1u }, db01.Volumes.Select(volume => volume.AttachmentInfo.UnitNumber));
+                Assert.All(db01.Volumes, volume => Assert.Equal(new DatastoreIdentifier(server, "datastore-31"), volume.VMVolumeInfo.Datastore));
+                Assert.Equal(new NetworkIdentifier(server, "network-41"), db01.VirtualNics.Single().NetworkIdentifier);
+                Assert.Equal("4c4c4544-0032-3510-8052-b4c04f4b3532", proxy.GetBiosUuid(db01.HostIdentifier));
             }
         }
     }
