@@ -1,13 +1,10 @@
-using System;
-using System.IO;
-
 namespace Ixdavan.Infra.ProcessDirectory
 {
     public static class ProcessDirectoryController
     {
         public static string GetDirectoryName()
         {
-            return AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar);
+            return EnvironmentUtils.GetProcessExecutableDirectoryName();
         }
     }
 }
