@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Ixdavan.Infra.Extensions.CollectionExtensions;
 using Ixdavan.Zalrolin.Common.VirtualizationManager.VCenter.Configuration;
 
 namespace Ixdavan.Zalrolin.Common.VirtualizationManager.VCenter
@@ -111,7 +112,7 @@ namespace Ixdavan.Zalrolin.Common.VirtualizationManager.VCenter
 
         private static TValue Find<TKey, TValue>(Dictionary<TKey, TValue> map, TKey key) where TValue : class
         {
-            return key != null && map.TryGetValue(key, out TValue value) ? value : null;
+            return map.GetValueOrDefault(key);
         }
 
         private static List<TValue> FindAll<TKey, TValue>(Dictionary<TKey, TValue> map, IEnumerable<TKey> keys) where TValue : class

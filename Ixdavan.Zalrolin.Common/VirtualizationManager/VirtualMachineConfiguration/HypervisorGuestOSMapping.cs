@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Ixdavan.Infra.Extensions.CollectionExtensions;
 
 namespace Ixdavan.Zalrolin.Common.VirtualizationManager.VirtualMachineConfiguration
 {
@@ -15,8 +16,7 @@ namespace Ixdavan.Zalrolin.Common.VirtualizationManager.VirtualMachineConfigurat
 
         public GuestOSMapping GetByHypervisorOSId(string hypervisorOSId)
         {
-            GuestOSMapping mapping;
-            return hypervisorOSId != null && m_byHypervisorOSId.TryGetValue(hypervisorOSId, out mapping) ? mapping : null;
+            return m_byHypervisorOSId.GetValueOrDefault(hypervisorOSId);
         }
     }
 }
