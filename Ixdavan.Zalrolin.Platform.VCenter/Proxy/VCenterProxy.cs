@@ -108,8 +108,13 @@ namespace Ixdavan.Zalrolin.Platform.VCenter.Proxy
         public List<VNicReflection> GetVNicsReflections(VMIdentifier vmIdentifier)
         {
             var vm = Reference("VirtualMachine", vmIdentifier);
+            return GetVNicsReflections(vm, m_basics.GetVmConfigInfo(vm));
+        }
+
+        private List<VNicReflection> GetVNicsReflections(ManagedObjectReference vm, VirtualMachineConfigInfo config)
+        {
             var guestNics = m_basics.GetDynamicPropertyOrNull<GuestInfo>(vm, "guest")?.net ?? new GuestNicInfo[0];
-            return m_basics.GetVmConfigInfo(vm).hardware.device.OfType<VirtualEthernetCard>()
+            return config.hardware.device.OfType<VirtualEthernetCard>()
                 .Select(card => new VNicReflection
                 {
                     DisplayName = card.deviceInfo?.label,
@@ -143,7 +148,7 @@ namespace Ixdavan.Zalrolin.Platform.VCenter.Proxy
                 ProvisionedSizeInMB = (int)(disks.Sum(disk => disk.capacityInKB) / 1024),
                 IsVMPowered = runtime.powerState == VirtualMachinePowerState.poweredOn,
                 IsConnectedToVC = runtime.connectionState == VirtualMachineConnectionState.connected,
-                VirtualNics = GetVNicsReflections(vmIdentifier),
+                VirtualNics = GetVNicsReflections(vm, config),
                 Volumes = disks.Select(disk => new VMVolumeReflection
                 {
                     DisplayName = disk.deviceInfo?.label,
