@@ -60,7 +60,8 @@ namespace LogCollectorGui.Tests
                 Gui.Advance<LogCollectorVsphereDataStep>(wizard);
                 Gui.Advance<LogCollectorVCDLogsStep>(wizard);
                 Gui.Advance<LogCollectorCollectionDetailsStep>(wizard, step => Gui.Find<CheckBox>(step, "uploadToRemoteFileServerCheckBox").Checked = true);
-                Gui.Advance<PlannedCollectionsummaryStep>(wizard);
+                string summary = null;
+                Gui.Advance<PlannedCollectionsummaryStep>(wizard, step => summary = Gui.Find<TextBox>(step, "summaryTextBox").Text);
                 List<string> visited = null;
                 Gui.Advance<LogCollectorFinishedStep>(wizard, step => visited = Gui.VisitedSteps(wizard));
                 Gui.PumpUntil(() => flow.Res);
@@ -74,6 +75,7 @@ namespace LogCollectorGui.Tests
                 }, visited);
                 Assert.Equal(new[] { "connect", "alerts", "vpgs", "space", "check", "validate", "collect", "download", "upload" }, m_calls);
                 Assert.Contains("case #123456", gui.Shown[0]);
+                Assert.Contains("Bundle will be uploaded to Ixdavan ", summary);
                 Assert.True(new LogCollectorClientStorage().TryReadLogCollectionData().FtpSite.HasValue);
             }
         }

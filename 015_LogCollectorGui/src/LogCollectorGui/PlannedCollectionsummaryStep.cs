@@ -219,7 +219,8 @@ namespace LogCollectorGui
 
         private static string GetUploadInfoStringForDisplay(LogBundleUploadProtocolChoicesHolder userChoices)
         {
-            return null;
+            return string.Format("Bundle will be uploaded to Ixdavan {0} {1} server\n",
+                userChoices.SelectedS3TargetRegion, userChoices.SelectedUploadServerType);
         }
         #endregion
     }
