@@ -158,7 +158,7 @@ namespace RalbeFen
         {
             var file = new ProcessStartInfo();
             file.WorkingDirectory = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
-            file.FileName = Path.Combine(file.WorkingDirectory, "Ixdavan.Zalrolin.Configuration.Dashboard.exe");
+            file.FileName = m_configurationToolExe;
             return file;
         }
 
