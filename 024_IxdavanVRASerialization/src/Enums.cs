@@ -193,9 +193,6 @@ namespace Ixdavan.VRA.Serialization {
         NUM_FLAGS = 0x1,
     }
 
-    /// <summary>
-    /// No member has value 0, so a default-initialized field of this type holds an unnamed value.
-    /// </summary>
     public enum RepItemType_SR {
         repository_item_type__segment = 0x0,
         WriteOnce = 0x1,
