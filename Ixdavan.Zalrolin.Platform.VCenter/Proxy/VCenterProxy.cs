@@ -163,15 +163,19 @@ namespace Ixdavan.Zalrolin.Platform.VCenter.Proxy
         public VmFolderReflection GetVmFolderReflection(FolderIdentifier folderIdentifier, DatacenterIdentifier datacenterIdentifier,
             List<HostReflection> hostReflections, VCenterInitialReflectionContext initialReflectionContext)
         {
+            return GetVmFolderReflection(folderIdentifier, GetDatastoresWithNames(datacenterIdentifier));
+        }
+
+        private VmFolderReflection GetVmFolderReflection(FolderIdentifier folderIdentifier, List<NamedEntity<DatastoreIdentifier>> datastores)
+        {
             var folder = Reference("Folder", folderIdentifier);
             var children = m_basics.GetDynamicPropertyOrNull<ManagedObjectReference[]>(folder, "childEntity") ?? new ManagedObjectReference[0];
-            var datastores = GetDatastoresWithNames(datacenterIdentifier);
             return new VmFolderReflection
             {
                 FolderIdentifier = folderIdentifier,
                 DisplayName = m_basics.GetObjectName(folder),
                 VmFolders = children.Where(child => child.type == "Folder")
-                    .Select(child => GetVmFolderReflection(new FolderIdentifier(m_serverIdentifier, child.Value), datacenterIdentifier, hostReflections, initialReflectionContext))
+                    .Select(child => GetVmFolderReflection(new FolderIdentifier(m_serverIdentifier, child.Value), datastores))
                     .ToList(),
                 VirtualMachines = children.Where(child => child.type == "VirtualMachine")
                     .Select(child => GetVmReflectionSingleQuery(new VMIdentifier(m_serverIdentifier, child.Value), folderIdentifier,
