@@ -108,12 +108,12 @@ namespace Ixdavan.Zalrolin.Platform.VCenter.Proxy
         public List<VNicReflection> GetVNicsReflections(VMIdentifier vmIdentifier)
         {
             var vm = Reference("VirtualMachine", vmIdentifier);
-            return GetVNicsReflections(vm, m_basics.GetVmConfigInfo(vm));
+            return GetVNicsReflections(m_basics.GetVmConfigInfo(vm), Guest(vm));
         }
 
-        private List<VNicReflection> GetVNicsReflections(ManagedObjectReference vm, VirtualMachineConfigInfo config)
+        private List<VNicReflection> GetVNicsReflections(VirtualMachineConfigInfo config, GuestInfo guest)
         {
-            var guestNics = m_basics.GetDynamicPropertyOrNull<GuestInfo>(vm, "guest")?.net ?? new GuestNicInfo[0];
+            var guestNics = guest?.net ?? new GuestNicInfo[0];
             return config.hardware.device.OfType<VirtualEthernetCard>()
                 .Select(card => new VNicReflection
                 {
@@ -129,6 +129,12 @@ namespace Ixdavan.Zalrolin.Platform.VCenter.Proxy
 
         public VirtualMachineReflection GetVmReflectionSingleQuery(VMIdentifier vmIdentifier, FolderIdentifier owningFolder,
             Func<string, DatastoreIdentifier> datastoreNameToIdentifier, string guestComputerName)
+        {
+            return GetVmReflection(vmIdentifier, owningFolder, datastoreNameToIdentifier, guestComputerName, Guest(Reference("VirtualMachine", vmIdentifier)));
+        }
+
+        private VirtualMachineReflection GetVmReflection(VMIdentifier vmIdentifier, FolderIdentifier owningFolder,
+            Func<string, DatastoreIdentifier> datastoreNameToIdentifier, string guestComputerName, GuestInfo guest)
         {
             var vm = Reference("VirtualMachine", vmIdentifier);
             VirtualMachineConfigInfo config = m_basics.GetVmConfigInfo(vm);
@@ -148,7 +154,7 @@ namespace Ixdavan.Zalrolin.Platform.VCenter.Proxy
                 ProvisionedSizeInMB = (int)(disks.Sum(disk => disk.capacityInKB) / 1024),
                 IsVMPowered = runtime.powerState == VirtualMachinePowerState.poweredOn,
                 IsConnectedToVC = runtime.connectionState == VirtualMachineConnectionState.connected,
-                VirtualNics = GetVNicsReflections(vm, config),
+                VirtualNics = GetVNicsReflections(config, guest),
                 Volumes = disks.Select(disk => new VMVolumeReflection
                 {
                     DisplayName = disk.deviceInfo?.label,
@@ -178,9 +184,12 @@ namespace Ixdavan.Zalrolin.Platform.VCenter.Proxy
                     .Select(child => GetVmFolderReflection(new FolderIdentifier(m_serverIdentifier, child.Value), datastores))
                     .ToList(),
                 VirtualMachines = children.Where(child => child.type == "VirtualMachine")
-                    .Select(child => GetVmReflectionSingleQuery(new VMIdentifier(m_serverIdentifier, child.Value), folderIdentifier,
-                        name => datastores.FirstOrDefault(datastore => datastore.Name == name)?.Entity,
-                        m_basics.GetDynamicPropertyOrNull<GuestInfo>(child, "guest")?.hostName))
+                    .Select(child =>
+                    {
+                        GuestInfo guest = Guest(child);
+                        return GetVmReflection(new VMIdentifier(m_serverIdentifier, child.Value), folderIdentifier,
+                            name => datastores.FirstOrDefault(datastore => datastore.Name == name)?.Entity, guest?.hostName, guest);
+                    })
                     .ToList()
             };
         }
@@ -191,6 +200,11 @@ namespace Ixdavan.Zalrolin.Platform.VCenter.Proxy
         private static string DatastoreName(string filePath)
         {
             return filePath == null || !filePath.StartsWith("[") ? null : filePath.Substring(1, filePath.IndexOf(']') - 1);
+        }
+
+        private GuestInfo Guest(ManagedObjectReference vm)
+        {
+            return m_basics.GetDynamicPropertyOrNull<GuestInfo>(vm, "guest");
         }
 
         private static ManagedObjectReference Reference(string type, VCenterEntityIdentifier identifier)
