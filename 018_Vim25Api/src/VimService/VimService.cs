@@ -35,16 +35,30 @@ namespace Vim25Api
 
         public event RefreshDatastoreCompletedEventHandler RefreshDatastoreCompleted;
 
+        private TResponse Call<TRequest, TResponse>(TRequest req)
+        {
+            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<TRequest>(m_serviceUrl, c_soapAction, req))
+            {
+                m_broker.ValidateResponse(httpResponse, typeof(TRequest).Name);
+                return m_broker.ReadSoapResponse<TResponse>(httpResponse);
+            }
+        }
+
+        private void Call<TRequest>(TRequest req)
+        {
+            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<TRequest>(m_serviceUrl, c_soapAction, req))
+            {
+                m_broker.ValidateResponse(httpResponse, typeof(TRequest).Name);
+            }
+        }
+
         public virtual void AddPortGroup(ManagedObjectReference _this, HostPortGroupSpec portgrp)
         {
             AddPortGroup req = new AddPortGroup();
             req._this = _this;
             req.portgrp = portgrp;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<AddPortGroup>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "AddPortGroup");
-            }
+            Call(req);
         }
 
         public virtual DiagnosticManagerLogHeader BrowseDiagnosticLog(ManagedObjectReference _this, ManagedObjectReference host, string key, int? start, int? lines)
@@ -56,12 +70,7 @@ namespace Vim25Api
             req.start = start;
             req.lines = lines;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<BrowseDiagnosticLog>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "BrowseDiagnosticLog");
-                BrowseDiagnosticLogResponse resp = m_broker.ReadSoapResponse<BrowseDiagnosticLogResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<BrowseDiagnosticLog, BrowseDiagnosticLogResponse>(req).returnval;
         }
 
         public virtual void CancelTask(ManagedObjectReference _this)
@@ -69,10 +78,7 @@ namespace Vim25Api
             CancelTask req = new CancelTask();
             req._this = _this;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<CancelTask>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "CancelTask");
-            }
+            Call(req);
         }
 
         public virtual void CancelWaitForUpdates(ManagedObjectReference _this)
@@ -80,10 +86,7 @@ namespace Vim25Api
             CancelWaitForUpdates req = new CancelWaitForUpdates();
             req._this = _this;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<CancelWaitForUpdates>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "CancelWaitForUpdates");
-            }
+            Call(req);
         }
 
         public virtual void ChangeFileAttributesInGuest(ManagedObjectReference _this, ManagedObjectReference vm, GuestAuthentication auth, string guestFilePath, GuestFileAttributes fileAttributes)
@@ -95,10 +98,7 @@ namespace Vim25Api
             req.guestFilePath = guestFilePath;
             req.fileAttributes = fileAttributes;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<ChangeFileAttributesInGuest>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "ChangeFileAttributesInGuest");
-            }
+            Call(req);
         }
 
         public virtual void ChangeLockdownMode(ManagedObjectReference _this, HostLockdownMode mode)
@@ -107,10 +107,7 @@ namespace Vim25Api
             req._this = _this;
             req.mode = mode;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<ChangeLockdownMode>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "ChangeLockdownMode");
-            }
+            Call(req);
         }
 
         public virtual UpdateSet CheckForUpdates(ManagedObjectReference _this, string version)
@@ -119,12 +116,7 @@ namespace Vim25Api
             req._this = _this;
             req.version = version;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<CheckForUpdates>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "CheckForUpdates");
-                CheckForUpdatesResponse resp = m_broker.ReadSoapResponse<CheckForUpdatesResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<CheckForUpdates, CheckForUpdatesResponse>(req).returnval;
         }
 
         public virtual ManagedObjectReference CloneVM_Task(ManagedObjectReference _this, ManagedObjectReference folder, string name, VirtualMachineCloneSpec spec)
@@ -135,12 +127,7 @@ namespace Vim25Api
             req.name = name;
             req.spec = spec;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<CloneVM_Task>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "CloneVM_Task");
-                CloneVM_TaskResponse resp = m_broker.ReadSoapResponse<CloneVM_TaskResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<CloneVM_Task, CloneVM_TaskResponse>(req).returnval;
         }
 
         public virtual ManagedObjectReference ConfigureStorageDrsForPod_Task(ManagedObjectReference _this, ManagedObjectReference pod, StorageDrsConfigSpec spec, bool modify)
@@ -151,12 +138,7 @@ namespace Vim25Api
             req.spec = spec;
             req.modify = modify;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<ConfigureStorageDrsForPod_Task>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "ConfigureStorageDrsForPod_Task");
-                ConfigureStorageDrsForPod_TaskResponse resp = m_broker.ReadSoapResponse<ConfigureStorageDrsForPod_TaskResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<ConfigureStorageDrsForPod_Task, ConfigureStorageDrsForPod_TaskResponse>(req).returnval;
         }
 
         public virtual RetrieveResult ContinueRetrievePropertiesEx(ManagedObjectReference _this, string token)
@@ -165,12 +147,7 @@ namespace Vim25Api
             req._this = _this;
             req.token = token;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<ContinueRetrievePropertiesEx>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "ContinueRetrievePropertiesEx");
-                ContinueRetrievePropertiesExResponse resp = m_broker.ReadSoapResponse<ContinueRetrievePropertiesExResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<ContinueRetrievePropertiesEx, ContinueRetrievePropertiesExResponse>(req).returnval;
         }
 
         public virtual string ConvertNamespacePathToUuidPath(ManagedObjectReference _this, ManagedObjectReference datacenter, string namespaceUrl)
@@ -180,12 +157,7 @@ namespace Vim25Api
             req.datacenter = datacenter;
             req.namespaceUrl = namespaceUrl;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<ConvertNamespacePathToUuidPath>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "ConvertNamespacePathToUuidPath");
-                ConvertNamespacePathToUuidPathResponse resp = m_broker.ReadSoapResponse<ConvertNamespacePathToUuidPathResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<ConvertNamespacePathToUuidPath, ConvertNamespacePathToUuidPathResponse>(req).returnval;
         }
 
         public virtual ManagedObjectReference CopyDatastoreFile_Task(ManagedObjectReference _this, string sourceName, ManagedObjectReference sourceDatacenter, string destinationName, ManagedObjectReference destinationDatacenter, bool? force)
@@ -198,12 +170,7 @@ namespace Vim25Api
             req.destinationDatacenter = destinationDatacenter;
             req.force = force;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<CopyDatastoreFile_Task>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "CopyDatastoreFile_Task");
-                CopyDatastoreFile_TaskResponse resp = m_broker.ReadSoapResponse<CopyDatastoreFile_TaskResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<CopyDatastoreFile_Task, CopyDatastoreFile_TaskResponse>(req).returnval;
         }
 
         public virtual ManagedObjectReference CreateAlarm(ManagedObjectReference _this, ManagedObjectReference entity, AlarmSpec spec)
@@ -213,12 +180,7 @@ namespace Vim25Api
             req.entity = entity;
             req.spec = spec;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<CreateAlarm>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "CreateAlarm");
-                CreateAlarmResponse resp = m_broker.ReadSoapResponse<CreateAlarmResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<CreateAlarm, CreateAlarmResponse>(req).returnval;
         }
 
         public virtual ManagedObjectReference CreateChildVM_Task(ManagedObjectReference _this, VirtualMachineConfigSpec config, ManagedObjectReference host)
@@ -228,12 +190,7 @@ namespace Vim25Api
             req.config = config;
             req.host = host;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<CreateChildVM_Task>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "CreateChildVM_Task");
-                CreateChildVM_TaskResponse resp = m_broker.ReadSoapResponse<CreateChildVM_TaskResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<CreateChildVM_Task, CreateChildVM_TaskResponse>(req).returnval;
         }
 
         public virtual ManagedObjectReference CreateCollectorForEvents(ManagedObjectReference _this, EventFilterSpec filter)
@@ -242,12 +199,7 @@ namespace Vim25Api
             req._this = _this;
             req.filter = filter;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<CreateCollectorForEvents>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "CreateCollectorForEvents");
-                CreateCollectorForEventsResponse resp = m_broker.ReadSoapResponse<CreateCollectorForEventsResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<CreateCollectorForEvents, CreateCollectorForEventsResponse>(req).returnval;
         }
 
         public virtual ManagedObjectReference CreateCollectorForTasks(ManagedObjectReference _this, TaskFilterSpec filter)
@@ -256,12 +208,7 @@ namespace Vim25Api
             req._this = _this;
             req.filter = filter;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<CreateCollectorForTasks>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "CreateCollectorForTasks");
-                CreateCollectorForTasksResponse resp = m_broker.ReadSoapResponse<CreateCollectorForTasksResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<CreateCollectorForTasks, CreateCollectorForTasksResponse>(req).returnval;
         }
 
         public virtual string CreateDirectory(ManagedObjectReference _this, ManagedObjectReference datastore, string displayName, string policy)
@@ -272,12 +219,7 @@ namespace Vim25Api
             req.displayName = displayName;
             req.policy = policy;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<CreateDirectory>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "CreateDirectory");
-                CreateDirectoryResponse resp = m_broker.ReadSoapResponse<CreateDirectoryResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<CreateDirectory, CreateDirectoryResponse>(req).returnval;
         }
 
         public virtual ManagedObjectReference CreateFilter(ManagedObjectReference _this, PropertyFilterSpec spec, bool partialUpdates)
@@ -287,12 +229,7 @@ namespace Vim25Api
             req.spec = spec;
             req.partialUpdates = partialUpdates;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<CreateFilter>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "CreateFilter");
-                CreateFilterResponse resp = m_broker.ReadSoapResponse<CreateFilterResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<CreateFilter, CreateFilterResponse>(req).returnval;
         }
 
         public virtual ManagedObjectReference CreateFolder(ManagedObjectReference _this, string name)
@@ -301,12 +238,7 @@ namespace Vim25Api
             req._this = _this;
             req.name = name;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<CreateFolder>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "CreateFolder");
-                CreateFolderResponse resp = m_broker.ReadSoapResponse<CreateFolderResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<CreateFolder, CreateFolderResponse>(req).returnval;
         }
 
         public virtual OvfCreateImportSpecResult CreateImportSpec(ManagedObjectReference _this, string ovfDescriptor, ManagedObjectReference resourcePool, ManagedObjectReference datastore, OvfCreateImportSpecParams cisp)
@@ -318,12 +250,7 @@ namespace Vim25Api
             req.datastore = datastore;
             req.cisp = cisp;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<CreateImportSpec>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "CreateImportSpec");
-                CreateImportSpecResponse resp = m_broker.ReadSoapResponse<CreateImportSpecResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<CreateImportSpec, CreateImportSpecResponse>(req).returnval;
         }
 
         public virtual ManagedObjectReference CreatePropertyCollector(ManagedObjectReference _this)
@@ -331,12 +258,7 @@ namespace Vim25Api
             CreatePropertyCollector req = new CreatePropertyCollector();
             req._this = _this;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<CreatePropertyCollector>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "CreatePropertyCollector");
-                CreatePropertyCollectorResponse resp = m_broker.ReadSoapResponse<CreatePropertyCollectorResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<CreatePropertyCollector, CreatePropertyCollectorResponse>(req).returnval;
         }
 
         public virtual ManagedObjectReference CreateResourcePool(ManagedObjectReference _this, string name, ResourceConfigSpec spec)
@@ -346,12 +268,7 @@ namespace Vim25Api
             req.name = name;
             req.spec = spec;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<CreateResourcePool>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "CreateResourcePool");
-                CreateResourcePoolResponse resp = m_broker.ReadSoapResponse<CreateResourcePoolResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<CreateResourcePool, CreateResourcePoolResponse>(req).returnval;
         }
 
         public virtual ManagedObjectReference CreateSnapshot_Task(ManagedObjectReference _this, string name, string description, bool memory, bool quiesce)
@@ -363,12 +280,7 @@ namespace Vim25Api
             req.memory = memory;
             req.quiesce = quiesce;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<CreateSnapshot_Task>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "CreateSnapshot_Task");
-                CreateSnapshot_TaskResponse resp = m_broker.ReadSoapResponse<CreateSnapshot_TaskResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<CreateSnapshot_Task, CreateSnapshot_TaskResponse>(req).returnval;
         }
 
         public virtual TaskInfo CreateTask(ManagedObjectReference _this, ManagedObjectReference obj, string taskTypeId, string initiatedBy, bool cancelable, string parentTaskKey, string activationId)
@@ -382,12 +294,7 @@ namespace Vim25Api
             req.parentTaskKey = parentTaskKey;
             req.activationId = activationId;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<CreateTask>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "CreateTask");
-                CreateTaskResponse resp = m_broker.ReadSoapResponse<CreateTaskResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<CreateTask, CreateTaskResponse>(req).returnval;
         }
 
         public virtual ManagedObjectReference CreateVApp(ManagedObjectReference _this, string name, ResourceConfigSpec resSpec, VAppConfigSpec configSpec, ManagedObjectReference vmFolder)
@@ -399,12 +306,7 @@ namespace Vim25Api
             req.configSpec = configSpec;
             req.vmFolder = vmFolder;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<CreateVApp>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "CreateVApp");
-                CreateVAppResponse resp = m_broker.ReadSoapResponse<CreateVAppResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<CreateVApp, CreateVAppResponse>(req).returnval;
         }
 
         public virtual ManagedObjectReference CreateVM_Task(ManagedObjectReference _this, VirtualMachineConfigSpec config, ManagedObjectReference pool, ManagedObjectReference host)
@@ -415,12 +317,7 @@ namespace Vim25Api
             req.pool = pool;
             req.host = host;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<CreateVM_Task>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "CreateVM_Task");
-                CreateVM_TaskResponse resp = m_broker.ReadSoapResponse<CreateVM_TaskResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<CreateVM_Task, CreateVM_TaskResponse>(req).returnval;
         }
 
         public virtual System.DateTime CurrentTime(ManagedObjectReference _this)
@@ -428,12 +325,7 @@ namespace Vim25Api
             CurrentTime req = new CurrentTime();
             req._this = _this;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<CurrentTime>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "CurrentTime");
-                CurrentTimeResponse resp = m_broker.ReadSoapResponse<CurrentTimeResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<CurrentTime, CurrentTimeResponse>(req).returnval;
         }
 
         public virtual ManagedObjectReference CustomizeVM_Task(ManagedObjectReference _this, CustomizationSpec spec)
@@ -442,12 +334,7 @@ namespace Vim25Api
             req._this = _this;
             req.spec = spec;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<CustomizeVM_Task>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "CustomizeVM_Task");
-                CustomizeVM_TaskResponse resp = m_broker.ReadSoapResponse<CustomizeVM_TaskResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<CustomizeVM_Task, CustomizeVM_TaskResponse>(req).returnval;
         }
 
         public virtual ManagedObjectReference DeleteDatastoreFile_Task(ManagedObjectReference _this, string name, ManagedObjectReference datacenter)
@@ -457,12 +344,7 @@ namespace Vim25Api
             req.name = name;
             req.datacenter = datacenter;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<DeleteDatastoreFile_Task>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "DeleteDatastoreFile_Task");
-                DeleteDatastoreFile_TaskResponse resp = m_broker.ReadSoapResponse<DeleteDatastoreFile_TaskResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<DeleteDatastoreFile_Task, DeleteDatastoreFile_TaskResponse>(req).returnval;
         }
 
         public virtual void DeleteDirectory(ManagedObjectReference _this, ManagedObjectReference datacenter, string datastorePath)
@@ -472,10 +354,7 @@ namespace Vim25Api
             req.datacenter = datacenter;
             req.datastorePath = datastorePath;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<DeleteDirectory>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "DeleteDirectory");
-            }
+            Call(req);
         }
 
         public virtual void DeleteDirectoryInGuest(ManagedObjectReference _this, ManagedObjectReference vm, GuestAuthentication auth, string directoryPath, bool recursive)
@@ -487,10 +366,7 @@ namespace Vim25Api
             req.directoryPath = directoryPath;
             req.recursive = recursive;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<DeleteDirectoryInGuest>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "DeleteDirectoryInGuest");
-            }
+            Call(req);
         }
 
         public virtual void DeleteFile(ManagedObjectReference _this, string datastorePath)
@@ -499,10 +375,7 @@ namespace Vim25Api
             req._this = _this;
             req.datastorePath = datastorePath;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<DeleteFile>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "DeleteFile");
-            }
+            Call(req);
         }
 
         public virtual void DeleteFileInGuest(ManagedObjectReference _this, ManagedObjectReference vm, GuestAuthentication auth, string filePath)
@@ -513,10 +386,7 @@ namespace Vim25Api
             req.auth = auth;
             req.filePath = filePath;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<DeleteFileInGuest>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "DeleteFileInGuest");
-            }
+            Call(req);
         }
 
         public virtual void DeselectVnicForNicType(ManagedObjectReference _this, string nicType, string device)
@@ -526,10 +396,7 @@ namespace Vim25Api
             req.nicType = nicType;
             req.device = device;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<DeselectVnicForNicType>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "DeselectVnicForNicType");
-            }
+            Call(req);
         }
 
         public virtual void DestroyCollector(ManagedObjectReference _this)
@@ -537,10 +404,7 @@ namespace Vim25Api
             DestroyCollector req = new DestroyCollector();
             req._this = _this;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<DestroyCollector>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "DestroyCollector");
-            }
+            Call(req);
         }
 
         public virtual void DestroyPropertyCollector(ManagedObjectReference _this)
@@ -548,10 +412,7 @@ namespace Vim25Api
             DestroyPropertyCollector req = new DestroyPropertyCollector();
             req._this = _this;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<DestroyPropertyCollector>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "DestroyPropertyCollector");
-            }
+            Call(req);
         }
 
         public virtual void DestroyPropertyFilter(ManagedObjectReference _this)
@@ -559,10 +420,7 @@ namespace Vim25Api
             DestroyPropertyFilter req = new DestroyPropertyFilter();
             req._this = _this;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<DestroyPropertyFilter>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "DestroyPropertyFilter");
-            }
+            Call(req);
         }
 
         public virtual ManagedObjectReference Destroy_Task(ManagedObjectReference _this)
@@ -570,12 +428,7 @@ namespace Vim25Api
             Destroy_Task req = new Destroy_Task();
             req._this = _this;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<Destroy_Task>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "Destroy_Task");
-                Destroy_TaskResponse resp = m_broker.ReadSoapResponse<Destroy_TaskResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<Destroy_Task, Destroy_TaskResponse>(req).returnval;
         }
 
         public virtual void DisableMethods(ManagedObjectReference _this, ManagedObjectReference[] entity, DisabledMethodRequest[] method, string sourceId, bool sessionScope)
@@ -587,10 +440,7 @@ namespace Vim25Api
             req.sourceId = sourceId;
             req.sessionScope = sessionScope;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<DisableMethods>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "DisableMethods");
-            }
+            Call(req);
         }
 
         public virtual void DisableRuleset(ManagedObjectReference _this, string id)
@@ -599,10 +449,7 @@ namespace Vim25Api
             req._this = _this;
             req.id = id;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<DisableRuleset>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "DisableRuleset");
-            }
+            Call(req);
         }
 
         public virtual void EnableMethods(ManagedObjectReference _this, ManagedObjectReference[] entity, string[] method, string sourceId)
@@ -613,10 +460,7 @@ namespace Vim25Api
             req.method = method;
             req.sourceId = sourceId;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<EnableMethods>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "EnableMethods");
-            }
+            Call(req);
         }
 
         public virtual void EnableRuleset(ManagedObjectReference _this, string id)
@@ -625,10 +469,7 @@ namespace Vim25Api
             req._this = _this;
             req.id = id;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<EnableRuleset>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "EnableRuleset");
-            }
+            Call(req);
         }
 
         public virtual void EnterLockdownMode(ManagedObjectReference _this)
@@ -636,10 +477,7 @@ namespace Vim25Api
             EnterLockdownMode req = new EnterLockdownMode();
             req._this = _this;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<EnterLockdownMode>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "EnterLockdownMode");
-            }
+            Call(req);
         }
 
         public virtual ManagedObjectReference EnterMaintenanceMode_Task(ManagedObjectReference _this, int timeout, bool? evacuatePoweredOffVms, HostMaintenanceSpec maintenanceSpec)
@@ -650,12 +488,7 @@ namespace Vim25Api
             req.evacuatePoweredOffVms = evacuatePoweredOffVms;
             req.maintenanceSpec = maintenanceSpec;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<EnterMaintenanceMode_Task>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "EnterMaintenanceMode_Task");
-                EnterMaintenanceMode_TaskResponse resp = m_broker.ReadSoapResponse<EnterMaintenanceMode_TaskResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<EnterMaintenanceMode_Task, EnterMaintenanceMode_TaskResponse>(req).returnval;
         }
 
         public virtual void ExitLockdownMode(ManagedObjectReference _this)
@@ -663,10 +496,7 @@ namespace Vim25Api
             ExitLockdownMode req = new ExitLockdownMode();
             req._this = _this;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<ExitLockdownMode>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "ExitLockdownMode");
-            }
+            Call(req);
         }
 
         public virtual ManagedObjectReference ExitMaintenanceMode_Task(ManagedObjectReference _this, int timeout)
@@ -675,12 +505,7 @@ namespace Vim25Api
             req._this = _this;
             req.timeout = timeout;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<ExitMaintenanceMode_Task>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "ExitMaintenanceMode_Task");
-                ExitMaintenanceMode_TaskResponse resp = m_broker.ReadSoapResponse<ExitMaintenanceMode_TaskResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<ExitMaintenanceMode_Task, ExitMaintenanceMode_TaskResponse>(req).returnval;
         }
 
         public virtual Extension FindExtension(ManagedObjectReference _this, string extensionKey)
@@ -689,12 +514,7 @@ namespace Vim25Api
             req._this = _this;
             req.extensionKey = extensionKey;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<FindExtension>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "FindExtension");
-                FindExtensionResponse resp = m_broker.ReadSoapResponse<FindExtensionResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<FindExtension, FindExtensionResponse>(req).returnval;
         }
 
         public virtual ManagedObjectReference GenerateLogBundles_Task(ManagedObjectReference _this, bool includeDefault, ManagedObjectReference[] host)
@@ -704,12 +524,7 @@ namespace Vim25Api
             req.includeDefault = includeDefault;
             req.host = host;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<GenerateLogBundles_Task>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "GenerateLogBundles_Task");
-                GenerateLogBundles_TaskResponse resp = m_broker.ReadSoapResponse<GenerateLogBundles_TaskResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<GenerateLogBundles_Task, GenerateLogBundles_TaskResponse>(req).returnval;
         }
 
         public virtual ManagedObjectReference[] GetAlarm(ManagedObjectReference _this, ManagedObjectReference entity)
@@ -718,12 +533,7 @@ namespace Vim25Api
             req._this = _this;
             req.entity = entity;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<GetAlarm>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "GetAlarm");
-                GetAlarmResponse resp = m_broker.ReadSoapResponse<GetAlarmResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<GetAlarm, GetAlarmResponse>(req).returnval;
         }
 
         public virtual AlarmState[] GetAlarmState(ManagedObjectReference _this, ManagedObjectReference entity)
@@ -732,12 +542,7 @@ namespace Vim25Api
             req._this = _this;
             req.entity = entity;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<GetAlarmState>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "GetAlarmState");
-                GetAlarmStateResponse resp = m_broker.ReadSoapResponse<GetAlarmStateResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<GetAlarmState, GetAlarmStateResponse>(req).returnval;
         }
 
         public virtual void HttpNfcLeaseAbort(ManagedObjectReference _this, LocalizedMethodFault fault)
@@ -746,10 +551,7 @@ namespace Vim25Api
             req._this = _this;
             req.fault = fault;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<HttpNfcLeaseAbort>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "HttpNfcLeaseAbort");
-            }
+            Call(req);
         }
 
         public virtual void HttpNfcLeaseComplete(ManagedObjectReference _this)
@@ -757,10 +559,7 @@ namespace Vim25Api
             HttpNfcLeaseComplete req = new HttpNfcLeaseComplete();
             req._this = _this;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<HttpNfcLeaseComplete>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "HttpNfcLeaseComplete");
-            }
+            Call(req);
         }
 
         public virtual void HttpNfcLeaseProgress(ManagedObjectReference _this, int percent)
@@ -769,10 +568,7 @@ namespace Vim25Api
             req._this = _this;
             req.percent = percent;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<HttpNfcLeaseProgress>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "HttpNfcLeaseProgress");
-            }
+            Call(req);
         }
 
         public virtual ManagedObjectReference ImportVApp(ManagedObjectReference _this, ImportSpec spec, ManagedObjectReference folder, ManagedObjectReference host)
@@ -783,12 +579,7 @@ namespace Vim25Api
             req.folder = folder;
             req.host = host;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<ImportVApp>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "ImportVApp");
-                ImportVAppResponse resp = m_broker.ReadSoapResponse<ImportVAppResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<ImportVApp, ImportVAppResponse>(req).returnval;
         }
 
         public virtual FileTransferInformation InitiateFileTransferFromGuest(ManagedObjectReference _this, ManagedObjectReference vm, GuestAuthentication auth, string guestFilePath)
@@ -799,12 +590,7 @@ namespace Vim25Api
             req.auth = auth;
             req.guestFilePath = guestFilePath;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<InitiateFileTransferFromGuest>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "InitiateFileTransferFromGuest");
-                InitiateFileTransferFromGuestResponse resp = m_broker.ReadSoapResponse<InitiateFileTransferFromGuestResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<InitiateFileTransferFromGuest, InitiateFileTransferFromGuestResponse>(req).returnval;
         }
 
         public virtual string InitiateFileTransferToGuest(ManagedObjectReference _this, ManagedObjectReference vm, GuestAuthentication auth, string guestFilePath, GuestFileAttributes fileAttributes, long fileSize, bool overwrite)
@@ -818,12 +604,7 @@ namespace Vim25Api
             req.fileSize = fileSize;
             req.overwrite = overwrite;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<InitiateFileTransferToGuest>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "InitiateFileTransferToGuest");
-                InitiateFileTransferToGuestResponse resp = m_broker.ReadSoapResponse<InitiateFileTransferToGuestResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<InitiateFileTransferToGuest, InitiateFileTransferToGuestResponse>(req).returnval;
         }
 
         public virtual ManagedObjectReference InstallHostPatchV2_Task(ManagedObjectReference _this, string[] metaUrls, string[] bundleUrls, string[] vibUrls, HostPatchManagerPatchManagerOperationSpec spec)
@@ -835,12 +616,7 @@ namespace Vim25Api
             req.vibUrls = vibUrls;
             req.spec = spec;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<InstallHostPatchV2_Task>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "InstallHostPatchV2_Task");
-                InstallHostPatchV2_TaskResponse resp = m_broker.ReadSoapResponse<InstallHostPatchV2_TaskResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<InstallHostPatchV2_Task, InstallHostPatchV2_TaskResponse>(req).returnval;
         }
 
         public virtual GuestListFileInfo ListFilesInGuest(ManagedObjectReference _this, ManagedObjectReference vm, GuestAuthentication auth, string filePath, int? index, int? maxResults, string matchPattern)
@@ -854,12 +630,7 @@ namespace Vim25Api
             req.maxResults = maxResults;
             req.matchPattern = matchPattern;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<ListFilesInGuest>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "ListFilesInGuest");
-                ListFilesInGuestResponse resp = m_broker.ReadSoapResponse<ListFilesInGuestResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<ListFilesInGuest, ListFilesInGuestResponse>(req).returnval;
         }
 
         public virtual CryptoKeyId[] ListKeys(ManagedObjectReference _this, int? limit)
@@ -868,12 +639,7 @@ namespace Vim25Api
             req._this = _this;
             req.limit = limit;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<ListKeys>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "ListKeys");
-                ListKeysResponse resp = m_broker.ReadSoapResponse<ListKeysResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<ListKeys, ListKeysResponse>(req).returnval;
         }
 
         public virtual GuestProcessInfo[] ListProcessesInGuest(ManagedObjectReference _this, ManagedObjectReference vm, GuestAuthentication auth, long[] pids)
@@ -884,12 +650,7 @@ namespace Vim25Api
             req.auth = auth;
             req.pids = pids;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<ListProcessesInGuest>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "ListProcessesInGuest");
-                ListProcessesInGuestResponse resp = m_broker.ReadSoapResponse<ListProcessesInGuestResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<ListProcessesInGuest, ListProcessesInGuestResponse>(req).returnval;
         }
 
         public virtual UserSession Login(ManagedObjectReference _this, string userName, string password, string locale)
@@ -900,12 +661,7 @@ namespace Vim25Api
             req.password = password;
             req.locale = locale;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<Login>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "Login");
-                LoginResponse resp = m_broker.ReadSoapResponse<LoginResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<Login, LoginResponse>(req).returnval;
         }
 
         public virtual void Logout(ManagedObjectReference _this)
@@ -913,10 +669,7 @@ namespace Vim25Api
             Logout req = new Logout();
             req._this = _this;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<Logout>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "Logout");
-            }
+            Call(req);
         }
 
         public virtual void MakeDirectory(ManagedObjectReference _this, string name, ManagedObjectReference datacenter, bool? createParentDirectories)
@@ -927,10 +680,7 @@ namespace Vim25Api
             req.datacenter = datacenter;
             req.createParentDirectories = createParentDirectories;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<MakeDirectory>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "MakeDirectory");
-            }
+            Call(req);
         }
 
         public virtual void MakeDirectoryInGuest(ManagedObjectReference _this, ManagedObjectReference vm, GuestAuthentication auth, string directoryPath, bool createParentDirectories)
@@ -942,10 +692,7 @@ namespace Vim25Api
             req.directoryPath = directoryPath;
             req.createParentDirectories = createParentDirectories;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<MakeDirectoryInGuest>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "MakeDirectoryInGuest");
-            }
+            Call(req);
         }
 
         public virtual ManagedObjectReference MigrateVM_Task(ManagedObjectReference _this, ManagedObjectReference pool, ManagedObjectReference host, VirtualMachineMovePriority priority, VirtualMachinePowerState? state)
@@ -957,12 +704,7 @@ namespace Vim25Api
             req.priority = priority;
             req.state = state;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<MigrateVM_Task>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "MigrateVM_Task");
-                MigrateVM_TaskResponse resp = m_broker.ReadSoapResponse<MigrateVM_TaskResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<MigrateVM_Task, MigrateVM_TaskResponse>(req).returnval;
         }
 
         public virtual ManagedObjectReference MoveDatastoreFile_Task(ManagedObjectReference _this, string sourceName, ManagedObjectReference sourceDatacenter, string destinationName, ManagedObjectReference destinationDatacenter, bool? force)
@@ -975,12 +717,7 @@ namespace Vim25Api
             req.destinationDatacenter = destinationDatacenter;
             req.force = force;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<MoveDatastoreFile_Task>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "MoveDatastoreFile_Task");
-                MoveDatastoreFile_TaskResponse resp = m_broker.ReadSoapResponse<MoveDatastoreFile_TaskResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<MoveDatastoreFile_Task, MoveDatastoreFile_TaskResponse>(req).returnval;
         }
 
         public virtual void MoveFileInGuest(ManagedObjectReference _this, ManagedObjectReference vm, GuestAuthentication auth, string srcFilePath, string dstFilePath, bool overwrite)
@@ -993,10 +730,7 @@ namespace Vim25Api
             req.dstFilePath = dstFilePath;
             req.overwrite = overwrite;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<MoveFileInGuest>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "MoveFileInGuest");
-            }
+            Call(req);
         }
 
         public virtual ManagedObjectReference MoveIntoFolder_Task(ManagedObjectReference _this, ManagedObjectReference[] list)
@@ -1005,12 +739,7 @@ namespace Vim25Api
             req._this = _this;
             req.list = list;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<MoveIntoFolder_Task>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "MoveIntoFolder_Task");
-                MoveIntoFolder_TaskResponse resp = m_broker.ReadSoapResponse<MoveIntoFolder_TaskResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<MoveIntoFolder_Task, MoveIntoFolder_TaskResponse>(req).returnval;
         }
 
         public virtual void MoveIntoResourcePool(ManagedObjectReference _this, ManagedObjectReference[] list)
@@ -1019,10 +748,7 @@ namespace Vim25Api
             req._this = _this;
             req.list = list;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<MoveIntoResourcePool>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "MoveIntoResourcePool");
-            }
+            Call(req);
         }
 
         public virtual ManagedObjectReference MoveVirtualDisk_Task(ManagedObjectReference _this, string sourceName, ManagedObjectReference sourceDatacenter, string destName, ManagedObjectReference destDatacenter, bool? force, VirtualMachineProfileSpec[] profile)
@@ -1036,12 +762,7 @@ namespace Vim25Api
             req.force = force;
             req.profile = profile;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<MoveVirtualDisk_Task>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "MoveVirtualDisk_Task");
-                MoveVirtualDisk_TaskResponse resp = m_broker.ReadSoapResponse<MoveVirtualDisk_TaskResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<MoveVirtualDisk_Task, MoveVirtualDisk_TaskResponse>(req).returnval;
         }
 
         public virtual void PostEvent(ManagedObjectReference _this, Event eventToPost, TaskInfo taskInfo)
@@ -1051,10 +772,7 @@ namespace Vim25Api
             req.eventToPost = eventToPost;
             req.taskInfo = taskInfo;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<PostEvent>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "PostEvent");
-            }
+            Call(req);
         }
 
         public virtual ManagedObjectReference PowerOffVApp_Task(ManagedObjectReference _this, bool force)
@@ -1063,12 +781,7 @@ namespace Vim25Api
             req._this = _this;
             req.force = force;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<PowerOffVApp_Task>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "PowerOffVApp_Task");
-                PowerOffVApp_TaskResponse resp = m_broker.ReadSoapResponse<PowerOffVApp_TaskResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<PowerOffVApp_Task, PowerOffVApp_TaskResponse>(req).returnval;
         }
 
         public virtual ManagedObjectReference PowerOffVM_Task(ManagedObjectReference _this)
@@ -1076,12 +789,7 @@ namespace Vim25Api
             PowerOffVM_Task req = new PowerOffVM_Task();
             req._this = _this;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<PowerOffVM_Task>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "PowerOffVM_Task");
-                PowerOffVM_TaskResponse resp = m_broker.ReadSoapResponse<PowerOffVM_TaskResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<PowerOffVM_Task, PowerOffVM_TaskResponse>(req).returnval;
         }
 
         public virtual ManagedObjectReference PowerOnVApp_Task(ManagedObjectReference _this)
@@ -1089,12 +797,7 @@ namespace Vim25Api
             PowerOnVApp_Task req = new PowerOnVApp_Task();
             req._this = _this;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<PowerOnVApp_Task>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "PowerOnVApp_Task");
-                PowerOnVApp_TaskResponse resp = m_broker.ReadSoapResponse<PowerOnVApp_TaskResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<PowerOnVApp_Task, PowerOnVApp_TaskResponse>(req).returnval;
         }
 
         public virtual ManagedObjectReference PowerOnVM_Task(ManagedObjectReference _this, ManagedObjectReference host)
@@ -1103,12 +806,7 @@ namespace Vim25Api
             req._this = _this;
             req.host = host;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<PowerOnVM_Task>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "PowerOnVM_Task");
-                PowerOnVM_TaskResponse resp = m_broker.ReadSoapResponse<PowerOnVM_TaskResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<PowerOnVM_Task, PowerOnVM_TaskResponse>(req).returnval;
         }
 
         public virtual ManagedObjectReference PromoteDisks_Task(ManagedObjectReference _this, bool unlink, VirtualDisk[] disks)
@@ -1118,12 +816,7 @@ namespace Vim25Api
             req.unlink = unlink;
             req.disks = disks;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<PromoteDisks_Task>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "PromoteDisks_Task");
-                PromoteDisks_TaskResponse resp = m_broker.ReadSoapResponse<PromoteDisks_TaskResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<PromoteDisks_Task, PromoteDisks_TaskResponse>(req).returnval;
         }
 
         public virtual PerfMetricId[] QueryAvailablePerfMetric(ManagedObjectReference _this, ManagedObjectReference entity, System.DateTime? beginTime, System.DateTime? endTime, int? intervalId)
@@ -1135,12 +828,7 @@ namespace Vim25Api
             req.endTime = endTime;
             req.intervalId = intervalId;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<QueryAvailablePerfMetric>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "QueryAvailablePerfMetric");
-                QueryAvailablePerfMetricResponse resp = m_broker.ReadSoapResponse<QueryAvailablePerfMetricResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<QueryAvailablePerfMetric, QueryAvailablePerfMetricResponse>(req).returnval;
         }
 
         public virtual IscsiPortInfo[] QueryBoundVnics(ManagedObjectReference _this, string iScsiHbaName)
@@ -1149,12 +837,7 @@ namespace Vim25Api
             req._this = _this;
             req.iScsiHbaName = iScsiHbaName;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<QueryBoundVnics>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "QueryBoundVnics");
-                QueryBoundVnicsResponse resp = m_broker.ReadSoapResponse<QueryBoundVnicsResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<QueryBoundVnics, QueryBoundVnicsResponse>(req).returnval;
         }
 
         public virtual DiskChangeInfo QueryChangedDiskAreas(ManagedObjectReference _this, ManagedObjectReference snapshot, int deviceKey, long startOffset, string changeId)
@@ -1166,12 +849,7 @@ namespace Vim25Api
             req.startOffset = startOffset;
             req.changeId = changeId;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<QueryChangedDiskAreas>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "QueryChangedDiskAreas");
-                QueryChangedDiskAreasResponse resp = m_broker.ReadSoapResponse<QueryChangedDiskAreasResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<QueryChangedDiskAreas, QueryChangedDiskAreasResponse>(req).returnval;
         }
 
         public virtual VirtualMachineConfigOptionDescriptor[] QueryConfigOptionDescriptor(ManagedObjectReference _this)
@@ -1179,12 +857,7 @@ namespace Vim25Api
             QueryConfigOptionDescriptor req = new QueryConfigOptionDescriptor();
             req._this = _this;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<QueryConfigOptionDescriptor>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "QueryConfigOptionDescriptor");
-                QueryConfigOptionDescriptorResponse resp = m_broker.ReadSoapResponse<QueryConfigOptionDescriptorResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<QueryConfigOptionDescriptor, QueryConfigOptionDescriptorResponse>(req).returnval;
         }
 
         public virtual ConfigTarget QueryConfigTarget(ManagedObjectReference _this, ManagedObjectReference host)
@@ -1193,12 +866,7 @@ namespace Vim25Api
             req._this = _this;
             req.host = host;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<QueryConfigTarget>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "QueryConfigTarget");
-                QueryConfigTargetResponse resp = m_broker.ReadSoapResponse<QueryConfigTargetResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<QueryConfigTarget, QueryConfigTargetResponse>(req).returnval;
         }
 
         public virtual CryptoManagerKmipCryptoKeyStatus[] QueryCryptoKeyStatus(ManagedObjectReference _this, CryptoKeyId[] keyIds, int checkKeyBitMap)
@@ -1208,12 +876,7 @@ namespace Vim25Api
             req.keyIds = keyIds;
             req.checkKeyBitMap = checkKeyBitMap;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<QueryCryptoKeyStatus>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "QueryCryptoKeyStatus");
-                QueryCryptoKeyStatusResponse resp = m_broker.ReadSoapResponse<QueryCryptoKeyStatusResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<QueryCryptoKeyStatus, QueryCryptoKeyStatusResponse>(req).returnval;
         }
 
         public virtual DiagnosticManagerLogDescriptor[] QueryDescriptions(ManagedObjectReference _this, ManagedObjectReference host)
@@ -1222,12 +885,7 @@ namespace Vim25Api
             req._this = _this;
             req.host = host;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<QueryDescriptions>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "QueryDescriptions");
-                QueryDescriptionsResponse resp = m_broker.ReadSoapResponse<QueryDescriptionsResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<QueryDescriptions, QueryDescriptionsResponse>(req).returnval;
         }
 
         public virtual ManagedObjectReference QueryHostPatch_Task(ManagedObjectReference _this, HostPatchManagerPatchManagerOperationSpec spec)
@@ -1236,12 +894,7 @@ namespace Vim25Api
             req._this = _this;
             req.spec = spec;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<QueryHostPatch_Task>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "QueryHostPatch_Task");
-                QueryHostPatch_TaskResponse resp = m_broker.ReadSoapResponse<QueryHostPatch_TaskResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<QueryHostPatch_Task, QueryHostPatch_TaskResponse>(req).returnval;
         }
 
         public virtual VirtualNicManagerNetConfig QueryNetConfig(ManagedObjectReference _this, string nicType)
@@ -1250,12 +903,7 @@ namespace Vim25Api
             req._this = _this;
             req.nicType = nicType;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<QueryNetConfig>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "QueryNetConfig");
-                QueryNetConfigResponse resp = m_broker.ReadSoapResponse<QueryNetConfigResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<QueryNetConfig, QueryNetConfigResponse>(req).returnval;
         }
 
         public virtual OptionValue[] QueryOptions(ManagedObjectReference _this, string name)
@@ -1264,12 +912,7 @@ namespace Vim25Api
             req._this = _this;
             req.name = name;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<QueryOptions>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "QueryOptions");
-                QueryOptionsResponse resp = m_broker.ReadSoapResponse<QueryOptionsResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<QueryOptions, QueryOptionsResponse>(req).returnval;
         }
 
         public virtual PerfEntityMetricBase[] QueryPerf(ManagedObjectReference _this, PerfQuerySpec[] querySpec)
@@ -1278,12 +921,7 @@ namespace Vim25Api
             req._this = _this;
             req.querySpec = querySpec;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<QueryPerf>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "QueryPerf");
-                QueryPerfResponse resp = m_broker.ReadSoapResponse<QueryPerfResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<QueryPerf, QueryPerfResponse>(req).returnval;
         }
 
         public virtual PerfCounterInfo[] QueryPerfCounter(ManagedObjectReference _this, int[] counterId)
@@ -1292,12 +930,7 @@ namespace Vim25Api
             req._this = _this;
             req.counterId = counterId;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<QueryPerfCounter>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "QueryPerfCounter");
-                QueryPerfCounterResponse resp = m_broker.ReadSoapResponse<QueryPerfCounterResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<QueryPerfCounter, QueryPerfCounterResponse>(req).returnval;
         }
 
         public virtual Event[] ReadNextEvents(ManagedObjectReference _this, int maxCount)
@@ -1306,12 +939,7 @@ namespace Vim25Api
             req._this = _this;
             req.maxCount = maxCount;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<ReadNextEvents>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "ReadNextEvents");
-                ReadNextEventsResponse resp = m_broker.ReadSoapResponse<ReadNextEventsResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<ReadNextEvents, ReadNextEventsResponse>(req).returnval;
         }
 
         public virtual TaskInfo[] ReadNextTasks(ManagedObjectReference _this, int maxCount)
@@ -1320,12 +948,7 @@ namespace Vim25Api
             req._this = _this;
             req.maxCount = maxCount;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<ReadNextTasks>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "ReadNextTasks");
-                ReadNextTasksResponse resp = m_broker.ReadSoapResponse<ReadNextTasksResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<ReadNextTasks, ReadNextTasksResponse>(req).returnval;
         }
 
         public virtual ManagedObjectReference RebootHost_Task(ManagedObjectReference _this, bool force)
@@ -1334,12 +957,7 @@ namespace Vim25Api
             req._this = _this;
             req.force = force;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<RebootHost_Task>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "RebootHost_Task");
-                RebootHost_TaskResponse resp = m_broker.ReadSoapResponse<RebootHost_TaskResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<RebootHost_Task, RebootHost_TaskResponse>(req).returnval;
         }
 
         public virtual ManagedObjectReference ReconfigVM_Task(ManagedObjectReference _this, VirtualMachineConfigSpec spec)
@@ -1348,12 +966,7 @@ namespace Vim25Api
             req._this = _this;
             req.spec = spec;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<ReconfigVM_Task>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "ReconfigVM_Task");
-                ReconfigVM_TaskResponse resp = m_broker.ReadSoapResponse<ReconfigVM_TaskResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<ReconfigVM_Task, ReconfigVM_TaskResponse>(req).returnval;
         }
 
         public virtual void ReconfigureAutostart(ManagedObjectReference _this, HostAutoStartManagerConfig spec)
@@ -1362,10 +975,7 @@ namespace Vim25Api
             req._this = _this;
             req.spec = spec;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<ReconfigureAutostart>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "ReconfigureAutostart");
-            }
+            Call(req);
         }
 
         public virtual ManagedObjectReference ReconfigureComputeResource_Task(ManagedObjectReference _this, ComputeResourceConfigSpec spec, bool modify)
@@ -1375,12 +985,7 @@ namespace Vim25Api
             req.spec = spec;
             req.modify = modify;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<ReconfigureComputeResource_Task>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "ReconfigureComputeResource_Task");
-                ReconfigureComputeResource_TaskResponse resp = m_broker.ReadSoapResponse<ReconfigureComputeResource_TaskResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<ReconfigureComputeResource_Task, ReconfigureComputeResource_TaskResponse>(req).returnval;
         }
 
         public virtual ManagedObjectReference ReconfigureDVPortgroup_Task(ManagedObjectReference _this, DVPortgroupConfigSpec spec)
@@ -1389,12 +994,7 @@ namespace Vim25Api
             req._this = _this;
             req.spec = spec;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<ReconfigureDVPortgroup_Task>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "ReconfigureDVPortgroup_Task");
-                ReconfigureDVPortgroup_TaskResponse resp = m_broker.ReadSoapResponse<ReconfigureDVPortgroup_TaskResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<ReconfigureDVPortgroup_Task, ReconfigureDVPortgroup_TaskResponse>(req).returnval;
         }
 
         public virtual void RefreshDatastore(ManagedObjectReference _this)
@@ -1402,10 +1002,7 @@ namespace Vim25Api
             RefreshDatastore req = new RefreshDatastore();
             req._this = _this;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<RefreshDatastore>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "RefreshDatastore");
-            }
+            Call(req);
         }
 
         public void RefreshDatastoreAsync(ManagedObjectReference _this, object userState)
@@ -1436,10 +1033,7 @@ namespace Vim25Api
             RefreshDatastoreStorageInfo req = new RefreshDatastoreStorageInfo();
             req._this = _this;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<RefreshDatastoreStorageInfo>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "RefreshDatastoreStorageInfo");
-            }
+            Call(req);
         }
 
         public virtual void RefreshStorageSystem(ManagedObjectReference _this)
@@ -1447,10 +1041,7 @@ namespace Vim25Api
             RefreshStorageSystem req = new RefreshStorageSystem();
             req._this = _this;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<RefreshStorageSystem>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "RefreshStorageSystem");
-            }
+            Call(req);
         }
 
         public virtual void RegisterExtension(ManagedObjectReference _this, Extension extension)
@@ -1459,10 +1050,7 @@ namespace Vim25Api
             req._this = _this;
             req.extension = extension;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<RegisterExtension>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "RegisterExtension");
-            }
+            Call(req);
         }
 
         public virtual ManagedObjectReference RegisterVM_Task(ManagedObjectReference _this, string path, string name, bool asTemplate, ManagedObjectReference pool, ManagedObjectReference host)
@@ -1475,12 +1063,7 @@ namespace Vim25Api
             req.pool = pool;
             req.host = host;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<RegisterVM_Task>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "RegisterVM_Task");
-                RegisterVM_TaskResponse resp = m_broker.ReadSoapResponse<RegisterVM_TaskResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<RegisterVM_Task, RegisterVM_TaskResponse>(req).returnval;
         }
 
         public virtual ManagedObjectReference RelocateVM_Task(ManagedObjectReference _this, VirtualMachineRelocateSpec spec, VirtualMachineMovePriority? priority)
@@ -1490,12 +1073,7 @@ namespace Vim25Api
             req.spec = spec;
             req.priority = priority;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<RelocateVM_Task>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "RelocateVM_Task");
-                RelocateVM_TaskResponse resp = m_broker.ReadSoapResponse<RelocateVM_TaskResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<RelocateVM_Task, RelocateVM_TaskResponse>(req).returnval;
         }
 
         public virtual void RemoveAlarm(ManagedObjectReference _this)
@@ -1503,10 +1081,7 @@ namespace Vim25Api
             RemoveAlarm req = new RemoveAlarm();
             req._this = _this;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<RemoveAlarm>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "RemoveAlarm");
-            }
+            Call(req);
         }
 
         public virtual ManagedObjectReference RemoveAllSnapshots_Task(ManagedObjectReference _this, bool? consolidate)
@@ -1515,12 +1090,7 @@ namespace Vim25Api
             req._this = _this;
             req.consolidate = consolidate;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<RemoveAllSnapshots_Task>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "RemoveAllSnapshots_Task");
-                RemoveAllSnapshots_TaskResponse resp = m_broker.ReadSoapResponse<RemoveAllSnapshots_TaskResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<RemoveAllSnapshots_Task, RemoveAllSnapshots_TaskResponse>(req).returnval;
         }
 
         public virtual void RemovePortGroup(ManagedObjectReference _this, string pgName)
@@ -1529,10 +1099,7 @@ namespace Vim25Api
             req._this = _this;
             req.pgName = pgName;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<RemovePortGroup>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "RemovePortGroup");
-            }
+            Call(req);
         }
 
         public virtual ManagedObjectReference RemoveSnapshot_Task(ManagedObjectReference _this, bool removeChildren, bool? consolidate)
@@ -1542,12 +1109,7 @@ namespace Vim25Api
             req.removeChildren = removeChildren;
             req.consolidate = consolidate;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<RemoveSnapshot_Task>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "RemoveSnapshot_Task");
-                RemoveSnapshot_TaskResponse resp = m_broker.ReadSoapResponse<RemoveSnapshot_TaskResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<RemoveSnapshot_Task, RemoveSnapshot_TaskResponse>(req).returnval;
         }
 
         public virtual ManagedObjectReference Rename_Task(ManagedObjectReference _this, string newName)
@@ -1556,12 +1118,7 @@ namespace Vim25Api
             req._this = _this;
             req.newName = newName;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<Rename_Task>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "Rename_Task");
-                Rename_TaskResponse resp = m_broker.ReadSoapResponse<Rename_TaskResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<Rename_Task, Rename_TaskResponse>(req).returnval;
         }
 
         public virtual ManagedObjectReference ResetVM_Task(ManagedObjectReference _this)
@@ -1569,12 +1126,7 @@ namespace Vim25Api
             ResetVM_Task req = new ResetVM_Task();
             req._this = _this;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<ResetVM_Task>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "ResetVM_Task");
-                ResetVM_TaskResponse resp = m_broker.ReadSoapResponse<ResetVM_TaskResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<ResetVM_Task, ResetVM_TaskResponse>(req).returnval;
         }
 
         public virtual ObjectContent[] RetrieveProperties(ManagedObjectReference _this, PropertyFilterSpec[] specSet)
@@ -1583,12 +1135,7 @@ namespace Vim25Api
             req._this = _this;
             req.specSet = specSet;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<RetrieveProperties>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "RetrieveProperties");
-                RetrievePropertiesResponse resp = m_broker.ReadSoapResponse<RetrievePropertiesResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<RetrieveProperties, RetrievePropertiesResponse>(req).returnval;
         }
 
         public virtual RetrieveResult RetrievePropertiesEx(ManagedObjectReference _this, PropertyFilterSpec[] specSet, RetrieveOptions options)
@@ -1598,12 +1145,7 @@ namespace Vim25Api
             req.specSet = specSet;
             req.options = options;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<RetrievePropertiesEx>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "RetrievePropertiesEx");
-                RetrievePropertiesExResponse resp = m_broker.ReadSoapResponse<RetrievePropertiesExResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<RetrievePropertiesEx, RetrievePropertiesExResponse>(req).returnval;
         }
 
         public virtual ServiceContent RetrieveServiceContent(ManagedObjectReference _this)
@@ -1611,12 +1153,7 @@ namespace Vim25Api
             RetrieveServiceContent req = new RetrieveServiceContent();
             req._this = _this;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<RetrieveServiceContent>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "RetrieveServiceContent");
-                RetrieveServiceContentResponse resp = m_broker.ReadSoapResponse<RetrieveServiceContentResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<RetrieveServiceContent, RetrieveServiceContentResponse>(req).returnval;
         }
 
         public virtual ManagedObjectReference RevertToCurrentSnapshot_Task(ManagedObjectReference _this, ManagedObjectReference host, bool? suppressPowerOn)
@@ -1626,12 +1163,7 @@ namespace Vim25Api
             req.host = host;
             req.suppressPowerOn = suppressPowerOn;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<RevertToCurrentSnapshot_Task>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "RevertToCurrentSnapshot_Task");
-                RevertToCurrentSnapshot_TaskResponse resp = m_broker.ReadSoapResponse<RevertToCurrentSnapshot_TaskResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<RevertToCurrentSnapshot_Task, RevertToCurrentSnapshot_TaskResponse>(req).returnval;
         }
 
         public virtual void RewindCollector(ManagedObjectReference _this)
@@ -1639,10 +1171,7 @@ namespace Vim25Api
             RewindCollector req = new RewindCollector();
             req._this = _this;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<RewindCollector>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "RewindCollector");
-            }
+            Call(req);
         }
 
         public virtual ManagedObjectReference SearchDatastoreSubFolders_Task(ManagedObjectReference _this, string datastorePath, HostDatastoreBrowserSearchSpec searchSpec)
@@ -1652,12 +1181,7 @@ namespace Vim25Api
             req.datastorePath = datastorePath;
             req.searchSpec = searchSpec;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<SearchDatastoreSubFolders_Task>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "SearchDatastoreSubFolders_Task");
-                SearchDatastoreSubFolders_TaskResponse resp = m_broker.ReadSoapResponse<SearchDatastoreSubFolders_TaskResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<SearchDatastoreSubFolders_Task, SearchDatastoreSubFolders_TaskResponse>(req).returnval;
         }
 
         public virtual ManagedObjectReference SearchDatastore_Task(ManagedObjectReference _this, string datastorePath, HostDatastoreBrowserSearchSpec searchSpec)
@@ -1667,12 +1191,7 @@ namespace Vim25Api
             req.datastorePath = datastorePath;
             req.searchSpec = searchSpec;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<SearchDatastore_Task>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "SearchDatastore_Task");
-                SearchDatastore_TaskResponse resp = m_broker.ReadSoapResponse<SearchDatastore_TaskResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<SearchDatastore_Task, SearchDatastore_TaskResponse>(req).returnval;
         }
 
         public virtual void SelectVnicForNicType(ManagedObjectReference _this, string nicType, string device)
@@ -1682,10 +1201,7 @@ namespace Vim25Api
             req.nicType = nicType;
             req.device = device;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<SelectVnicForNicType>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "SelectVnicForNicType");
-            }
+            Call(req);
         }
 
         public virtual bool SessionIsActive(ManagedObjectReference _this, string sessionID, string userName)
@@ -1695,12 +1211,7 @@ namespace Vim25Api
             req.sessionID = sessionID;
             req.userName = userName;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<SessionIsActive>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "SessionIsActive");
-                SessionIsActiveResponse resp = m_broker.ReadSoapResponse<SessionIsActiveResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<SessionIsActive, SessionIsActiveResponse>(req).returnval;
         }
 
         public virtual void SetCollectorPageSize(ManagedObjectReference _this, int maxCount)
@@ -1709,10 +1220,7 @@ namespace Vim25Api
             req._this = _this;
             req.maxCount = maxCount;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<SetCollectorPageSize>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "SetCollectorPageSize");
-            }
+            Call(req);
         }
 
         public virtual void SetTaskDescription(ManagedObjectReference _this, LocalizableMessage description)
@@ -1721,10 +1229,7 @@ namespace Vim25Api
             req._this = _this;
             req.description = description;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<SetTaskDescription>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "SetTaskDescription");
-            }
+            Call(req);
         }
 
         public virtual void SetTaskState(ManagedObjectReference _this, TaskInfoState state, object result, LocalizedMethodFault fault)
@@ -1735,10 +1240,7 @@ namespace Vim25Api
             req.result = result;
             req.fault = fault;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<SetTaskState>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "SetTaskState");
-            }
+            Call(req);
         }
 
         public virtual void ShutdownGuest(ManagedObjectReference _this)
@@ -1746,10 +1248,7 @@ namespace Vim25Api
             ShutdownGuest req = new ShutdownGuest();
             req._this = _this;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<ShutdownGuest>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "ShutdownGuest");
-            }
+            Call(req);
         }
 
         public virtual ManagedObjectReference ShutdownHost_Task(ManagedObjectReference _this, bool force)
@@ -1758,12 +1257,7 @@ namespace Vim25Api
             req._this = _this;
             req.force = force;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<ShutdownHost_Task>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "ShutdownHost_Task");
-                ShutdownHost_TaskResponse resp = m_broker.ReadSoapResponse<ShutdownHost_TaskResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<ShutdownHost_Task, ShutdownHost_TaskResponse>(req).returnval;
         }
 
         public virtual long StartProgramInGuest(ManagedObjectReference _this, ManagedObjectReference vm, GuestAuthentication auth, GuestProgramSpec spec)
@@ -1774,12 +1268,7 @@ namespace Vim25Api
             req.auth = auth;
             req.spec = spec;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<StartProgramInGuest>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "StartProgramInGuest");
-                StartProgramInGuestResponse resp = m_broker.ReadSoapResponse<StartProgramInGuestResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<StartProgramInGuest, StartProgramInGuestResponse>(req).returnval;
         }
 
         public virtual void StartService(ManagedObjectReference _this, string id)
@@ -1788,10 +1277,7 @@ namespace Vim25Api
             req._this = _this;
             req.id = id;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<StartService>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "StartService");
-            }
+            Call(req);
         }
 
         public virtual void StopService(ManagedObjectReference _this, string id)
@@ -1800,10 +1286,7 @@ namespace Vim25Api
             req._this = _this;
             req.id = id;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<StopService>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "StopService");
-            }
+            Call(req);
         }
 
         public virtual ManagedObjectReference SuspendVM_Task(ManagedObjectReference _this)
@@ -1811,12 +1294,7 @@ namespace Vim25Api
             SuspendVM_Task req = new SuspendVM_Task();
             req._this = _this;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<SuspendVM_Task>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "SuspendVM_Task");
-                SuspendVM_TaskResponse resp = m_broker.ReadSoapResponse<SuspendVM_TaskResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<SuspendVM_Task, SuspendVM_TaskResponse>(req).returnval;
         }
 
         public virtual ManagedObjectReference UninstallHostPatch_Task(ManagedObjectReference _this, string[] bulletinIds, HostPatchManagerPatchManagerOperationSpec spec)
@@ -1826,12 +1304,7 @@ namespace Vim25Api
             req.bulletinIds = bulletinIds;
             req.spec = spec;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<UninstallHostPatch_Task>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "UninstallHostPatch_Task");
-                UninstallHostPatch_TaskResponse resp = m_broker.ReadSoapResponse<UninstallHostPatch_TaskResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<UninstallHostPatch_Task, UninstallHostPatch_TaskResponse>(req).returnval;
         }
 
         public virtual void UnregisterExtension(ManagedObjectReference _this, string extensionKey)
@@ -1840,10 +1313,7 @@ namespace Vim25Api
             req._this = _this;
             req.extensionKey = extensionKey;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<UnregisterExtension>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "UnregisterExtension");
-            }
+            Call(req);
         }
 
         public virtual void UnregisterVM(ManagedObjectReference _this)
@@ -1851,10 +1321,7 @@ namespace Vim25Api
             UnregisterVM req = new UnregisterVM();
             req._this = _this;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<UnregisterVM>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "UnregisterVM");
-            }
+            Call(req);
         }
 
         public virtual void UpdateConfig(ManagedObjectReference _this, string name, ResourceConfigSpec config)
@@ -1864,10 +1331,7 @@ namespace Vim25Api
             req.name = name;
             req.config = config;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<UpdateConfig>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "UpdateConfig");
-            }
+            Call(req);
         }
 
         public virtual void UpdateModuleOptionString(ManagedObjectReference _this, string name, string options)
@@ -1877,10 +1341,7 @@ namespace Vim25Api
             req.name = name;
             req.options = options;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<UpdateModuleOptionString>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "UpdateModuleOptionString");
-            }
+            Call(req);
         }
 
         public virtual void UpdatePortGroup(ManagedObjectReference _this, string pgName, HostPortGroupSpec portgrp)
@@ -1890,10 +1351,7 @@ namespace Vim25Api
             req.pgName = pgName;
             req.portgrp = portgrp;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<UpdatePortGroup>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "UpdatePortGroup");
-            }
+            Call(req);
         }
 
         public virtual void UpdateProgress(ManagedObjectReference _this, int percentDone)
@@ -1902,10 +1360,7 @@ namespace Vim25Api
             req._this = _this;
             req.percentDone = percentDone;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<UpdateProgress>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "UpdateProgress");
-            }
+            Call(req);
         }
 
         public virtual void UpdateServicePolicy(ManagedObjectReference _this, string id, string policy)
@@ -1915,10 +1370,7 @@ namespace Vim25Api
             req.id = id;
             req.policy = policy;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<UpdateServicePolicy>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "UpdateServicePolicy");
-            }
+            Call(req);
         }
 
         public virtual void UpdateVAppConfig(ManagedObjectReference _this, VAppConfigSpec spec)
@@ -1927,10 +1379,7 @@ namespace Vim25Api
             req._this = _this;
             req.spec = spec;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<UpdateVAppConfig>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "UpdateVAppConfig");
-            }
+            Call(req);
         }
 
         public virtual ManagedObjectReference UpgradeVM_Task(ManagedObjectReference _this, string version)
@@ -1939,12 +1388,7 @@ namespace Vim25Api
             req._this = _this;
             req.version = version;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<UpgradeVM_Task>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "UpgradeVM_Task");
-                UpgradeVM_TaskResponse resp = m_broker.ReadSoapResponse<UpgradeVM_TaskResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<UpgradeVM_Task, UpgradeVM_TaskResponse>(req).returnval;
         }
 
         public virtual UpdateSet WaitForUpdates(ManagedObjectReference _this, string version)
@@ -1953,12 +1397,7 @@ namespace Vim25Api
             req._this = _this;
             req.version = version;
 
-            using (HttpResponseMessage httpResponse = m_broker.SendSoapRequest<WaitForUpdates>(m_serviceUrl, c_soapAction, req))
-            {
-                m_broker.ValidateResponse(httpResponse, "WaitForUpdates");
-                WaitForUpdatesResponse resp = m_broker.ReadSoapResponse<WaitForUpdatesResponse>(httpResponse);
-                return resp.returnval;
-            }
+            return Call<WaitForUpdates, WaitForUpdatesResponse>(req).returnval;
         }
     }
 }
