@@ -132,6 +132,11 @@ namespace VCenterConnectionLayer
                 _state = ConnectionState.Disconnected;
             }
         }
+        internal static HttpMessageHandler CreateHttpHandler()
+        {
+            return GetHttpHandler();
+        }
+
         private static HttpMessageHandler GetHttpHandler()
         {
 

@@ -1,10 +1,7 @@
 using System;
 using System.Net;
 using System.Net.Http;
-using System.Security.Authentication;
 using Vim25Api;
-using Ixdavan.Infra;
-using Ixdavan.Infra.Communication;
 using Ixdavan.Infra.Log;
 
 namespace VCenterConnectionLayer
@@ -137,32 +134,7 @@ namespace VCenterConnectionLayer
 
         public static HttpMessageHandler GetHttpHandler()
         {
-            var proxy = (string)Tweaks.Get<ZTweaksRepository>().VCenterClientProxyAddress;
-            var maxConnectionsPerServer = (int)Tweaks.Get<ZTweaksRepository>().VCenterClientMaxConnectionsPerServer.Value;
-            var clientSslProtocols = (SslProtocols)Tweaks.Get<InfraCommunicationTweaksRepository>().ClientSslProtocols.Value;
-
-            if (Tweaks.Get<ZTweaksRepository>().VCenterClientUseLegacyHttpHandler.Value)
-            {
-                var handler = new HttpClientHandler();
-                if (!string.IsNullOrEmpty(proxy))
-                {
-                    handler.Proxy = new WebProxy(proxy, BypassOnLocal: false);
-                }
-                handler.UseProxy = !string.IsNullOrEmpty(proxy);
-                handler.MaxConnectionsPerServer = maxConnectionsPerServer;
-                handler.SslProtocols = clientSslProtocols;
-                return handler;
-            }
-
-            var standardSocketsHttpHandler = new StandardSocketsHttpHandler();
-            if (!string.IsNullOrEmpty(proxy))
-            {
-                standardSocketsHttpHandler.Proxy = new WebProxy(proxy, BypassOnLocal: false);
-            }
-            standardSocketsHttpHandler.UseProxy = !string.IsNullOrEmpty(proxy);
-            standardSocketsHttpHandler.MaxConnectionsPerServer = maxConnectionsPerServer;
-            standardSocketsHttpHandler.SslOptions.EnabledSslProtocols = clientSslProtocols;
-            return standardSocketsHttpHandler;
+            return PbmConnection.CreateHttpHandler();
         }
     }
 }
