@@ -1,5 +1,4 @@
 // Stands in for vCenter: the inventory the stand-in holds, read from its data file.
-using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
@@ -145,7 +144,5 @@ namespace VCenterStandIn
             }
             return datastore;
         }
-
-        public static DateTime Now => DateTime.UtcNow;
     }
 }
