@@ -132,12 +132,7 @@ namespace VCenterConnectionLayer
                 _state = ConnectionState.Disconnected;
             }
         }
-        internal static HttpMessageHandler CreateHttpHandler()
-        {
-            return GetHttpHandler();
-        }
-
-        private static HttpMessageHandler GetHttpHandler()
+        internal static HttpMessageHandler GetHttpHandler()
         {
 
             // An empty proxy value turns proxy use off on both handlers.

@@ -134,7 +134,7 @@ namespace VCenterConnectionLayer
 
         public static HttpMessageHandler GetHttpHandler()
         {
-            return PbmConnection.CreateHttpHandler();
+            return PbmConnection.GetHttpHandler();
         }
     }
 }
