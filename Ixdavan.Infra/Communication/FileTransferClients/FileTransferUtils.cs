@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Net;
 using Ixdavan.Infra.IO.FileSystem;
 
 namespace Ixdavan.Infra.Communication.FileTransferClients
@@ -17,7 +18,22 @@ namespace Ixdavan.Infra.Communication.FileTransferClients
             return new Uri(new Uri(baseAddress.TrimEnd('/') + "/"), Uri.EscapeDataString(path).Replace("%2F", "/"));
         }
 
-        public static void CopyWithProgress(Stream source, Stream target, Action<ulong, ulong> statusNotification)
+        public static void SendFile(WebRequest request, string filePath, Action<ulong, ulong> statusNotification)
+        {
+            using (var file = File.OpenRead(filePath))
+            {
+                request.ContentLength = file.Length;
+                using (var requestStream = request.GetRequestStream())
+                {
+                    CopyWithProgress(file, requestStream, statusNotification);
+                }
+            }
+            using (request.GetResponse())
+            {
+            }
+        }
+
+        private static void CopyWithProgress(Stream source, Stream target, Action<ulong, ulong> statusNotification)
         {
             var buffer = new byte[81920];
             ulong length = (ulong)source.Length;

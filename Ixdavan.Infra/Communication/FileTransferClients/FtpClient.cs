@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Net;
 
 namespace Ixdavan.Infra.Communication.FileTransferClients
@@ -20,17 +19,7 @@ namespace Ixdavan.Infra.Communication.FileTransferClients
             request.UsePassive = true;
             try
             {
-                using (var file = File.OpenRead(filePath))
-                {
-                    request.ContentLength = file.Length;
-                    using (var requestStream = request.GetRequestStream())
-                    {
-                        FileTransferUtils.CopyWithProgress(file, requestStream, statusNotification);
-                    }
-                }
-                using (request.GetResponse())
-                {
-                }
+                FileTransferUtils.SendFile(request, filePath, statusNotification);
             }
             catch (WebException e) when ((e.Response as FtpWebResponse)?.StatusCode == FtpStatusCode.ActionNotTakenFileUnavailable)
             {

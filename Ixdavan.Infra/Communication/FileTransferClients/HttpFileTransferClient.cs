@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Net;
 using System.Text;
 
@@ -19,17 +18,7 @@ namespace Ixdavan.Infra.Communication.FileTransferClients
             request.Headers[HttpRequestHeader.Authorization] = "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(userName + ":" + password));
             request.AllowWriteStreamBuffering = false;
             request.Timeout = System.Threading.Timeout.Infinite;
-            using (var file = File.OpenRead(filePath))
-            {
-                request.ContentLength = file.Length;
-                using (var requestStream = request.GetRequestStream())
-                {
-                    FileTransferUtils.CopyWithProgress(file, requestStream, statusNotification);
-                }
-            }
-            using (request.GetResponse())
-            {
-            }
+            FileTransferUtils.SendFile(request, filePath, statusNotification);
         }
     }
 }
