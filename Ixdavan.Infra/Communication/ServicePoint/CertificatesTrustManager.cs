@@ -12,21 +12,16 @@ namespace Ixdavan.Infra.Communication.ServicePoint
     public static class CertificatesTrustManager
     {
         private static readonly ConcurrentDictionary<string, bool> s_trustedHosts = new ConcurrentDictionary<string, bool>(StringComparer.OrdinalIgnoreCase);
-        private static readonly object s_registerLock = new object();
-        private static bool s_registered;
+
+        static CertificatesTrustManager()
+        {
+            ServicePointManager.ServerCertificateValidationCallback += (sender, certificate, chain, errors) =>
+                errors == SslPolicyErrors.None || (sender is HttpWebRequest request && s_trustedHosts.ContainsKey(request.RequestUri.Host));
+        }
 
         public static void IgnoreCertificateProblemsOnHost(string host)
         {
             s_trustedHosts[host] = true;
-            lock (s_registerLock)
-            {
-                if (!s_registered)
-                {
-                    ServicePointManager.ServerCertificateValidationCallback += (sender, certificate, chain, errors) =>
-                        errors == SslPolicyErrors.None || (sender is HttpWebRequest request && s_trustedHosts.ContainsKey(request.RequestUri.Host));
-                    s_registered = true;
-                }
-            }
         }
     }
 }
