@@ -27,10 +27,10 @@ namespace NtfsSharp
             m_ntfs = new NtfsFileSystem(new ContentProviderBasedFileStream(volume, (long)volume.SizeInBytes, 0));
             m_ntfs.NtfsOptions.HideHiddenFiles = false;
             m_ntfs.NtfsOptions.HideSystemFiles = false;
+            FileSystemInfo = new FileSystemInfo(m_ntfs.VolumeLabel, FsType.Ntfs, string.Empty, Size.FromBytes(volume.SizeInBytes), true, 0);
         }
 
-        public FileSystemInfo FileSystemInfo =>
-            new FileSystemInfo(m_ntfs.VolumeLabel, FsType.Ntfs, string.Empty, Size.FromBytes(m_volume.SizeInBytes), true, 0);
+        public FileSystemInfo FileSystemInfo { get; }
 
         public IReadOnlyCollection<IContentProvider> Disks => m_volume.Disks;
 
