@@ -1,7 +1,7 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Text;
+using FsSharp.Tests;
 
 namespace FsSharpUtils.ContentProviders.Tests
 {
@@ -11,7 +11,7 @@ namespace FsSharpUtils.ContentProviders.Tests
     /// disk whose LVM2 partition (label, metadata area and text written here as LVM2 writes them)
     /// holds a logical volume of two linear segments, stored in reverse order, with the ext4 in it.
     /// </summary>
-    public sealed class DiskImages : IDisposable
+    public sealed class DiskImages : ScriptedImages
     {
         private const string c_script = @"set -e
 mkfs.ext4 -q -F -L data -d content ext4.img 16M
@@ -85,38 +85,18 @@ contents = ""Text Format Volume Group""
 version = 1
 ";
 
-        public DiskImages()
+        public DiskImages() : base("FsSharpUtils.Tests.")
         {
-            Directory = Path.Combine(Path.GetTempPath(), "FsSharpUtils.Tests." + Guid.NewGuid().ToString("N"));
             System.IO.Directory.CreateDirectory(Path.Combine(Directory, "content", "docs"));
             BigFile = new byte[300 * 1024];
             new Random(11).NextBytes(BigFile);
             File.WriteAllBytes(Path.Combine(Directory, "content", "docs", "big.bin"), BigFile);
             File.WriteAllText(Path.Combine(Directory, "content", "hello.txt"), "hello world\n");
-            File.WriteAllText(Path.Combine(Directory, "make-images.sh"), c_script);
-            var bash = new ProcessStartInfo("bash", "make-images.sh") { WorkingDirectory = Directory, UseShellExecute = false, RedirectStandardError = true };
-            bash.EnvironmentVariables["PATH"] = "/usr/sbin:/sbin:" + Environment.GetEnvironmentVariable("PATH");
-            using (var process = Process.Start(bash))
-            {
-                string errors = process.StandardError.ReadToEnd();
-                process.WaitForExit();
-                if (process.ExitCode != 0)
-                {
-                    throw new InvalidOperationException("Making the disk images failed: " + errors);
-                }
-            }
+            RunScript(c_script);
             WriteLvm(this["lvm.img"]);
         }
 
-        public string Directory { get; }
         public byte[] BigFile { get; }
-
-        public string this[string image] => Path.Combine(Directory, image);
-
-        public void Dispose()
-        {
-            System.IO.Directory.Delete(Directory, true);
-        }
 
         private void WriteLvm(string image)
         {

@@ -1,6 +1,6 @@
 using System;
-using System.Diagnostics;
 using System.IO;
+using FsSharp.Tests;
 
 namespace VolumeFsSharp.Tests
 {
@@ -9,7 +9,7 @@ namespace VolumeFsSharp.Tests
     /// extents) and ext2 (4 KiB blocks, block map) file systems of the same files, a swap area, and
     /// MBR, GPT and extended-MBR disks each holding ext4, swap and a blank partition.
     /// </summary>
-    public sealed class DiskImages : IDisposable
+    public sealed class DiskImages : ScriptedImages
     {
         private const string c_script = @"set -e
 mkfs.ext4 -q -F -L data -d content ext4.img 16M
@@ -28,9 +28,8 @@ printf 'JOURNALED CONTENT\n' > journal.data && truncate -s 1024 journal.data
 printf 'jo\njw -b %s journal.data\njc\n' $(cat journal.block) | debugfs -w -f - journal.img >/dev/null 2>&1
 ";
 
-        public DiskImages()
+        public DiskImages() : base("VolumeFsSharp.Tests.")
         {
-            Directory = Path.Combine(Path.GetTempPath(), "VolumeFsSharp.Tests." + Guid.NewGuid().ToString("N"));
             System.IO.Directory.CreateDirectory(Path.Combine(Directory, "content", "docs", "empty"));
             BigFile = new byte[300 * 1024];
             new Random(7).NextBytes(BigFile);
@@ -38,30 +37,11 @@ printf 'jo\njw -b %s journal.data\njc\n' $(cat journal.block) | debugfs -w -f - 
             File.WriteAllText(Path.Combine(Directory, "content", "docs", "readme.md"), "# readme\n");
             File.WriteAllText(Path.Combine(Directory, "content", "hello.txt"), "hello world\n");
 
-            File.WriteAllText(Path.Combine(Directory, "make-images.sh"), c_script);
-            var bash = new ProcessStartInfo("bash", "make-images.sh") { WorkingDirectory = Directory, UseShellExecute = false, RedirectStandardError = true };
-            bash.EnvironmentVariables["PATH"] = "/usr/sbin:/sbin:" + Environment.GetEnvironmentVariable("PATH");
-            using (var process = Process.Start(bash))
-            {
-                string errors = process.StandardError.ReadToEnd();
-                process.WaitForExit();
-                if (process.ExitCode != 0)
-                {
-                    throw new InvalidOperationException("Making the disk images failed: " + errors);
-                }
-            }
+            RunScript(c_script);
             JournaledBlock = long.Parse(File.ReadAllText(Path.Combine(Directory, "journal.block")).Trim());
         }
 
-        public string Directory { get; }
         public byte[] BigFile { get; }
         public long JournaledBlock { get; }
-
-        public string this[string image] => Path.Combine(Directory, image);
-
-        public void Dispose()
-        {
-            System.IO.Directory.Delete(Directory, true);
-        }
     }
 }

@@ -1,7 +1,7 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using FsSharp.Tests;
 
 namespace XfsSharp.Tests
 {
@@ -13,7 +13,7 @@ namespace XfsSharp.Tests
     /// B-tree of 23 extents in reverse order with a hole. Also a GPT disk holding both, and a V5
     /// copy whose B-tree leaf of /frag.bin has a stale checksum.
     /// </summary>
-    public sealed class XfsImages : IDisposable
+    public sealed class XfsImages : ScriptedImages
     {
         private const string c_script = @"set -e
 export TEST_DIR=/tmp TEST_DEV=x QA_CHECK_FS=1
@@ -62,9 +62,8 @@ dd if=v5.img of=disk.img bs=1M seek=1 conv=notrunc status=none
 dd if=v4.img of=disk.img bs=1M seek=33 conv=notrunc status=none
 ";
 
-        public XfsImages()
+        public XfsImages() : base("XfsSharp.Tests.")
         {
-            Directory = Path.Combine(Path.GetTempPath(), "XfsSharp.Tests." + Guid.NewGuid().ToString("N"));
             System.IO.Directory.CreateDirectory(Path.Combine(Directory, "c"));
             var random = new Random(5);
             BigFile = new byte[300 * 1024];
@@ -82,21 +81,9 @@ dd if=v4.img of=disk.img bs=1M seek=33 conv=notrunc status=none
             File.WriteAllLines(Path.Combine(Directory, "leaf.txt"), LeafNames);
             File.WriteAllLines(Path.Combine(Directory, "node.txt"), NodeNames);
 
-            File.WriteAllText(Path.Combine(Directory, "make-images.sh"), c_script);
-            var bash = new ProcessStartInfo("bash", "make-images.sh") { WorkingDirectory = Directory, UseShellExecute = false, RedirectStandardError = true };
-            bash.EnvironmentVariables["PATH"] = "/usr/sbin:/sbin:" + Environment.GetEnvironmentVariable("PATH");
-            using (var process = Process.Start(bash))
-            {
-                string errors = process.StandardError.ReadToEnd();
-                process.WaitForExit();
-                if (process.ExitCode != 0)
-                {
-                    throw new InvalidOperationException("Making the XFS images failed: " + errors);
-                }
-            }
+            RunScript(c_script);
         }
 
-        public string Directory { get; }
         public byte[] BigFile { get; }
         public byte[] FragSource { get; }
         public string[] BlockNames { get; }
@@ -121,13 +108,6 @@ dd if=v4.img of=disk.img bs=1M seek=33 conv=notrunc status=none
                 }
                 return expected;
             }
-        }
-
-        public string this[string image] => Path.Combine(Directory, image);
-
-        public void Dispose()
-        {
-            System.IO.Directory.Delete(Directory, true);
         }
     }
 }
