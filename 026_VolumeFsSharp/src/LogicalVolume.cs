@@ -34,17 +34,7 @@ namespace VolumeFsSharp
             lock (m_syncLock)
             {
                 m_content.Position = (long)offsetInDiskInBytes;
-                uint total = 0;
-                while (total < lengthBytes)
-                {
-                    int read = m_content.Read(arr, startOffsetInArr + (int)total, (int)(lengthBytes - total));
-                    if (read == 0)
-                    {
-                        break;
-                    }
-                    total += (uint)read;
-                }
-                return total;
+                return (uint)StreamUtilities.ReadMaximum(m_content, arr, startOffsetInArr, (int)lengthBytes);
             }
         }
 
