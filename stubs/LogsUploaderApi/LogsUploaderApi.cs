@@ -1,9 +1,12 @@
 // Stands in for the logs-uploader API on loopback: POST {BaseUrl}/api/v1.0/urls with a bearer token and the
-// upload metadata as JSON; answers with the upload URL built from the request, under StorageUrl.
+// upload metadata as JSON; asks the token service whether the token is active and answers with the upload URL
+// built from the request, under StorageUrl.
 using System;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
 using System.IO;
 using System.Net;
+using System.Net.Http;
 using System.Net.Sockets;
 using System.Text;
 using System.Threading.Tasks;
@@ -13,17 +16,23 @@ namespace Stubs.LogsUploaderApi
 {
     public sealed class LogsUploaderApi : IDisposable
     {
+        private const string c_introspectPath = "/realms/uploader/protocol/openid-connect/token/introspect";
+        private static readonly HttpClient s_httpClient = new HttpClient();
         private readonly HttpListener m_listener = new HttpListener();
-        private readonly Func<string, bool> m_isTokenValid;
+        private readonly string m_tokenServiceUrl;
 
-        /// <param name="isTokenValid">Whether the token service issued the bearer token and it is still valid.</param>
-        public LogsUploaderApi(Func<string, bool> isTokenValid)
+        /// <param name="tokenServiceUrl">The token service's base address, which tells whether a bearer token is active.</param>
+        /// <param name="port">The port to listen on; 0 takes a free one.</param>
+        public LogsUploaderApi(string tokenServiceUrl, int port = 0)
         {
-            m_isTokenValid = isTokenValid;
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
+            m_tokenServiceUrl = tokenServiceUrl.TrimEnd('/');
+            if (port == 0)
+            {
+                var listener = new TcpListener(IPAddress.Loopback, 0);
+                listener.Start();
+                port = ((IPEndPoint)listener.LocalEndpoint).Port;
+                listener.Stop();
+            }
             m_listener.Prefixes.Add($"http://127.0.0.1:{port}/");
             m_listener.Start();
             BaseUrl = $"http://127.0.0.1:{port}/logs";
@@ -59,6 +68,7 @@ namespace Stubs.LogsUploaderApi
                     body = reader.ReadToEnd();
                 }
                 context.Response.StatusCode = Answer(context.Request, body, out var answer);
+                Console.WriteLine($"{context.Request.HttpMethod} {context.Request.Url.AbsolutePath} {body} -> {context.Response.StatusCode} {answer.ToString(Newtonsoft.Json.Formatting.None)}");
                 var bytes = Encoding.UTF8.GetBytes(answer.ToString());
                 context.Response.ContentType = "application/json";
                 context.Response.OutputStream.Write(bytes, 0, bytes.Length);
@@ -74,7 +84,7 @@ namespace Stubs.LogsUploaderApi
                 return 404;
             }
             var authorization = request.Headers["Authorization"] ?? string.Empty;
-            if (!authorization.StartsWith("Bearer ") || !m_isTokenValid(authorization.Substring("Bearer ".Length)))
+            if (!authorization.StartsWith("Bearer ") || !IsTokenActive(authorization.Substring("Bearer ".Length)))
             {
                 return 401;
             }
@@ -91,6 +101,15 @@ namespace Stubs.LogsUploaderApi
             Accepted.Enqueue(metadata);
             answer["upload_url"] = $"{StorageUrl}/{product.ToLowerInvariant()}/{objectPath.Trim('/')}/{timestampPath}";
             return 200;
+        }
+
+        private bool IsTokenActive(string token)
+        {
+            var form = new FormUrlEncodedContent(new[] { new KeyValuePair<string, string>("token", token) });
+            using (var response = s_httpClient.PostAsync(m_tokenServiceUrl + c_introspectPath, form).Result)
+            {
+                return response.IsSuccessStatusCode && (bool?)JObject.Parse(response.Content.ReadAsStringAsync().Result)["active"] == true;
+            }
         }
     }
 }

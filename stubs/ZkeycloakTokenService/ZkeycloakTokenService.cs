@@ -1,6 +1,7 @@
 // Stands in for the sign-in service's realm token endpoint on loopback:
 // POST {BaseUrl}/realms/{realm}/protocol/openid-connect/token, client credentials proven by a JWT that the
-// client signs with its key (RS256). Only clients registered here with their key get a token.
+// client signs with its key (RS256). Only clients registered here with their key get a token; other servers
+// check a token with POST {BaseUrl}/realms/{realm}/protocol/openid-connect/token/introspect.
 using System;
 using System.Collections.Concurrent;
 using System.IO;
@@ -21,14 +22,16 @@ namespace Stubs.ZkeycloakTokenService
     public sealed class ZkeycloakTokenService : IDisposable
     {
         private const string c_tokenPathEnd = "/protocol/openid-connect/token";
+        private const string c_introspectPathEnd = c_tokenPathEnd + "/introspect";
         private readonly HttpListener m_listener = new HttpListener();
         private readonly ConcurrentDictionary<string, AsymmetricKeyParameter> m_clients = new ConcurrentDictionary<string, AsymmetricKeyParameter>();
         private readonly ConcurrentDictionary<string, DateTime> m_tokens = new ConcurrentDictionary<string, DateTime>();
         private int m_issuedCount;
 
-        public ZkeycloakTokenService()
+        /// <param name="port">The port to listen on; 0 takes a free one.</param>
+        public ZkeycloakTokenService(int port = 0)
         {
-            var port = FreePort();
+            port = port == 0 ? FreePort() : port;
             m_listener.Prefixes.Add($"http://127.0.0.1:{port}/");
             m_listener.Start();
             BaseUrl = $"http://127.0.0.1:{port}/auth";
@@ -92,25 +95,39 @@ namespace Stubs.ZkeycloakTokenService
                 {
                     body = reader.ReadToEnd();
                 }
-                var error = Refusal(context.Request, HttpUtility.ParseQueryString(body));
-                JObject answer;
-                if (error != null)
-                {
-                    context.Response.StatusCode = error == "not_found" ? 404 : 401;
-                    answer = new JObject { ["error"] = error };
-                }
-                else
-                {
-                    var token = Convert.ToBase64String(Guid.NewGuid().ToByteArray()) + Convert.ToBase64String(Guid.NewGuid().ToByteArray());
-                    m_tokens[token] = DateTime.UtcNow.AddSeconds(TokenLifetimeInSeconds);
-                    Interlocked.Increment(ref m_issuedCount);
-                    answer = new JObject { ["access_token"] = token, ["expires_in"] = TokenLifetimeInSeconds, ["token_type"] = "Bearer" };
-                }
+                var form = HttpUtility.ParseQueryString(body);
+                var path = context.Request.Url.AbsolutePath;
+                var answer = context.Request.HttpMethod == "POST" && path.StartsWith("/auth/realms/") && path.EndsWith(c_introspectPathEnd)
+                    ? Introspection(form["token"])
+                    : TokenAnswer(context, form);
                 var bytes = Encoding.UTF8.GetBytes(answer.ToString());
                 context.Response.ContentType = "application/json";
                 context.Response.OutputStream.Write(bytes, 0, bytes.Length);
                 context.Response.Close();
             }
+        }
+
+        private JObject Introspection(string token)
+        {
+            var active = IsValid(token);
+            Console.WriteLine($"introspect: active={active}");
+            return new JObject { ["active"] = active };
+        }
+
+        private JObject TokenAnswer(HttpListenerContext context, System.Collections.Specialized.NameValueCollection form)
+        {
+            var error = Refusal(context.Request, form);
+            if (error != null)
+            {
+                context.Response.StatusCode = error == "not_found" ? 404 : 401;
+                Console.WriteLine($"{context.Request.HttpMethod} {context.Request.Url.AbsolutePath} client {form["client_id"]}: {context.Response.StatusCode} {error}");
+                return new JObject { ["error"] = error };
+            }
+            var token = Convert.ToBase64String(Guid.NewGuid().ToByteArray()) + Convert.ToBase64String(Guid.NewGuid().ToByteArray());
+            m_tokens[token] = DateTime.UtcNow.AddSeconds(TokenLifetimeInSeconds);
+            Interlocked.Increment(ref m_issuedCount);
+            Console.WriteLine($"{context.Request.HttpMethod} {context.Request.Url.AbsolutePath} client {form["client_id"]}: token issued for {TokenLifetimeInSeconds} s");
+            return new JObject { ["access_token"] = token, ["expires_in"] = TokenLifetimeInSeconds, ["token_type"] = "Bearer" };
         }
 
         private string Refusal(HttpListenerRequest request, System.Collections.Specialized.NameValueCollection form)

@@ -19,7 +19,7 @@ namespace Ixdavan.Pririno.LogsUploader.Client.Tests
         public UploaderServersFixture()
         {
             Tokens = new ZkeycloakTokenService { TokenLifetimeInSeconds = ShortTokenLifetimeInSeconds };
-            Uploader = new LogsUploaderApi(Tokens.IsValid);
+            Uploader = new LogsUploaderApi(Tokens.BaseUrl);
             ClientKey = EmbeddedResource.ReadAsync(typeof(GenerateUploadUrlRequest).Assembly, "Ixdavan.Pririno.LogsUploader.Client.Resources", "pririno.key").Result;
             Tokens.RegisterClient(ClientId, ClientKey);
             var tweaks = Path.GetTempFileName();
