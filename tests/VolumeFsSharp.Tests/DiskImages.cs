@@ -7,7 +7,8 @@ namespace VolumeFsSharp.Tests
     /// <summary>
     /// Disk images made once with e2fsprogs, util-linux and fdisk: ext4 (16 MiB, 1 KiB blocks,
     /// extents) and ext2 (4 KiB blocks, block map) file systems of the same files, a swap area, and
-    /// MBR, GPT and extended-MBR disks each holding ext4, swap and a blank partition.
+    /// MBR, GPT and extended-MBR disks each holding ext4, swap and a blank partition; a sparse file
+    /// on a 4 KiB-block ext3 (block map) and on a 4 KiB-block ext4 whose extent tree has depth 1.
     /// </summary>
     public sealed class DiskImages : ScriptedImages
     {
@@ -26,6 +27,11 @@ cp ext4.img journal.img
 debugfs -R 'bmap /hello.txt 0' journal.img 2>/dev/null > journal.block
 printf 'JOURNALED CONTENT\n' > journal.data && truncate -s 1024 journal.data
 printf 'jo\njw -b %s journal.data\njc\n' $(cat journal.block) | debugfs -w -f - journal.img >/dev/null 2>&1
+mkdir ext3 extents
+for b in 0 2 2048; do dd if=/dev/urandom of=ext3/holes.bin bs=4096 seek=$b count=1 conv=notrunc status=none; done
+for i in $(seq 0 59); do dd if=/dev/urandom of=extents/holes.bin bs=4096 seek=$((i * 16)) count=1 conv=notrunc status=none; done
+mkfs.ext3 -q -F -b 4096 -d ext3 ext3.img 16M
+mkfs.ext4 -q -F -b 4096 -d extents extents.img 16M
 ";
 
         public DiskImages() : base("VolumeFsSharp.Tests.")

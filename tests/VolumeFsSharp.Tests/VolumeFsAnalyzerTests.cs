@@ -81,6 +81,19 @@ namespace VolumeFsSharp.Tests
             }
         }
 
+        [Theory]
+        [InlineData("ext3.img", "ext3")]
+        [InlineData("extents.img", "extents")]
+        public void ReadsHolesOfSparseFilesAsZeros(string image, string content)
+        {
+            using (var disk = new RawFileContentProvider(m_images[image]))
+            {
+                IFile file = OpenFirstFileSystem(disk, image).GetRootDir().GetEntries("holes.bin").Single().AsFile();
+
+                Assert.Equal(File.ReadAllBytes(Path.Combine(m_images.Directory, content, "holes.bin")), file.GetDataStream().ToArray());
+            }
+        }
+
         [Fact]
         public void ReadsBlocksFromJournalTransactionsNotYetApplied()
         {

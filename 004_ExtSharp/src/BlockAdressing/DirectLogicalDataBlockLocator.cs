@@ -39,7 +39,8 @@ namespace ExtSharp.BlockAdressing
         public override bool IsMappedToPhysicalBlock(ulong offsetBlocks)
         {
             return offsetBlocks >= StartOffsetBlocks
-                && offsetBlocks < EndOffsetBlocks;
+                && offsetBlocks < EndOffsetBlocks
+                && m_pointer != 0;
         }
 
 

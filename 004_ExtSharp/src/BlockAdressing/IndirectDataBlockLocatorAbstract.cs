@@ -49,7 +49,8 @@ namespace ExtSharp.BlockAdressing
 
         public override bool IsMappedToPhysicalBlock(ulong virtualBlock)
         {
-            return GetBlockMapping(virtualBlock) != null;
+            int? ixPointer = GetBlockMapping(virtualBlock);
+            return ixPointer.HasValue && m_pointers[ixPointer.Value].IsMappedToPhysicalBlock(virtualBlock);
         }
 
         private int? GetBlockMapping(ulong offsetBlocks)
@@ -68,7 +69,7 @@ namespace ExtSharp.BlockAdressing
         protected void Init(ExtInode extInode, ulong startOffsetBlocks, ulong blockOffsetInDiskInBlocks, Func<ulong, PartialArray, IDataBlockLocator> action)
         {
             var blockSizeInBytes = extInode.Partition.SuperBlock.BlockSizeBytes;
-            byte[] arrBlocks = extInode.Partition.DiskContentProvider.ReadFully(blockOffsetInDiskInBlocks * blockSizeInBytes, blockSizeInBytes);
+            byte[] arrBlocks = blockOffsetInDiskInBlocks == 0 ? new byte[blockSizeInBytes] : extInode.Partition.DiskContentProvider.ReadFully(blockOffsetInDiskInBlocks * blockSizeInBytes, blockSizeInBytes);
             Init(extInode, startOffsetBlocks, new PartialArray(arrBlocks), action);
         }
 
