@@ -31,6 +31,18 @@ namespace ServiceManagerStandIn
             Write(serviceName, service);
         }
 
+        public static void Stop(string serviceName)
+        {
+            var service = Read(serviceName);
+            service["State"] = "Stopped";
+            Write(serviceName, service);
+        }
+
+        public static string[] GetServiceNames()
+        {
+            return Directory.Exists(Folder) ? Directory.GetFiles(Folder).Select(Path.GetFileName).ToArray() : new string[0];
+        }
+
         public static string[] GetDependencies(string serviceName)
         {
             return Read(serviceName).TryGetValue("Dependencies", out var dependencies)
@@ -45,10 +57,11 @@ namespace ServiceManagerStandIn
             Write(serviceName, service);
         }
 
+        private static string Folder => Path.Combine(Environment.GetEnvironmentVariable("STANDIN_ROOT") ?? Path.Combine(Path.GetTempPath(), "standin"), "Services");
+
         private static string FileOf(string serviceName)
         {
-            var root = Environment.GetEnvironmentVariable("STANDIN_ROOT") ?? Path.Combine(Path.GetTempPath(), "standin");
-            return Path.Combine(root, "Services", serviceName);
+            return Path.Combine(Folder, serviceName);
         }
 
         private static Dictionary<string, string> Read(string serviceName)
