@@ -1,4 +1,5 @@
 using System;
+using System.Net;
 using ScvmmBasics.Scvmm.Microsoft.Hosting.Management.WmiManagement;
 using Xunit;
 
@@ -39,6 +40,13 @@ namespace ScvmmBasics.Scvmm.Microsoft.Hosting.Tests
         public void IsRemoteMachine_Dot_IsLocal(string machineName)
         {
             Assert.False(WmiUtilities.IsRemoteMachine(machineName));
+        }
+
+        [Fact]
+        public void IsRemoteMachine_ComparesWithThisHostName()
+        {
+            Assert.False(WmiUtilities.IsRemoteMachine(Dns.GetHostName()));
+            Assert.True(WmiUtilities.IsRemoteMachine("another-host"));
         }
 
         [Fact]
