@@ -1,0 +1,7 @@
+// Stands in for System.Management's InvokeMethodOptions.
+namespace System.Management
+{
+    public class InvokeMethodOptions : ManagementOptions
+    {
+    }
+}
