@@ -1,3 +1,5 @@
+// Stands in for the Virtual Manager's VRA installer: installs the replication driver on an ESX host by writing
+// the host's driver file to a datastore through vCenter, and removes it.
 using System;
 using Ixdavan.Zalrolin.Accessors.Vra.Tracker;
 using Ixdavan.Zalrolin.Accessors.VraController;
@@ -11,11 +13,6 @@ using Ixdavan.Zalrolin.Services.Site.SiteController;
 
 namespace Ixdavan.Zalrolin.Platform.VCenter.VraInstallation
 {
-    /// <summary>
-    /// Installs the replication driver on an ESX host of a vCenter, and removes it. The installation itself is
-    /// the Virtual Manager's VRA installer, which this code base does not hold: installing and removing fail
-    /// with that reason, so a diagnostics run reports the host as failed instead of pretending.
-    /// </summary>
     public class VcVraInstaller
     {
         private VcVraInstaller()
