@@ -40,6 +40,11 @@ namespace Ixdavan.Zalrolin.Platform.VCenter.Proxy
             m_sessionCookie = sessionCookie;
         }
 
+        /// <summary>
+        /// The vCenter access layer session, once started.
+        /// </summary>
+        public IBasics Basics => m_basics;
+
         public void Start()
         {
             var basics = new Basics(m_address, new BasicsConnector(c_applicationName, m_address));

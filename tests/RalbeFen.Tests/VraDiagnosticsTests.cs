@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using Ixdavan.Zalrolin.Common.VirtualizationManager;
 using Ixdavan.Zalrolin.Common.VirtualizationManager.VCenter;
 using Ixdavan.Zalrolin.Platform.VCenter.Proxy;
@@ -16,10 +17,10 @@ namespace RalbeFen.Tests
     public class VraDiagnosticsTests
     {
         [Fact]
-        public void DiagnosticsOffersTheVCenterHostsAndReportsTheTestedOnes()
+        public void DiagnosticsInstallsTheDriverOnTheHostsThatCanTakeItAndRemovesItAgain()
         {
             using (var desk = new Desk("t_VCenterUrlScheme=http"))
-            using (var vcenter = new VCenterServer(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "inventory.xml")))
+            using (var vcenter = new VCenterServer(InventoryWithHostInMaintenance(desk.Folder, "host-21")))
             {
                 vcenter.Start();
                 List<string> offered = null;
@@ -34,7 +35,7 @@ namespace RalbeFen.Tests
                 {
                     var hosts = Desk.Find<Panel>(form, "hostsPanel").Controls.OfType<CheckBox>().ToList();
                     offered = hosts.Select(host => host.Text).ToList();
-                    hosts.First(host => host.Text == "esx03.lab.local").Checked = true;
+                    hosts.Where(host => host.Text != "esx02.lab.local").ToList().ForEach(host => host.Checked = true);
                 });
                 desk.Window<VraInstallDiagnosticsResultsForm>("doneButton", form =>
                     results = Desk.Find<ListBox>(form, "resultsList").Items.Cast<string>().ToList());
@@ -42,7 +43,8 @@ namespace RalbeFen.Tests
                 desk.Run(VraDeploymentDiagnosticsWizard.RunWizard);
 
                 Assert.Equal(new[] { "esx01.lab.local", "esx02.lab.local", "esx03.lab.local" }, offered);
-                Assert.Equal(new[] { "Failed to instal on host esx03.lab.local" }, results);
+                Assert.Equal(new[] { "Successfully installed on host esx01.lab.local", "Failed to instal on host esx03.lab.local" }, results);
+                Assert.Empty(Directory.GetFiles(vcenter.DatastoreRoot, "*.bin", SearchOption.AllDirectories));
             }
         }
 
@@ -70,6 +72,16 @@ namespace RalbeFen.Tests
                 Assert.Equal(new NetworkIdentifier(server, "network-41"), db01.VirtualNics.Single().NetworkIdentifier);
                 Assert.Equal("4c4c4544-0032-3510-8052-b4c04f4b3532", proxy.GetBiosUuid(db01.HostIdentifier));
             }
+        }
+
+        private static string InventoryWithHostInMaintenance(string folder, string host)
+        {
+            var inventory = XElement.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "inventory.xml"));
+            XNamespace vim = "urn:vim25";
+            inventory.Elements(vim + "object").Single(o => (string)o.Attribute("id") == host).Descendants(vim + "inMaintenanceMode").Single().Value = "true";
+            string dataFile = Path.Combine(folder, "inventory.xml");
+            inventory.Save(dataFile);
+            return dataFile;
         }
     }
 }
