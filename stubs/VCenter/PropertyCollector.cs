@@ -8,7 +8,7 @@ using System.Xml.Linq;
 
 namespace VCenterStandIn
 {
-    internal class PropertyCollector
+    internal partial class PropertyCollector
     {
         private readonly Inventory m_inventory;
         private readonly int m_pageSize;
@@ -95,7 +95,7 @@ namespace VCenterStandIn
                 var content = new XElement(Xml.Vim + "returnval", Xml.Mor(Xml.Vim + "obj", mo));
                 foreach (var path in paths)
                 {
-                    var value = session.PropertyOf(mo, path) ?? mo.Get(path);
+                    var value = session.PropertyOf(mo, path) ?? PropertyValue(mo, path);
                     if (value != null)
                     {
                         content.Add(new XElement(Xml.Vim + "propSet", new XElement(Xml.Vim + "name", path), value.Renamed(Xml.Vim + "val")));

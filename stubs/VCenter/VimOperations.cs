@@ -10,7 +10,7 @@ using System.Xml.Linq;
 
 namespace VCenterStandIn
 {
-    internal class VimOperations
+    internal partial class VimOperations
     {
         private static readonly XNamespace V = Xml.Vim;
 
@@ -18,6 +18,7 @@ namespace VCenterStandIn
         private readonly DatastoreFiles m_files;
         private readonly PropertyCollector m_propertyCollector;
         private readonly OvfImport m_ovfImport;
+        private readonly string m_baseUrl;
 
         public VimOperations(Inventory inventory, DatastoreFiles files, PropertyCollector propertyCollector, string baseUrl)
         {
@@ -25,6 +26,7 @@ namespace VCenterStandIn
             m_files = files;
             m_propertyCollector = propertyCollector;
             m_ovfImport = new OvfImport(inventory, files, baseUrl);
+            m_baseUrl = baseUrl;
         }
 
         public object Invoke(XElement request, Session session)
@@ -108,6 +110,8 @@ namespace VCenterStandIn
                 case "HttpNfcLeaseAbort":
                     m_ovfImport.Abort(target);
                     return null;
+                case var other when s_moreOperations.ContainsKey(other):
+                    return s_moreOperations[other](this, request, target, session);
                 default:
                     throw new VimFault("NotImplemented", "The stand-in does not answer " + operation);
             }
