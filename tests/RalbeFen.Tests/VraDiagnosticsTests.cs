@@ -16,7 +16,7 @@ namespace RalbeFen.Tests
     public class VraDiagnosticsTests
     {
         [Fact]
-        public void DiagnosticsOffersTheVCenterHostsAndReportsTheTestedOnes()
+        public void DiagnosticsOffersTheVCenterHostsReportsTheTestedOnesAndCollectsTheirLogs()
         {
             using (var desk = new Desk("t_VCenterUrlScheme=http"))
             using (var vcenter = new VCenterServer(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "inventory.xml")))
@@ -24,6 +24,7 @@ namespace RalbeFen.Tests
                 vcenter.Start();
                 List<string> offered = null;
                 List<string> results = null;
+                string bundle = Path.Combine(desk.Folder, "esx03.zip");
                 desk.Window<VcCredentialsForm>("okButton", form =>
                 {
                     Desk.Find<TextBox>(form, "ipTextBox").Text = vcenter.HostName;
@@ -36,13 +37,18 @@ namespace RalbeFen.Tests
                     offered = hosts.Select(host => host.Text).ToList();
                     hosts.First(host => host.Text == "esx03.lab.local").Checked = true;
                 });
-                desk.Window<VraInstallDiagnosticsResultsForm>("doneButton", form =>
-                    results = Desk.Find<ListBox>(form, "resultsList").Items.Cast<string>().ToList());
+                desk.Window<VraInstallDiagnosticsResultsForm>("collectButton", form =>
+                {
+                    results = Desk.Find<ListBox>(form, "resultsList").Items.Cast<string>().ToList();
+                    Desk.Find<TextBox>(form, "logFilePathTextBox").Text = bundle;
+                });
+                desk.Answer("Successfully collected logs", "OK");
 
                 desk.Run(VraDeploymentDiagnosticsWizard.RunWizard);
 
                 Assert.Equal(new[] { "esx01.lab.local", "esx02.lab.local", "esx03.lab.local" }, offered);
                 Assert.Equal(new[] { "Failed to instal on host esx03.lab.local" }, results);
+                Assert.Equal(new byte[] { 0x1f, 0x8b }, File.ReadAllBytes(bundle).Take(2));
             }
         }
 
