@@ -17,7 +17,7 @@ namespace RalbeFen.Tests
     public class VraDiagnosticsTests
     {
         [Fact]
-        public void DiagnosticsInstallsTheDriverOnTheHostsThatCanTakeItAndRemovesItAgain()
+        public void DiagnosticsInstallsTheDriverOnTheHostsThatCanTakeItAndCollectsTheLogsOfTheOthers()
         {
             using (var desk = new Desk("t_VCenterUrlScheme=http"))
             using (var vcenter = new VCenterServer(InventoryWithHostInMaintenance(desk.Folder, "host-21")))
@@ -25,6 +25,7 @@ namespace RalbeFen.Tests
                 vcenter.Start();
                 List<string> offered = null;
                 List<string> results = null;
+                string bundle = Path.Combine(desk.Folder, "esx03.zip");
                 desk.Window<VcCredentialsForm>("okButton", form =>
                 {
                     Desk.Find<TextBox>(form, "ipTextBox").Text = vcenter.HostName;
@@ -37,14 +38,19 @@ namespace RalbeFen.Tests
                     offered = hosts.Select(host => host.Text).ToList();
                     hosts.Where(host => host.Text != "esx02.lab.local").ToList().ForEach(host => host.Checked = true);
                 });
-                desk.Window<VraInstallDiagnosticsResultsForm>("doneButton", form =>
-                    results = Desk.Find<ListBox>(form, "resultsList").Items.Cast<string>().ToList());
+                desk.Window<VraInstallDiagnosticsResultsForm>("collectButton", form =>
+                {
+                    results = Desk.Find<ListBox>(form, "resultsList").Items.Cast<string>().ToList();
+                    Desk.Find<TextBox>(form, "logFilePathTextBox").Text = bundle;
+                });
+                desk.Answer("Successfully collected logs", "OK");
 
                 desk.Run(VraDeploymentDiagnosticsWizard.RunWizard);
 
                 Assert.Equal(new[] { "esx01.lab.local", "esx02.lab.local", "esx03.lab.local" }, offered);
                 Assert.Equal(new[] { "Successfully installed on host esx01.lab.local", "Failed to instal on host esx03.lab.local" }, results);
                 Assert.Empty(Directory.GetFiles(vcenter.DatastoreRoot, "*.bin", SearchOption.AllDirectories));
+                Assert.Equal(new byte[] { 0x1f, 0x8b }, File.ReadAllBytes(bundle).Take(2));
             }
         }
 
