@@ -1,5 +1,6 @@
 using System.Linq;
 using System.Threading;
+using Ixdavan.Zalrolin.Common.VirtualizationManager.Hypervisor;
 using Vim25Api;
 using Xunit;
 
@@ -38,6 +39,18 @@ namespace VCenterConnectionLayer.Tests
             var added = m_basics.GetHostConfigInfo(host).network.portgroup.Single(p => p.spec.name == "vMotion 2");
             Assert.Equal("vSwitch0", added.spec.vswitchName);
             Assert.Equal(20, added.spec.vlanId);
+        }
+
+        [Fact]
+        public void SetsTheTrafficShapingOfADistributedPortGroup()
+        {
+            var portGroup = new ManagedObjectReference { type = "DistributedVirtualPortgroup", Value = "dvportgroup-72" };
+
+            m_basics.UpdateDVPortgroupTrafficShapingPolicies(portGroup, new TrafficShapingPolicy { Enabled = true, AverageBandwithKbitsPerSec = 5000, PeakBandwithKbitsPerSec = 8000, BurstSizeKB = 100 });
+
+            DVPortgroupConfigInfo config = null;
+            SpinWait.SpinUntil(() => (config = m_basics.GetDynamicProperty<DVPortgroupConfigInfo>(portGroup, "config")).defaultPortConfig.inShapingPolicy.averageBandwidth.value == 5000, 10000);
+            Assert.Equal(8000, config.defaultPortConfig.outShapingPolicy.peakBandwidth.value);
         }
 
         private void Finish(ManagedObjectReference task)
