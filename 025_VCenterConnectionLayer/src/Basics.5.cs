@@ -532,7 +532,7 @@ namespace VCenterConnectionLayer
 
                 // Sending the request body is not enough; the upload is only completed and any
                 // server error raised by reading the response.
-                httpWebRequest.GetResponse();
+                httpWebRequest.GetResponse().Close();
             }
             catch (WebException ex3)
             {
