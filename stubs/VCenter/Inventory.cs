@@ -99,10 +99,14 @@ namespace VCenterStandIn
 
         public ManagedObject Get(XElement morElement)
         {
-            var mo = Find(morElement?.Value);
+            if (morElement == null)
+            {
+                throw new VimFault("InvalidRequest", "The request names no managed object.");
+            }
+            var mo = Find(morElement.Value);
             if (mo == null)
             {
-                throw VimFault.NotFound((string)morElement?.Attribute("type"), morElement?.Value);
+                throw VimFault.NotFound((string)morElement.Attribute("type") ?? "ManagedObject", morElement.Value);
             }
             return mo;
         }

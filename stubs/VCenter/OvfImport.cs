@@ -17,13 +17,15 @@ namespace VCenterStandIn
 
         private readonly Inventory m_inventory;
         private readonly DatastoreFiles m_files;
+        private readonly VirtualMachines m_vms;
         private readonly string m_baseUrl;
         private readonly Dictionary<string, string> m_uploadTargets = new Dictionary<string, string>();
 
-        public OvfImport(Inventory inventory, DatastoreFiles files, string baseUrl)
+        public OvfImport(Inventory inventory, DatastoreFiles files, VirtualMachines vms, string baseUrl)
         {
             m_inventory = inventory;
             m_files = files;
+            m_vms = vms;
             m_baseUrl = baseUrl;
         }
 
@@ -105,7 +107,11 @@ namespace VCenterStandIn
                 throw new VimFault("DuplicateName", "The name '" + name + "' already exists.", new XElement(V + "name", name), Xml.Mor(V + "object", folder));
             }
 
-            var vm = m_inventory.Add("VirtualMachine", "vm-" + Guid.NewGuid().ToString("N").Substring(0, 8));
+            host = host ?? m_inventory.Find(m_inventory.Get(resourcePool.Get("owner")).References("host").First());
+            m_files.MakeDirectory(datastoreFolder, false);
+            var config = VirtualMachines.NewConfig(name, configSpec.Text("guestId") ?? "otherGuest64", VirtualMachines.VersionKey(VirtualMachines.HardwareVersion(host)),
+                datastoreFolder + "/" + name + ".vmx", configSpec.Text("numCPUs"), configSpec.Text("memoryMB"));
+            var vm = m_vms.Create(config, folder, resourcePool, host);
             var lease = m_inventory.Add("HttpNfcLease", "session[" + Guid.NewGuid() + "]");
             var devices = new List<XElement>();
             var deviceUrls = new List<XElement>();
@@ -136,29 +142,8 @@ namespace VCenterStandIn
                 devices.Add(device);
             }
 
-            m_files.MakeDirectory(datastoreFolder, false);
-            string uuid = Guid.NewGuid().ToString();
-            vm.SetString("name", name);
-            vm.Set("config", Xml.Typed(V + "config", "VirtualMachineConfigInfo",
-                new XElement(V + "name", name),
-                new XElement(V + "guestId", configSpec.Text("guestId") ?? "otherGuest64"),
-                new XElement(V + "uuid", uuid),
-                new XElement(V + "instanceUuid", Guid.NewGuid().ToString()),
-                new XElement(V + "files", new XElement(V + "vmPathName", datastoreFolder + "/" + name + ".vmx")),
-                new XElement(V + "hardware", new XElement(V + "numCPU", configSpec.Text("numCPUs")), new XElement(V + "memoryMB", configSpec.Text("memoryMB")), devices)));
-            vm.Set("runtime", Xml.Typed(V + "runtime", "VirtualMachineRuntimeInfo",
-                host == null ? null : Xml.Mor(V + "host", host),
-                new XElement(V + "connectionState", "connected"),
-                new XElement(V + "powerState", "poweredOff")));
-            vm.Set("summary", Xml.Typed(V + "summary", "VirtualMachineSummary", Xml.Mor(V + "vm", vm), new XElement(vm.Get("runtime"))));
-            vm.Set("resourcePool", Xml.TypedMor(V + "resourcePool", resourcePool));
-            vm.Set("parent", Xml.TypedMor(V + "parent", folder));
-            m_inventory.AddReference(folder, "childEntity", vm);
-            m_inventory.AddReference(resourcePool, "vm", vm);
-            if (host != null)
-            {
-                m_inventory.AddReference(host, "vm", vm);
-            }
+            config.Element(V + "hardware").Add(devices);
+            m_vms.Refresh(vm);
 
             lease.SetString("state", "initializing");
             lease.Get("state").Attribute(Xml.XsiType).Value = "HttpNfcLeaseState";

@@ -84,7 +84,17 @@ namespace VCenterStandIn
                 {
                     return;
                 }
-                ThreadPool.QueueUserWorkItem(_ => Handle(context));
+                ThreadPool.QueueUserWorkItem(_ =>
+                {
+                    try
+                    {
+                        Handle(context);
+                    }
+                    catch (Exception e)
+                    {
+                        Console.Error.WriteLine("vCenter stand-in: " + context.Request.Url + ": " + e.Message);
+                    }
+                });
             }
         }
 
@@ -110,6 +120,10 @@ namespace VCenterStandIn
                 {
                     HandleFolder(context);
                 }
+                else if (path == "/guestFile")
+                {
+                    m_vim.TransferGuestFile(context.Request, context.Response);
+                }
                 else
                 {
                     context.Response.StatusCode = 404;
@@ -120,6 +134,11 @@ namespace VCenterStandIn
                 context.Response.StatusCode = 404;
                 Write(context.Response, "text/plain", fault.Message);
             }
+            catch (Exception e)
+            {
+                context.Response.StatusCode = 500;
+                Write(context.Response, "text/plain", e.Message);
+            }
             finally
             {
                 context.Response.Close();
@@ -128,16 +147,16 @@ namespace VCenterStandIn
 
         private void HandleSoap(HttpListenerContext context, bool pbm)
         {
-            XDocument request;
-            using (var reader = new StreamReader(context.Request.InputStream, Encoding.UTF8))
-            {
-                request = XDocument.Parse(reader.ReadToEnd());
-            }
-            var operation = request.Root.Element(Xml.Soap + "Body").Elements().First();
             XNamespace ns = pbm ? Xml.Pbm : Xml.Vim;
             XElement body;
             try
             {
+                XDocument request;
+                using (var reader = new StreamReader(context.Request.InputStream, Encoding.UTF8))
+                {
+                    request = XDocument.Parse(reader.ReadToEnd());
+                }
+                var operation = request.Root.Element(Xml.Soap + "Body").Elements().First();
                 var session = pbm ? PbmSession(request) : VimSession(context, operation.Name.LocalName);
                 if (pbm)
                 {
@@ -150,8 +169,9 @@ namespace VCenterStandIn
                 }
                 body = new XElement(ns + (operation.Name.LocalName + "Response"), returnval);
             }
-            catch (VimFault fault)
+            catch (Exception e)
             {
+                var fault = e as VimFault ?? VimFault.SystemError(e);
                 context.Response.StatusCode = 500;
                 body = new XElement(Xml.Soap + "Fault",
                     new XElement("faultcode", "ServerFaultCode"),

@@ -23,6 +23,14 @@ namespace VCenterStandIn
         }
 
         /// <summary>
+        /// The fault vCenter answers when something fails inside it.
+        /// </summary>
+        public static VimFault SystemError(Exception e)
+        {
+            return new VimFault("SystemError", "A general system error occurred: " + e.Message, new XElement(Xml.Vim + "reason", e.Message));
+        }
+
+        /// <summary>
         /// The LocalizedMethodFault a failed task reports.
         /// </summary>
         public XElement ToLocalizedMethodFault(XName name)

@@ -10,7 +10,7 @@ using System.Xml.Linq;
 
 namespace VCenterStandIn
 {
-    internal class VimOperations
+    internal partial class VimOperations
     {
         private static readonly XNamespace V = Xml.Vim;
 
@@ -18,19 +18,30 @@ namespace VCenterStandIn
         private readonly DatastoreFiles m_files;
         private readonly PropertyCollector m_propertyCollector;
         private readonly OvfImport m_ovfImport;
+        private readonly VirtualMachines m_vms;
+        private readonly string m_baseUrl;
 
         public VimOperations(Inventory inventory, DatastoreFiles files, PropertyCollector propertyCollector, string baseUrl)
         {
             m_inventory = inventory;
             m_files = files;
             m_propertyCollector = propertyCollector;
-            m_ovfImport = new OvfImport(inventory, files, baseUrl);
+            m_vms = new VirtualMachines(inventory, files);
+            m_ovfImport = new OvfImport(inventory, files, m_vms, baseUrl);
+            m_baseUrl = baseUrl;
         }
 
         public object Invoke(XElement request, Session session)
         {
             string operation = request.Name.LocalName;
             var target = operation == "RetrieveServiceContent" ? null : m_inventory.Get(request.Element(V + "_this"));
+            object answer;
+            if (TryVmOperation(operation, request, target, out answer) || TryFolderOperation(operation, request, target, out answer)
+                || TrySnapshotOperation(operation, request, target, out answer) || TryDatastoreFileOperation(operation, request, target, out answer)
+                || TryGuestOperation(operation, request, target, out answer))
+            {
+                return answer;
+            }
             switch (operation)
             {
                 case "RetrieveServiceContent":
@@ -230,6 +241,10 @@ namespace VCenterStandIn
                     {
                         SetTaskState(task, "error", null, fault.ToLocalizedMethodFault(V + "error"));
                     }
+                    catch (Exception e)
+                    {
+                        SetTaskState(task, "error", null, VimFault.SystemError(e).ToLocalizedMethodFault(V + "error"));
+                    }
                 }
             });
             return Xml.Mor(V + "returnval", task);
@@ -248,6 +263,7 @@ namespace VCenterStandIn
                 runtime.SetElementValue(V + "powerState", newState);
                 runtime.SetElementValue(V + "bootTime", newState == "poweredOn" ? XmlConvert.ToString(DateTime.UtcNow, XmlDateTimeSerializationMode.Utc) : null);
             }
+            vm.Get("guest")?.SetElementValue(V + "guestState", newState == "poweredOn" ? "running" : "notRunning");
             return null;
         }
 
@@ -325,6 +341,11 @@ namespace VCenterStandIn
             {
                 hardware.SetElementValue(V + "memoryMB", spec.Text("memoryMB"));
             }
+            if (spec.Text("changeTrackingEnabled") != null)
+            {
+                vm.Get("config").SetElementValue(V + "changeTrackingEnabled", spec.Text("changeTrackingEnabled"));
+            }
+            m_vms.Refresh(vm);
             return null;
         }
 

@@ -36,6 +36,7 @@ namespace VCenterConnectionLayer.Tests
                 false, true, 60000, useWebProxyClientImplementation);
 
             Assert.Equal(vm.Value, m_basics.GetVmMorInFolder(folder, name).Value);
+            Assert.Equal(2048, m_basics.GetVmSummary(vm).config.memorySizeMB);
             var config = m_basics.GetVmConfigInfo(vm);
             Assert.Equal(2, config.hardware.numCPU);
             var backing = (VirtualDiskFlatVer2BackingInfo)config.hardware.device.OfType<VirtualDisk>().Single().backing;
