@@ -12,7 +12,6 @@ namespace System.Management
     {
         private const string c_parametersClass = "__PARAMETERS";
 
-        private string m_className;
         private ManagementPath m_classPath;
         private List<PropertyData> m_properties;
 
@@ -62,12 +61,12 @@ namespace System.Management
             using (var writer = XmlWriter.Create(text, new XmlWriterSettings { OmitXmlDeclaration = true }))
             {
                 writer.WriteStartElement(IsClassObject ? "CLASS" : "INSTANCE");
-                writer.WriteAttributeString(IsClassObject ? "NAME" : "CLASSNAME", m_className);
+                writer.WriteAttributeString(IsClassObject ? "NAME" : "CLASSNAME", m_classPath.ClassName);
                 foreach (var property in m_properties)
                 {
                     writer.WriteStartElement("PROPERTY");
                     writer.WriteAttributeString("NAME", property.Name);
-                    writer.WriteAttributeString("CLASSORIGIN", m_className);
+                    writer.WriteAttributeString("CLASSORIGIN", m_classPath.ClassName);
                     writer.WriteAttributeString("TYPE", property.Definition.CimType);
                     if (property.Value != null)
                     {
@@ -88,14 +87,14 @@ namespace System.Management
             }
             Initialize();
             other.Initialize();
-            return string.Equals(m_className, other.m_className, StringComparison.OrdinalIgnoreCase) && IsClassObject == other.IsClassObject
+            return string.Equals(m_classPath.ClassName, other.m_classPath.ClassName, StringComparison.OrdinalIgnoreCase) && IsClassObject == other.IsClassObject
                 && m_properties.Select(property => property.Value).SequenceEqual(other.m_properties.Select(property => property.Value));
         }
 
         public override int GetHashCode()
         {
             Initialize();
-            return StringComparer.OrdinalIgnoreCase.GetHashCode(m_className);
+            return StringComparer.OrdinalIgnoreCase.GetHashCode(m_classPath.ClassName);
         }
 
         internal virtual void Initialize()
@@ -105,7 +104,6 @@ namespace System.Management
         internal void Load(ManagementPath classPath, IEnumerable<CimProperty> definitions, IDictionary<string, object> values)
         {
             m_classPath = classPath;
-            m_className = classPath.ClassName;
             IsClassObject = values == null;
             m_properties = definitions.Select(definition => new PropertyData(definition, values == null || !values.TryGetValue(definition.Name, out var value) ? null : value)).ToList();
         }
@@ -131,7 +129,7 @@ namespace System.Management
         {
             Initialize();
             return m_properties.FirstOrDefault(property => string.Equals(property.Name, propertyName, StringComparison.OrdinalIgnoreCase))
-                ?? throw new ManagementException(ManagementStatus.NotFound, m_className + "." + propertyName);
+                ?? throw new ManagementException(ManagementStatus.NotFound, m_classPath.ClassName + "." + propertyName);
         }
     }
 }
