@@ -27,12 +27,10 @@ namespace VCenterSoapSDK
         private static readonly ConcurrentDictionary<Type, XmlSerializer> s_serializers = new ConcurrentDictionary<Type, XmlSerializer>();
 
         private readonly string m_url;
-        private readonly FormatterType m_formatterType;
 
-        public SoapWebRequestBuilder(string url, FormatterType formatterType)
+        public SoapWebRequestBuilder(string url)
         {
             m_url = url;
-            m_formatterType = formatterType;
         }
 
         public T Get<T>(Dictionary<string, object> parameters, CookieContainer cookies)

@@ -10,7 +10,7 @@ namespace VCenterSoapSDK.Factory
             {
                 throw new NotSupportedException("Protocol '" + protocol + "' is not supported");
             }
-            return new SoapWebRequestFactory(formatterType);
+            return new SoapWebRequestFactory();
         }
     }
 }
