@@ -21,7 +21,7 @@ namespace VCenterStandIn
                 new XElement(V + "key", alarm.Id),
                 Xml.Mor(V + "alarm", alarm),
                 Xml.Mor(V + "entity", entity),
-                new XElement(V + "lastModifiedTime", Now()),
+                new XElement(V + "lastModifiedTime", VirtualMachines.Now()),
                 new XElement(V + "lastModifiedUser", session.UserName)));
             var created = RaiseEvent("AlarmCreatedEvent", null, session.UserName, "Created alarm '" + spec.Text("name") + "' on " + entity.Name,
                 AlarmArgument(alarm, spec.Text("name")), EntityArgument(entity));

@@ -14,11 +14,6 @@ namespace VCenterStandIn
         private readonly HashSet<string> m_tasksWithEvents = new HashSet<string>();
         private readonly Dictionary<string, HistoryCollector> m_collectors = new Dictionary<string, HistoryCollector>();
 
-        private static string Now()
-        {
-            return XmlConvert.ToString(DateTime.UtcNow, XmlDateTimeSerializationMode.Utc);
-        }
-
         /// <summary>
         /// An int parameter; null when it is left out or sent as nil.
         /// </summary>
@@ -51,7 +46,7 @@ namespace VCenterStandIn
             return Xml.Typed(V + "returnval", type,
                 new XElement(V + "key", key),
                 new XElement(V + "chainId", key),
-                new XElement(V + "createdTime", Now()),
+                new XElement(V + "createdTime", VirtualMachines.Now()),
                 new XElement(V + "userName", userName ?? string.Empty),
                 EventArguments(entity),
                 new XElement(V + "fullFormattedMessage", message),

@@ -92,7 +92,7 @@ namespace VCenterStandIn
                 config.Add(new XElement(allocation));
             }
             config.SetElementValue(V + "changeVersion", (int)config.Element(V + "changeVersion") + 1);
-            config.SetElementValue(V + "lastModified", Now());
+            config.SetElementValue(V + "lastModified", VirtualMachines.Now());
             return null;
         }
     }

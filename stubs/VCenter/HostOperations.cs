@@ -120,7 +120,7 @@ namespace VCenterStandIn
                     new XElement(V + "reason", reboot ? "reboot" : "shutdown"));
                 if (reboot)
                 {
-                    runtime.SetElementValue(V + "bootTime", Now());
+                    runtime.SetElementValue(V + "bootTime", VirtualMachines.Now());
                 }
                 else
                 {
@@ -367,7 +367,7 @@ namespace VCenterStandIn
                 bulletins.AddRange(added);
                 return PatchResult(added.Count == 0
                     ? EsxUpdateResponse(new XElement("error", new XAttribute("errorClass", "HostNotChanged"), new XElement("errorCode", "82"), new XElement("errorDesc", "Host not changed: " + string.Join(", ", ids) + " already installed")))
-                    : EsxUpdateResponse(added.Select(id => new XElement("bulletin", new XElement("id", id), new XElement("installDate", Now())))));
+                    : EsxUpdateResponse(added.Select(id => new XElement("bulletin", new XElement("id", id), new XElement("installDate", VirtualMachines.Now())))));
             });
         }
 
