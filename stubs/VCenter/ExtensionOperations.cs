@@ -66,9 +66,9 @@ namespace VCenterStandIn
             if (name != null)
             {
                 var parent = m_inventory.Find(pool.Get("parent")?.Value);
-                if (parent != null && parent.References("resourcePool").Select(m_inventory.Find).Any(p => p != null && p != pool && p.Name == name))
+                if (parent != null)
                 {
-                    throw new VimFault("DuplicateName", "The name '" + name + "' already exists.", new XElement(V + "name", name));
+                    RequireUniqueName(parent, name, pool, true);
                 }
                 pool.SetString("name", name);
             }
