@@ -91,7 +91,7 @@ namespace VCenterStandIn
                 config.Element(allocation.Name)?.Remove();
                 config.Add(new XElement(allocation));
             }
-            config.SetElementValue(V + "changeVersion", (int)config.Element(V + "changeVersion") + 1);
+            config.SetElementValue(V + "changeVersion", VirtualMachines.Now());
             config.SetElementValue(V + "lastModified", VirtualMachines.Now());
             return null;
         }
