@@ -528,7 +528,7 @@ namespace VCenterStandIn
             return request.Children("keyIds").Select(keyId =>
             {
                 var vms = m_inventory.OfType("VirtualMachine").Where(vm => vm.Get("config")?.Descendants(V + "keyId").Any(k => k.HasElements && SameKey(k, keyId)) == true).ToList();
-                bool known = CryptoKeys().Any(k => SameKey(k, keyId));
+                bool known = vms.Count > 0;
                 return new XElement(V + "returnval",
                     new XElement(V + "keyId", keyId.Elements()),
                     (check & 1) == 0 ? null : new XElement(V + "keyAvailable", known ? "true" : "false"),
