@@ -185,7 +185,7 @@ namespace VCenterStandIn
             var collector = m_inventory.Add(tasks ? "TaskHistoryCollector" : "EventHistoryCollector");
             var filter = request.Element(V + "filter");
             collector.Set("filter", Xml.Typed(V + "filter", tasks ? "TaskFilterSpec" : "EventFilterSpec", filter?.Elements()));
-            m_collectors[collector.Id] = new HistoryCollector(collector.Get("filter"));
+            m_collectors[collector.Id] = new HistoryCollector();
             Refresh(collector);
             return Xml.Mor(V + "returnval", collector);
         }
@@ -207,7 +207,7 @@ namespace VCenterStandIn
         private HistoryCollector Refresh(ManagedObject collector)
         {
             var state = Collector(collector);
-            var filter = state.Filter;
+            var filter = collector.Get("filter");
             if (collector.Type == "TaskHistoryCollector")
             {
                 var matching = m_inventory.OfType("Task").Select(t => t.Get("info"))

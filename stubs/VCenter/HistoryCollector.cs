@@ -1,21 +1,10 @@
 // Stands in for vCenter: the scrollable view of a task or event history collector.
 using System.Collections.Generic;
-using System.Xml.Linq;
 
 namespace VCenterStandIn
 {
     internal class HistoryCollector
     {
-        public HistoryCollector(XElement filter)
-        {
-            Filter = filter;
-        }
-
-        /// <summary>
-        /// The TaskFilterSpec or EventFilterSpec it was made with.
-        /// </summary>
-        public XElement Filter { get; }
-
         /// <summary>
         /// The task ids or event keys that matched the filter, oldest first; later matches are
         /// added at the end.
