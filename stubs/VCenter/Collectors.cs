@@ -14,11 +14,6 @@ namespace VCenterStandIn
         private readonly HashSet<string> m_tasksWithEvents = new HashSet<string>();
         private readonly Dictionary<string, HistoryCollector> m_collectors = new Dictionary<string, HistoryCollector>();
 
-        private static string Now()
-        {
-            return XmlConvert.ToString(DateTime.UtcNow, XmlDateTimeSerializationMode.Utc);
-        }
-
         /// <summary>
         /// An int parameter; null when it is left out or sent as nil.
         /// </summary>
@@ -51,7 +46,7 @@ namespace VCenterStandIn
             return Xml.Typed(V + "returnval", type,
                 new XElement(V + "key", key),
                 new XElement(V + "chainId", key),
-                new XElement(V + "createdTime", Now()),
+                new XElement(V + "createdTime", VirtualMachines.Now()),
                 new XElement(V + "userName", userName ?? string.Empty),
                 EventArguments(entity),
                 new XElement(V + "fullFormattedMessage", message),
@@ -190,7 +185,7 @@ namespace VCenterStandIn
             var collector = m_inventory.Add(tasks ? "TaskHistoryCollector" : "EventHistoryCollector");
             var filter = request.Element(V + "filter");
             collector.Set("filter", Xml.Typed(V + "filter", tasks ? "TaskFilterSpec" : "EventFilterSpec", filter?.Elements()));
-            m_collectors[collector.Id] = new HistoryCollector(collector.Get("filter"));
+            m_collectors[collector.Id] = new HistoryCollector();
             Refresh(collector);
             return Xml.Mor(V + "returnval", collector);
         }
@@ -212,7 +207,7 @@ namespace VCenterStandIn
         private HistoryCollector Refresh(ManagedObject collector)
         {
             var state = Collector(collector);
-            var filter = state.Filter;
+            var filter = collector.Get("filter");
             if (collector.Type == "TaskHistoryCollector")
             {
                 var matching = m_inventory.OfType("Task").Select(t => t.Get("info"))

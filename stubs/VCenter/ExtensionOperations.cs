@@ -66,9 +66,9 @@ namespace VCenterStandIn
             if (name != null)
             {
                 var parent = m_inventory.Find(pool.Get("parent")?.Value);
-                if (parent != null && parent.References("resourcePool").Select(m_inventory.Find).Any(p => p != null && p != pool && p.Name == name))
+                if (parent != null)
                 {
-                    throw new VimFault("DuplicateName", "The name '" + name + "' already exists.", new XElement(V + "name", name));
+                    RequireUniqueName(parent, name, pool, true);
                 }
                 pool.SetString("name", name);
             }
@@ -91,8 +91,8 @@ namespace VCenterStandIn
                 config.Element(allocation.Name)?.Remove();
                 config.Add(new XElement(allocation));
             }
-            config.SetElementValue(V + "changeVersion", (int)config.Element(V + "changeVersion") + 1);
-            config.SetElementValue(V + "lastModified", Now());
+            config.SetElementValue(V + "changeVersion", VirtualMachines.Now());
+            config.SetElementValue(V + "lastModified", VirtualMachines.Now());
             return null;
         }
     }
