@@ -80,7 +80,7 @@ namespace VCenterStandIn
             {
                 if (!force)
                 {
-                    throw FileAlreadyExists(destinationName);
+                    throw DatastoreFiles.FileAlreadyExists(destinationName);
                 }
                 m_files.Delete(destinationName);
             }

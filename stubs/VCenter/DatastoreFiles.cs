@@ -57,12 +57,17 @@ namespace VCenterStandIn
             return new VimFault("FileNotFound", "File " + datastorePath + " was not found", new XElement(Xml.Vim + "file", datastorePath));
         }
 
+        public static VimFault FileAlreadyExists(string datastorePath)
+        {
+            return new VimFault("FileAlreadyExists", "Cannot complete the operation because the file or folder " + datastorePath + " already exists", new XElement(Xml.Vim + "file", datastorePath));
+        }
+
         public void MakeDirectory(string datastorePath, bool createParents)
         {
             string local = LocalPath(datastorePath);
             if (Directory.Exists(local) || File.Exists(local))
             {
-                throw new VimFault("FileAlreadyExists", "Cannot complete the operation because the file or folder " + datastorePath + " already exists", new XElement(Xml.Vim + "file", datastorePath));
+                throw FileAlreadyExists(datastorePath);
             }
             if (!createParents && !Directory.Exists(Path.GetDirectoryName(local)))
             {

@@ -199,7 +199,7 @@ namespace VCenterStandIn
         {
             if (m_files.Exists(to))
             {
-                throw FileAlreadyExists(to);
+                throw DatastoreFiles.FileAlreadyExists(to);
             }
             string source = m_files.LocalPath(from);
             if (!File.Exists(source))
@@ -209,11 +209,6 @@ namespace VCenterStandIn
             string target = m_files.LocalPath(to);
             Directory.CreateDirectory(Path.GetDirectoryName(target));
             File.Move(source, target);
-        }
-
-        private static VimFault FileAlreadyExists(string datastorePath)
-        {
-            return new VimFault("FileAlreadyExists", "Cannot complete the operation because the file or folder " + datastorePath + " already exists", new XElement(V + "file", datastorePath));
         }
 
         private static string FileName(string datastorePath)
@@ -248,7 +243,7 @@ namespace VCenterStandIn
             string vmx = vmPathName.EndsWith(".vmx") ? vmPathName : vmPathName.EndsWith("]") ? vmPathName + " " + name + "/" + name + ".vmx" : vmPathName.TrimEnd('/') + "/" + name + ".vmx";
             if (m_files.Exists(vmx))
             {
-                throw FileAlreadyExists(vmx);
+                throw DatastoreFiles.FileAlreadyExists(vmx);
             }
 
             var config = VirtualMachines.NewConfig(name, spec.Text("guestId") ?? "otherGuest64", spec.Text("version") ?? VirtualMachines.VersionKey(VirtualMachines.HardwareVersion(host)),
@@ -311,7 +306,7 @@ namespace VCenterStandIn
             string vmx = "[" + datastore + "] " + name + "/" + name + ".vmx";
             if (m_files.Exists(VirtualMachines.Folder(vmx)))
             {
-                throw FileAlreadyExists(VirtualMachines.Folder(vmx));
+                throw DatastoreFiles.FileAlreadyExists(VirtualMachines.Folder(vmx));
             }
 
             var config = new XElement(sourceConfig);
