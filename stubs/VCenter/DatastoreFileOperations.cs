@@ -47,8 +47,7 @@ namespace VCenterStandIn
                     RefreshDatastore(target, true);
                     break;
                 case "RefreshStorageSystem":
-                    var host = m_inventory.OfType("HostSystem").First(h => h.Get("configManager")?.Text("storageSystem") == target.Id);
-                    foreach (var datastore in host.References("datastore").Select(m_inventory.Find))
+                    foreach (var datastore in HostManagers.Host(m_inventory, target).References("datastore").Select(m_inventory.Find))
                     {
                         RefreshDatastore(datastore, false);
                     }

@@ -87,8 +87,7 @@ namespace VCenterStandIn
                 case "DeleteDatastoreFile_Task":
                     return StartTask(target, "FileManager.deleteFile", () => { m_files.Delete(request.Text("name")); return null; });
                 case "ChangeLockdownMode":
-                    var host = m_inventory.OfType("HostSystem").First(h => h.Get("configManager")?.Text("hostAccessManager") == target.Id);
-                    host.Get("config").SetElementValue(V + "lockdownMode", request.Text("mode"));
+                    HostManagers.Host(m_inventory, target).Get("config").SetElementValue(V + "lockdownMode", request.Text("mode"));
                     return null;
                 case "CreateTask":
                     return NewTask(m_inventory.Get(request.Element(V + "obj")), request.Text("taskTypeId"), request.Text("cancelable") == "true").Get("info").Renamed(V + "returnval");
