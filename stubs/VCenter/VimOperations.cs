@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading;
-using System.Xml;
 using System.Xml.Linq;
 
 namespace VCenterStandIn
@@ -53,7 +52,7 @@ namespace VCenterStandIn
                 case "ContinueRetrievePropertiesEx":
                     return m_propertyCollector.ContinueRetrievePropertiesEx(request);
                 case "CurrentTime":
-                    return Value(XmlConvert.ToString(DateTime.UtcNow, XmlDateTimeSerializationMode.Utc));
+                    return Value(VirtualMachines.Now());
                 case "QueryOptions":
                     return Many(QueryOptions(request.Text("name")));
                 case "FindExtension":
@@ -183,7 +182,7 @@ namespace VCenterStandIn
                 new XElement(V + "state", "queued"),
                 new XElement(V + "cancelled", "false"),
                 new XElement(V + "cancelable", cancelable ? "true" : "false"),
-                new XElement(V + "queueTime", XmlConvert.ToString(DateTime.UtcNow, XmlDateTimeSerializationMode.Utc)),
+                new XElement(V + "queueTime", VirtualMachines.Now()),
                 new XElement(V + "eventChainId", task.Id.Split('-').Last())));
             AddRecentTask(entity, task);
             return task;
@@ -211,7 +210,7 @@ namespace VCenterStandIn
             string timeElement = state == "running" ? "startTime" : "completeTime";
             if (state != "queued")
             {
-                info.SetElementValue(V + timeElement, XmlConvert.ToString(DateTime.UtcNow, XmlDateTimeSerializationMode.Utc));
+                info.SetElementValue(V + timeElement, VirtualMachines.Now());
             }
             if (state == "success" || state == "error")
             {
@@ -262,7 +261,7 @@ namespace VCenterStandIn
             foreach (var runtime in new[] { vm.Get("runtime"), vm.Get("summary.runtime") }.Where(r => r != null))
             {
                 runtime.SetElementValue(V + "powerState", newState);
-                runtime.SetElementValue(V + "bootTime", newState == "poweredOn" ? XmlConvert.ToString(DateTime.UtcNow, XmlDateTimeSerializationMode.Utc) : null);
+                runtime.SetElementValue(V + "bootTime", newState == "poweredOn" ? VirtualMachines.Now() : null);
             }
             vm.Get("guest")?.SetElementValue(V + "guestState", newState == "poweredOn" ? "running" : "notRunning");
             return null;
