@@ -78,8 +78,6 @@ namespace VCenterStandIn
                     m_files.MakeDirectory("[" + datastore.Name + "] " + request.Text("displayName"), false);
                     return Value("/vmfs/volumes/" + datastore.Id + "/" + request.Text("displayName"));
                 case "DeleteDirectory":
-                    m_files.Delete(request.Text("datastorePath"));
-                    return null;
                 case "DeleteFile":
                     m_files.Delete(request.Text("datastorePath"));
                     return null;
