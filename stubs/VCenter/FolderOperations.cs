@@ -109,7 +109,7 @@ namespace VCenterStandIn
         private ManagedObject CreateFolder(ManagedObject parent, string name)
         {
             RequireName(name);
-            RequireUniqueName(parent, name);
+            m_inventory.RequireUniqueName(parent, name);
             var folder = m_inventory.Add("Folder");
             folder.SetString("name", name);
             folder.Set("childEntity", Xml.MorArray(V + "childEntity", Enumerable.Empty<ManagedObject>()));
@@ -134,7 +134,7 @@ namespace VCenterStandIn
             {
                 return;
             }
-            RequireUniqueName(folder, entity.Name);
+            m_inventory.RequireUniqueName(folder, entity.Name);
             oldFolder?.Get("childEntity")?.Elements().Where(e => e.Value == entity.Id).Remove();
             entity.Set(parentProperty, Xml.TypedMor(V + parentProperty, folder));
             m_inventory.AddReference(folder, "childEntity", entity);
@@ -174,7 +174,7 @@ namespace VCenterStandIn
                 throw new VimFault("NotSupported", "A vApp holds no resource pools.");
             }
             RequireName(name);
-            RequireUniqueName(parent, name, null, true);
+            m_inventory.RequireUniqueName(parent, name, null, true);
             return NewPool("ResourcePool", parent, name, spec);
         }
 
@@ -212,7 +212,7 @@ namespace VCenterStandIn
                     throw InvalidArgument("list", pool.Name + " is inside " + entity.Name);
                 }
             }
-            RequireUniqueName(pool, entity.Name, entity, true);
+            m_inventory.RequireUniqueName(pool, entity.Name, entity, true);
             MovePool(entity, pool);
         }
 
@@ -230,7 +230,7 @@ namespace VCenterStandIn
             {
                 RequireChildType(folder, "VirtualApp");
             }
-            RequireUniqueName(folder ?? parent, name);
+            m_inventory.RequireUniqueName(folder ?? parent, name);
             var vApp = NewPool("VirtualApp", parent, name, resourceSpec);
             vApp.Set("vAppConfig", Xml.Typed(V + "vAppConfig", "VAppConfigInfo"));
             vApp.Set("summary", Xml.Typed(V + "summary", "VirtualAppSummary", new XElement(V + "name", name)));

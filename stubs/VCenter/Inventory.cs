@@ -139,6 +139,19 @@ namespace VCenterStandIn
             array.Add(Xml.Mor(Xml.Vim + "ManagedObjectReference", target));
         }
 
+        /// <summary>
+        /// No other child of the container may have the name: pools among the container's pools,
+        /// everything else among its child entities and virtual machines.
+        /// </summary>
+        public void RequireUniqueName(ManagedObject container, string name, ManagedObject entity = null, bool pool = false)
+        {
+            var children = pool ? container.References("resourcePool") : container.References("childEntity").Concat(container.References("vm"));
+            if (children.Where(id => id != entity?.Id).Select(Find).Any(child => child?.Name == name))
+            {
+                throw new VimFault("DuplicateName", "The name '" + name + "' already exists.", new XElement(Xml.Vim + "name", name), Xml.Mor(Xml.Vim + "object", container));
+            }
+        }
+
         public ManagedObject Datastore(string datastoreName)
         {
             var datastore = OfType("Datastore").FirstOrDefault(ds => ds.Name == datastoreName);

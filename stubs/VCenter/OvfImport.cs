@@ -102,10 +102,7 @@ namespace VCenterStandIn
             var folder = m_inventory.Get(request.Element(V + "folder"));
             var host = request.Element(V + "host") == null ? null : m_inventory.Get(request.Element(V + "host"));
             string datastoreFolder = configSpec.Element(V + "files").Text("vmPathName").TrimEnd() + " " + name;
-            if (folder.References("childEntity").Select(m_inventory.Find).Any(child => child?.Name == name))
-            {
-                throw new VimFault("DuplicateName", "The name '" + name + "' already exists.", new XElement(V + "name", name), Xml.Mor(V + "object", folder));
-            }
+            m_inventory.RequireUniqueName(folder, name);
 
             host = host ?? m_inventory.Find(m_inventory.Get(resourcePool.Get("owner")).References("host").First());
             m_files.MakeDirectory(datastoreFolder, false);

@@ -145,19 +145,6 @@ namespace VCenterStandIn
             }
         }
 
-        /// <summary>
-        /// No other child of the container may have the name: pools among the container's pools,
-        /// everything else among its child entities and virtual machines.
-        /// </summary>
-        private void RequireUniqueName(ManagedObject container, string name, ManagedObject entity = null, bool pool = false)
-        {
-            var children = pool ? container.References("resourcePool") : container.References("childEntity").Concat(container.References("vm"));
-            if (children.Where(id => id != entity?.Id).Select(m_inventory.Find).Any(child => child?.Name == name))
-            {
-                throw new VimFault("DuplicateName", "The name '" + name + "' already exists.", new XElement(V + "name", name), Xml.Mor(V + "object", container));
-            }
-        }
-
         private List<ManagedObject> OwnerHosts(ManagedObject pool)
         {
             return m_inventory.Get(pool.Get("owner")).References("host").Select(m_inventory.Find).ToList();
@@ -238,7 +225,7 @@ namespace VCenterStandIn
             {
                 RequireChildType(folder, "VirtualMachine");
             }
-            RequireUniqueName(folder ?? pool, name);
+            m_inventory.RequireUniqueName(folder ?? pool, name);
             string vmPathName = spec.Element(V + "files")?.Text("vmPathName")?.Trim() ?? throw InvalidArgument("files.vmPathName", "The spec names no configuration file");
             string vmx = vmPathName.EndsWith(".vmx") ? vmPathName : vmPathName.EndsWith("]") ? vmPathName + " " + name + "/" + name + ".vmx" : vmPathName.TrimEnd('/') + "/" + name + ".vmx";
             if (m_files.Exists(vmx))
@@ -290,7 +277,7 @@ namespace VCenterStandIn
         {
             RequireChildType(folder, "VirtualMachine");
             RequireName(name);
-            RequireUniqueName(folder, name);
+            m_inventory.RequireUniqueName(folder, name);
             var location = spec.Element(V + "location");
             var snapshot = Optional(spec, "snapshot");
             var sourceConfig = (snapshot ?? source).Get("config");
@@ -384,7 +371,7 @@ namespace VCenterStandIn
             host = PickHost(pool, host);
             name = name ?? config.Text("name");
             RequireName(name);
-            RequireUniqueName(folder, name);
+            m_inventory.RequireUniqueName(folder, name);
             config.SetElementValue(V + "name", name);
             config.SetElementValue(V + "template", asTemplate ? "true" : "false");
             config.Element(V + "files").SetElementValue(V + "vmPathName", path);
@@ -491,7 +478,7 @@ namespace VCenterStandIn
             var container = m_inventory.Find((entity.Get("parentVApp") ?? entity.Get("parentFolder") ?? entity.Get("parent"))?.Value);
             if (container != null)
             {
-                RequireUniqueName(container, newName, entity, entity.Type == "ResourcePool");
+                m_inventory.RequireUniqueName(container, newName, entity, entity.Type == "ResourcePool");
             }
             if (entity.Type == "Datastore")
             {
