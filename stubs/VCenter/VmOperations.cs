@@ -662,11 +662,7 @@ namespace VCenterStandIn
             var currentPool = m_inventory.Get(vm.Get("resourcePool"));
             var currentHost = m_inventory.Find(vm.Get("runtime").Text("host"));
             pool = pool ?? (host == null || OwnerHosts(currentPool).Contains(host) ? currentPool : HostPool(host));
-            host = PickHost(pool, host ?? (OwnerHosts(pool).Contains(currentHost) ? currentHost : null));
-            if (host.Get("runtime")?.Text("connectionState") != "connected")
-            {
-                throw new VimFault("HostNotConnected", "The host " + host.Name + " is not connected.");
-            }
+            host = ConnectedHost(PickHost(pool, host ?? (OwnerHosts(pool).Contains(currentHost) ? currentHost : null)));
             m_vms.Place(vm, pool, host);
         }
 
