@@ -215,8 +215,7 @@ namespace VCenterStandIn
             Targets(lease).ForEach(t => m_uploadTargets.Remove(t));
             if (vm != null)
             {
-                string vmx = vm.Get("config").Element(V + "files").Text("vmPathName");
-                m_files.Delete(vmx.Substring(0, vmx.LastIndexOf('/')));
+                m_files.Delete(VirtualMachines.Folder(vm.Get("config").Element(V + "files").Text("vmPathName")));
                 m_inventory.Remove(vm);
             }
         }
