@@ -145,19 +145,6 @@ namespace VCenterStandIn
             }
         }
 
-        /// <summary>
-        /// No other child of the container may have the name: pools among the container's pools,
-        /// everything else among its child entities and virtual machines.
-        /// </summary>
-        private void RequireUniqueName(ManagedObject container, string name, ManagedObject entity = null, bool pool = false)
-        {
-            var children = pool ? container.References("resourcePool") : container.References("childEntity").Concat(container.References("vm"));
-            if (children.Where(id => id != entity?.Id).Select(m_inventory.Find).Any(child => child?.Name == name))
-            {
-                throw new VimFault("DuplicateName", "The name '" + name + "' already exists.", new XElement(V + "name", name), Xml.Mor(V + "object", container));
-            }
-        }
-
         private List<ManagedObject> OwnerHosts(ManagedObject pool)
         {
             return m_inventory.Get(pool.Get("owner")).References("host").Select(m_inventory.Find).ToList();
@@ -199,7 +186,7 @@ namespace VCenterStandIn
         {
             if (m_files.Exists(to))
             {
-                throw FileAlreadyExists(to);
+                throw DatastoreFiles.FileAlreadyExists(to);
             }
             string source = m_files.LocalPath(from);
             if (!File.Exists(source))
@@ -209,11 +196,6 @@ namespace VCenterStandIn
             string target = m_files.LocalPath(to);
             Directory.CreateDirectory(Path.GetDirectoryName(target));
             File.Move(source, target);
-        }
-
-        private static VimFault FileAlreadyExists(string datastorePath)
-        {
-            return new VimFault("FileAlreadyExists", "Cannot complete the operation because the file or folder " + datastorePath + " already exists", new XElement(V + "file", datastorePath));
         }
 
         private static string FileName(string datastorePath)
@@ -243,12 +225,12 @@ namespace VCenterStandIn
             {
                 RequireChildType(folder, "VirtualMachine");
             }
-            RequireUniqueName(folder ?? pool, name);
+            m_inventory.RequireUniqueName(folder ?? pool, name);
             string vmPathName = spec.Element(V + "files")?.Text("vmPathName")?.Trim() ?? throw InvalidArgument("files.vmPathName", "The spec names no configuration file");
             string vmx = vmPathName.EndsWith(".vmx") ? vmPathName : vmPathName.EndsWith("]") ? vmPathName + " " + name + "/" + name + ".vmx" : vmPathName.TrimEnd('/') + "/" + name + ".vmx";
             if (m_files.Exists(vmx))
             {
-                throw FileAlreadyExists(vmx);
+                throw DatastoreFiles.FileAlreadyExists(vmx);
             }
 
             var config = VirtualMachines.NewConfig(name, spec.Text("guestId") ?? "otherGuest64", spec.Text("version") ?? VirtualMachines.VersionKey(VirtualMachines.HardwareVersion(host)),
@@ -295,7 +277,7 @@ namespace VCenterStandIn
         {
             RequireChildType(folder, "VirtualMachine");
             RequireName(name);
-            RequireUniqueName(folder, name);
+            m_inventory.RequireUniqueName(folder, name);
             var location = spec.Element(V + "location");
             var snapshot = Optional(spec, "snapshot");
             var sourceConfig = (snapshot ?? source).Get("config");
@@ -311,7 +293,7 @@ namespace VCenterStandIn
             string vmx = "[" + datastore + "] " + name + "/" + name + ".vmx";
             if (m_files.Exists(VirtualMachines.Folder(vmx)))
             {
-                throw FileAlreadyExists(VirtualMachines.Folder(vmx));
+                throw DatastoreFiles.FileAlreadyExists(VirtualMachines.Folder(vmx));
             }
 
             var config = new XElement(sourceConfig);
@@ -389,7 +371,7 @@ namespace VCenterStandIn
             host = PickHost(pool, host);
             name = name ?? config.Text("name");
             RequireName(name);
-            RequireUniqueName(folder, name);
+            m_inventory.RequireUniqueName(folder, name);
             config.SetElementValue(V + "name", name);
             config.SetElementValue(V + "template", asTemplate ? "true" : "false");
             config.Element(V + "files").SetElementValue(V + "vmPathName", path);
@@ -496,7 +478,7 @@ namespace VCenterStandIn
             var container = m_inventory.Find((entity.Get("parentVApp") ?? entity.Get("parentFolder") ?? entity.Get("parent"))?.Value);
             if (container != null)
             {
-                RequireUniqueName(container, newName, entity, entity.Type == "ResourcePool");
+                m_inventory.RequireUniqueName(container, newName, entity, entity.Type == "ResourcePool");
             }
             if (entity.Type == "Datastore")
             {
@@ -680,11 +662,7 @@ namespace VCenterStandIn
             var currentPool = m_inventory.Get(vm.Get("resourcePool"));
             var currentHost = m_inventory.Find(vm.Get("runtime").Text("host"));
             pool = pool ?? (host == null || OwnerHosts(currentPool).Contains(host) ? currentPool : HostPool(host));
-            host = PickHost(pool, host ?? (OwnerHosts(pool).Contains(currentHost) ? currentHost : null));
-            if (host.Get("runtime")?.Text("connectionState") != "connected")
-            {
-                throw new VimFault("HostNotConnected", "The host " + host.Name + " is not connected.");
-            }
+            host = ConnectedHost(PickHost(pool, host ?? (OwnerHosts(pool).Contains(currentHost) ? currentHost : null)));
             m_vms.Place(vm, pool, host);
         }
 
