@@ -68,7 +68,7 @@ namespace VCenterStandIn
                 var parent = m_inventory.Find(pool.Get("parent")?.Value);
                 if (parent != null)
                 {
-                    RequireUniqueName(parent, name, pool, true);
+                    m_inventory.RequireUniqueName(parent, name, pool, true);
                 }
                 pool.SetString("name", name);
             }
