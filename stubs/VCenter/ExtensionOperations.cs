@@ -12,7 +12,7 @@ namespace VCenterStandIn
             var extension = request.Element(V + "extension");
             if (string.IsNullOrEmpty(extension.Text("key")) || Extension(extension.Text("key")) != null)
             {
-                throw new VimFault("InvalidArgument", "The extension key '" + extension.Text("key") + "' is missing or already registered.", new XElement(V + "invalidProperty", "extension.key"));
+                throw InvalidArgument("extension.key", "The extension key '" + extension.Text("key") + "' is missing or already registered.");
             }
             m_inventory.About.Add(Xml.Typed(V + "extension", "Extension", extension.Elements()));
             return null;

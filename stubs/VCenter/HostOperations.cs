@@ -165,7 +165,7 @@ namespace VCenterStandIn
             var service = HostConfigItem(serviceSystem, "service", "service", request.Text("id"));
             if (!new[] { "on", "off", "automatic" }.Contains(request.Text("policy")))
             {
-                throw new VimFault("InvalidArgument", "Unknown service policy '" + request.Text("policy") + "'", new XElement(V + "invalidProperty", "policy"));
+                throw InvalidArgument("policy", "Unknown service policy '" + request.Text("policy") + "'");
             }
             service.SetElementValue(V + "policy", request.Text("policy"));
             return null;
@@ -258,7 +258,7 @@ namespace VCenterStandIn
             var netConfig = HostManagers.NetConfig(config, nicType);
             if (netConfig == null)
             {
-                throw new VimFault("InvalidArgument", "Unknown NIC type '" + nicType + "'", new XElement(V + "invalidProperty", "nicType"));
+                throw InvalidArgument("nicType", "Unknown NIC type '" + nicType + "'");
             }
             return netConfig;
         }
@@ -270,12 +270,12 @@ namespace VCenterStandIn
             var vnic = config.Element(V + "network").Children("vnic").FirstOrDefault(v => v.Text("device") == request.Text("device"));
             if (vnic == null)
             {
-                throw new VimFault("InvalidArgument", "The host has no virtual NIC " + request.Text("device"), new XElement(V + "invalidProperty", "device"));
+                throw InvalidArgument("device", "The host has no virtual NIC " + request.Text("device"));
             }
             var selected = netConfig.Elements(V + "selectedVnic").Where(s => s.Value == vnic.Text("key")).ToList();
             if (select == selected.Any())
             {
-                throw new VimFault("InvalidArgument", vnic.Text("device") + " is " + (select ? "already" : "not") + " selected for " + request.Text("nicType"), new XElement(V + "invalidProperty", "device"));
+                throw InvalidArgument("device", vnic.Text("device") + " is " + (select ? "already" : "not") + " selected for " + request.Text("nicType"));
             }
             if (select)
             {
@@ -313,7 +313,7 @@ namespace VCenterStandIn
                 string vm = powerInfo.Text("key");
                 if (!host.References("vm").Contains(vm))
                 {
-                    throw new VimFault("InvalidArgument", "The virtual machine " + vm + " is not on host " + host.Name, new XElement(V + "invalidProperty", "powerInfo.key"));
+                    throw InvalidArgument("powerInfo.key", "The virtual machine " + vm + " is not on host " + host.Name);
                 }
                 autoStart.Children("powerInfo").Where(p => p.Text("key") == vm).Remove();
                 if (powerInfo.Text("startAction") != "none")
@@ -358,7 +358,7 @@ namespace VCenterStandIn
                 .ToList();
             if (ids.Count == 0)
             {
-                throw new VimFault("InvalidArgument", "No metadata, bundle or VIB URL was given.", new XElement(V + "invalidProperty", "vibUrls"));
+                throw InvalidArgument("vibUrls", "No metadata, bundle or VIB URL was given.");
             }
             return StartTask(host, "HostPatchManager.installV2", () =>
             {
@@ -417,7 +417,7 @@ namespace VCenterStandIn
             var pod = m_inventory.Get(request.Element(V + "pod"));
             if (pod.Type != "StoragePod")
             {
-                throw new VimFault("InvalidArgument", pod.Id + " is not a datastore cluster", new XElement(V + "invalidProperty", "pod"));
+                throw InvalidArgument("pod", pod.Id + " is not a datastore cluster");
             }
             var spec = request.Element(V + "spec");
             bool modify = request.Text("modify") == "true";

@@ -92,7 +92,7 @@ namespace VCenterStandIn
             var counter = s_counters.FirstOrDefault(c => c.Item1 == key);
             if (counter == null)
             {
-                throw new VimFault("InvalidArgument", "Unknown performance counter " + key, new XElement(V + "invalidProperty", "querySpec.metricId"));
+                throw InvalidArgument("querySpec.metricId", "Unknown performance counter " + key);
             }
             return counter;
         }
@@ -117,7 +117,7 @@ namespace VCenterStandIn
             var entity = m_inventory.Get(reference);
             if (entity.Type != "VirtualMachine" && entity.Type != "HostSystem")
             {
-                throw new VimFault("InvalidArgument", "No statistics are kept for " + entity.Type + " " + entity.Name, new XElement(V + "invalidProperty", "entity"));
+                throw InvalidArgument("entity", "No statistics are kept for " + entity.Type + " " + entity.Name);
             }
             return entity;
         }
