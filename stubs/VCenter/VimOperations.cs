@@ -56,7 +56,7 @@ namespace VCenterStandIn
                 case "QueryOptions":
                     return Many(QueryOptions(request.Text("name")));
                 case "FindExtension":
-                    return m_inventory.About.Elements(V + "extension").Where(e => e.Text("key") == request.Text("extensionKey")).Select(e => e.Renamed(V + "returnval")).FirstOrDefault();
+                    return Extension(request.Text("extensionKey"))?.Renamed(V + "returnval");
                 case "PowerOnVM_Task":
                     return StartTask(target, "VirtualMachine.powerOn", () => SetPowerState(target, "poweredOn", "poweredOff", "suspended"));
                 case "PowerOffVM_Task":
