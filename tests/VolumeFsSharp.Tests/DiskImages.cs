@@ -8,7 +8,8 @@ namespace VolumeFsSharp.Tests
     /// Disk images made once with e2fsprogs, util-linux and fdisk: ext4 (16 MiB, 1 KiB blocks,
     /// extents) and ext2 (4 KiB blocks, block map) file systems of the same files, a swap area, and
     /// MBR, GPT and extended-MBR disks each holding ext4, swap and a blank partition; a sparse file
-    /// on a 4 KiB-block ext3 (block map) and on a 4 KiB-block ext4 whose extent tree has depth 1.
+    /// on a 4 KiB-block ext3 (block map) and on a 4 KiB-block ext4 whose extent tree has depth 1,
+    /// beside an all-hole file and a file preallocated over the blocks of a deleted one.
     /// </summary>
     public sealed class DiskImages : ScriptedImages
     {
@@ -31,7 +32,10 @@ mkdir ext3 extents
 for b in 0 2 2048; do dd if=/dev/urandom of=ext3/holes.bin bs=4096 seek=$b count=1 conv=notrunc status=none; done
 for i in $(seq 0 59); do dd if=/dev/urandom of=extents/holes.bin bs=4096 seek=$((i * 16)) count=1 conv=notrunc status=none; done
 mkfs.ext3 -q -F -b 4096 -d ext3 ext3.img 16M
+truncate -s 1M extents/allhole.bin && head -c 400000 /dev/urandom > extents/stale.bin
 mkfs.ext4 -q -F -b 4096 -d extents extents.img 16M
+printf 'rm /stale.bin\nwrite /dev/null prealloc.bin\nfallocate /prealloc.bin 0 97\nsif /prealloc.bin size 400000\n' | debugfs -w -f - extents.img >/dev/null 2>&1
+truncate -s 400000 extents/prealloc.bin
 ";
 
         public DiskImages() : base("VolumeFsSharp.Tests.")

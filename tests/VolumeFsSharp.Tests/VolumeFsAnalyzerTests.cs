@@ -82,15 +82,17 @@ namespace VolumeFsSharp.Tests
         }
 
         [Theory]
-        [InlineData("ext3.img", "ext3")]
-        [InlineData("extents.img", "extents")]
-        public void ReadsHolesOfSparseFilesAsZeros(string image, string content)
+        [InlineData("ext3.img", "ext3", "holes.bin")]
+        [InlineData("extents.img", "extents", "holes.bin")]
+        [InlineData("extents.img", "extents", "allhole.bin")]
+        [InlineData("extents.img", "extents", "prealloc.bin")]
+        public void ReadsHolesOfSparseFilesAsZeros(string image, string content, string name)
         {
             using (var disk = new RawFileContentProvider(m_images[image]))
             {
-                IFile file = OpenFirstFileSystem(disk, image).GetRootDir().GetEntries("holes.bin").Single().AsFile();
+                IFile file = OpenFirstFileSystem(disk, image).GetRootDir().GetEntries(name).Single().AsFile();
 
-                Assert.Equal(File.ReadAllBytes(Path.Combine(m_images.Directory, content, "holes.bin")), file.GetDataStream().ToArray());
+                Assert.Equal(File.ReadAllBytes(Path.Combine(m_images.Directory, content, name)), file.GetDataStream().ToArray());
             }
         }
 

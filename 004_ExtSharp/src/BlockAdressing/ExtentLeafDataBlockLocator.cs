@@ -8,13 +8,15 @@ namespace ExtSharp.BlockAdressing
     internal sealed class ExtentLeafDataBlockLocator : IDataBlockLocator
     {
         private readonly ulong m_pointer;
+        private readonly bool m_uninitialized;
 
         public ExtentLeafDataBlockLocator(ExtInode extInode, PartialArray pa)
         {
             StartOffsetBlocks = pa.ToUInt32(0);
-            EndOffsetBlocks = StartOffsetBlocks + pa.ToUInt16(4);
+            m_uninitialized = pa.ToUInt16(4) > 32768;
+            EndOffsetBlocks = StartOffsetBlocks + pa.ToUInt16(4) - (m_uninitialized ? 32768u : 0);
 
-            //Number of blocks covered by extent. If the value is <= 32768, the extent is initialized. If the value is  > 32768, the extent is uninitialized and the actual extent length is EXT_INIT_MAX_LEN minus the value. Therefore, the maximum length of a initialized extent is 32768 blocks, and the maximum length of an uninitialized extent is 32767.
+            //Number of blocks covered by extent. If the value is <= 32768, the extent is initialized. If the value is  > 32768, the extent is uninitialized (its blocks read as zeros) and the actual extent length is the value minus EXT_INIT_MAX_LEN. Therefore, the maximum length of a initialized extent is 32768 blocks, and the maximum length of an uninitialized extent is 32767.
 
             //uint32	ee_start_lo	Lower 32-bits of the block number to which this extent points.
             //uint16	ee_start_hi	Upper 16-bits of the block number to which this extent points.
@@ -44,7 +46,8 @@ namespace ExtSharp.BlockAdressing
 
         public override bool IsMappedToPhysicalBlock(ulong offsetBlocks)
         {
-            return offsetBlocks >= StartOffsetBlocks
+            return !m_uninitialized
+                && offsetBlocks >= StartOffsetBlocks
                 && offsetBlocks < EndOffsetBlocks;
         }
 

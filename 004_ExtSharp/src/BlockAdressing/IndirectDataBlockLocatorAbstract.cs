@@ -55,7 +55,7 @@ namespace ExtSharp.BlockAdressing
 
         private int? GetBlockMapping(ulong offsetBlocks)
         {
-            int ix = Array.BinarySearch(m_pointers, offsetBlocks);
+            int ix = m_pointers == null ? -1 : Array.BinarySearch(m_pointers, offsetBlocks);
 
             if (ix >= 0 && ix < m_pointers.Length)
             {
