@@ -118,13 +118,11 @@ namespace VCenterConnectionLayer
 
         public void DeleteVM(ManagedObjectReference vmMor, bool failIfVMDoesntExist)
         {
-            string vmName = GetVmName(vmMor);
-            
             try
             {
                 // The parent-folder lookup serves as an existence probe. Any exception from it is
-                // taken to mean the VM is gone. The name is read before the probe, so it is
-                // available for the messages below.
+                // taken to mean the VM is gone. A gone VM has no name to read, so the messages
+                // below name it by its reference; the name is read once the probe has passed.
                 GetVmParentFolder(vmMor, true);
             }
             catch (Exception)
@@ -133,23 +131,22 @@ namespace VCenterConnectionLayer
                 // method returns quietly.
                 if (failIfVMDoesntExist)
                 {
-                    string error = string.Format("Can't find VM {0} to delete", vmName);
+                    string error = string.Format("Can't find VM {0} to delete", vmMor.Value);
                     s_logger.Error(error);
                     throw new VMBasicsVMNotFoundException(error);
                 }
                 else
                 {
-                    s_logger.Info("VM {0} doesn't exist - no need ot delete", vmName);
+                    s_logger.Info("VM {0} doesn't exist - no need ot delete", vmMor.Value);
                     return;
                 }
             }
 
-            DeleteVmUnconditioanlly(vmMor, vmName);
+            DeleteVmUnconditioanlly(vmMor, GetVmName(vmMor));
         }
 
         public void RenameVM(ManagedObjectReference vmMor, string vmNewName)
         {
-            string vmName = GetVmName(vmMor);
             try
             {
                 // Same existence probe as for deletion, but a missing VM is always an error when
@@ -158,11 +155,12 @@ namespace VCenterConnectionLayer
             }
             catch
             {
-                string error = string.Format("Can't find VM {0} to rename", vmName);
+                string error = string.Format("Can't find VM {0} to rename", vmMor.Value);
                 s_logger.Error(error);
                 throw new VMBasicsVMNotFoundException(error);
             }
 
+            string vmName = GetVmName(vmMor);
             try
             {
                 m_basicsConnector.Rename_Task(vmMor, vmNewName);

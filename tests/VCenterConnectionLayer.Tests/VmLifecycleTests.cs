@@ -39,6 +39,10 @@ namespace VCenterConnectionLayer.Tests
             m_basics.DeleteVM(clone, true);
             Assert.False(m_basics.IsNamedObjectExists(clone));
             Assert.DoesNotContain("build02", m_basics.GetSubFoldersFromFolder(s_datastore, ""));
+
+            m_basics.DeleteVM(clone, false);
+            Assert.Equal("Can't find VM " + clone.Value + " to delete", Assert.Throws<VMBasicsVMNotFoundException>(() => m_basics.DeleteVM(clone, true)).Message);
+            Assert.Equal("Can't find VM " + clone.Value + " to rename", Assert.Throws<VMBasicsVMNotFoundException>(() => m_basics.RenameVM(clone, "build04")).Message);
         }
     }
 }
