@@ -1097,9 +1097,8 @@ namespace VCenterConnectionLayer
 
         public GuestProcessInfo GetProcess(ManagedObjectReference vmMor, GuestAuthentication auth, long processId)
         {
-            // Asks for just this pid. An empty result throws here instead of returning null.
-            var processes = VimService.ListProcessesInGuest(GuestProcessManager, vmMor, auth, new long[] { processId }).ToList();
-            var process = processes.FirstOrDefault();
+            // Asks for just this pid.
+            var process = VimService.ListProcessesInGuest(GuestProcessManager, vmMor, auth, new long[] { processId })?.FirstOrDefault();
             if (process == null)
             {
                 string eMessage = string.Format("process {0} was not found on vm {1}", processId, vmMor.Value);

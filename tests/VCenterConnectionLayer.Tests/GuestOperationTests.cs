@@ -43,6 +43,7 @@ namespace VCenterConnectionLayer.Tests
             }
             Assert.Equal(3, process.exitCode);
             Assert.Equal("root", process.owner);
+            Assert.Equal($"process {pid + 1} was not found on vm vm-52", Assert.Throws<System.Exception>(() => m_basics.GetProcess(s_vm, s_auth, pid + 1)).Message);
             Assert.Equal(new[] { "run.sh", "started.txt" }, m_basics.ListFiles(s_vm, s_auth, "/opt/tools", null, null, null).files.Select(f => f.path));
         }
     }
