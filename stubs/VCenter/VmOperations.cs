@@ -271,7 +271,7 @@ namespace VCenterStandIn
         /// <summary>
         /// A copy of the virtual machine (or of its state at spec.snapshot) in a home folder of
         /// its name: disks copied, or with diskMoveType createNewChildDiskBacking new empty child
-        /// disks whose backing's parent is the source disk.
+        /// disks whose backing's parent is the source disk (the snapshot's copy of it).
         /// </summary>
         private XElement Clone(ManagedObject source, ManagedObject folder, string name, XElement spec)
         {
@@ -318,6 +318,7 @@ namespace VCenterStandIn
                 {
                     m_files.CreateFile(to);
                     backing.Add(new XElement(backing) { Name = V + "parent" });
+                    backing.Element(V + "parent").SetElementValue(V + "fileName", from);
                 }
                 else
                 {

@@ -14,11 +14,14 @@ namespace VCenterConnectionLayer.Tests
         private const int c_block = 64 * 1024;
 
         private readonly Basics m_basics;
+        private readonly BasicsConnector m_connector;
         private readonly string m_file = Path.GetTempFileName();
 
         public SnapshotTests(VCenterFixture vcenter)
         {
-            m_basics = vcenter.Connect();
+            m_connector = new BasicsConnector("SnapshotTests", vcenter.Server.HostName);
+            m_basics = new Basics(vcenter.Server.HostName, m_connector);
+            m_basics.Connect(VCenterFixture.User, VCenterFixture.Password);
         }
 
         [Fact]
@@ -30,6 +33,13 @@ namespace VCenterConnectionLayer.Tests
             WriteDisk(disk);
             var snapshot = m_basics.CreateSnapshot(s_vm, "before", 60);
             WriteDisk(new byte[] { 9, 9, 9 });
+
+            var spec = new VirtualMachineCloneSpec { snapshot = snapshot, location = new VirtualMachineRelocateSpec { diskMoveType = "createNewChildDiskBacking" } };
+            var task = m_connector.CloneVmTask(s_vm, "app01-linked", 60, m_basics.GetVmParentFolder(s_vm), spec);
+            var linked = (ManagedObjectReference)m_connector.GetDynamicProperty<TaskInfo>(task, "info").result;
+            m_basics.PromoteVmDisks(linked);
+            m_basics.GetFile(s_datacenter, s_datastore, "/app01-linked/app01-linked.vmdk", m_file);
+            Assert.Equal(disk, File.ReadAllBytes(m_file));
 
             Assert.Equal(TaskInfoState.success, m_basics.RevertToCurrentSnapshot(s_vm, "before", 60));
             m_basics.GetFile(s_datacenter, s_datastore, "/app01/app01.vmdk", m_file);
