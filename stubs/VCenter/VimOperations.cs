@@ -266,8 +266,9 @@ namespace VCenterStandIn
         }
 
         /// <summary>
-        /// Applies the hardware changes of a configuration spec: devices added, removed or
-        /// edited, with the disk files they create or destroy.
+        /// Applies a configuration spec: devices added, removed or edited, with the disk files
+        /// they create or destroy; CPUs, memory and its reservation, annotation, tools, change
+        /// tracking, managedBy (an empty extension key clears it) and extraConfig options by key.
         /// </summary>
         private XElement Reconfigure(ManagedObject vm, XElement spec)
         {
@@ -331,20 +332,50 @@ namespace VCenterStandIn
                 }
             }
 
-            if (spec.Text("numCPUs") != null)
+            foreach (var setting in new[] { "numCPUs", "numCoresPerSocket", "memoryMB" }.Where(s => spec.Text(s) != null))
             {
-                hardware.SetElementValue(V + "numCPU", spec.Text("numCPUs"));
+                hardware.SetElementValue(V + (setting == "numCPUs" ? "numCPU" : setting), spec.Text(setting));
             }
-            if (spec.Text("memoryMB") != null)
+            var config = vm.Get("config");
+            foreach (var setting in new[] { "annotation", "tools", "memoryAllocation", "changeTrackingEnabled", "managedBy", "memoryReservationLockedToMax" }.Select(s => spec.Element(V + s)).Where(e => e != null))
             {
-                hardware.SetElementValue(V + "memoryMB", spec.Text("memoryMB"));
+                Merge(config, setting);
             }
-            if (spec.Text("changeTrackingEnabled") != null)
+            if (config.Element(V + "managedBy")?.Text("extensionKey") == "")
             {
-                vm.Get("config").SetElementValue(V + "changeTrackingEnabled", spec.Text("changeTrackingEnabled"));
+                config.Element(V + "managedBy").Remove();
+            }
+            foreach (var option in spec.Children("extraConfig"))
+            {
+                config.Elements(V + "extraConfig").Where(o => o.Text("key") == option.Text("key")).Remove();
+                config.Add(new XElement(option));
             }
             m_vms.Refresh(vm);
             return null;
+        }
+
+        /// <summary>
+        /// Sets a value of the spec into the config; a value with members member by member, so
+        /// that the members the spec leaves out keep theirs.
+        /// </summary>
+        private static void Merge(XElement target, XElement value)
+        {
+            var current = target.Element(value.Name);
+            if (current == null)
+            {
+                target.Add(new XElement(value));
+            }
+            else if (!value.HasElements)
+            {
+                current.ReplaceWith(new XElement(value));
+            }
+            else
+            {
+                foreach (var member in value.Elements())
+                {
+                    Merge(current, member);
+                }
+            }
         }
 
         private XElement Search(XElement request, bool subFolders)

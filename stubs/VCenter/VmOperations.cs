@@ -239,7 +239,6 @@ namespace VCenterStandIn
             {
                 config.SetElementValue(V + property, spec.Text(property));
             }
-            config.Element(V + "files").AddBeforeSelf(new[] { "annotation", "changeTrackingEnabled", "managedBy" }.Select(p => spec.Element(V + p)).Where(e => e != null).Select(e => new XElement(e)));
             string home = VirtualMachines.Folder(vmx);
             int unit = 0;
             foreach (var fileName in spec.Children("deviceChange").Where(c => c.Text("fileOperation") == "create").Select(c => c.Element(V + "device").Element(V + "backing")?.Element(V + "fileName")))

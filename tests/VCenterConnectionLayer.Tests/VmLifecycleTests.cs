@@ -26,6 +26,19 @@ namespace VCenterConnectionLayer.Tests
             Assert.Equal("[datastore1] build01/build01.vmdk", ((VirtualDiskFlatVer2BackingInfo)disk.backing).fileName);
             Assert.Equal(3072, m_basics.GetVmSummary(vm).config.memorySizeMB);
 
+            m_basics.SetNumberOfCpus(vm, 4);
+            m_basics.ReserveMemoryForVM(vm, 1024);
+            m_basics.DisableSnapshots(vm);
+            m_basics.ActivateCustomizationPackage(vm, "[datastore1] build01/pkg.iso", "[datastore1] build01/build01.vmx");
+            m_basics.ApplyConfigSpec(vm, new VirtualMachineConfigSpec { annotation = "build agent" });
+            var config = m_basics.GetVmConfigInfo(vm);
+            Assert.Equal(4, config.hardware.numCoresPerSocket);
+            Assert.Equal(1024, config.memoryAllocation.reservation);
+            Assert.False(config.memoryReservationLockedToMax);
+            Assert.Equal("snapshot.maxSnapshots=0", string.Join(",", config.extraConfig.Select(o => o.key + "=" + o.value)));
+            Assert.Equal("build agent", config.annotation);
+            Assert.Equal("[datastore1] build01/pkg.iso", config.tools.pendingCustomization);
+
             var clone = m_basics.CloneVM(vm, "build02", 60);
             Assert.True(m_basics.IsFileExists(s_datastore, "build02", "build02.vmdk"));
 
