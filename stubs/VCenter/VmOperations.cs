@@ -239,7 +239,6 @@ namespace VCenterStandIn
             {
                 config.SetElementValue(V + property, spec.Text(property));
             }
-            config.Element(V + "files").AddBeforeSelf(new[] { "annotation", "changeTrackingEnabled", "managedBy" }.Select(p => spec.Element(V + p)).Where(e => e != null).Select(e => new XElement(e)));
             string home = VirtualMachines.Folder(vmx);
             int unit = 0;
             foreach (var fileName in spec.Children("deviceChange").Where(c => c.Text("fileOperation") == "create").Select(c => c.Element(V + "device").Element(V + "backing")?.Element(V + "fileName")))
@@ -271,7 +270,7 @@ namespace VCenterStandIn
         /// <summary>
         /// A copy of the virtual machine (or of its state at spec.snapshot) in a home folder of
         /// its name: disks copied, or with diskMoveType createNewChildDiskBacking new empty child
-        /// disks whose backing's parent is the source disk.
+        /// disks whose backing's parent is the source disk (the snapshot's copy of it).
         /// </summary>
         private XElement Clone(ManagedObject source, ManagedObject folder, string name, XElement spec)
         {
@@ -318,6 +317,7 @@ namespace VCenterStandIn
                 {
                     m_files.CreateFile(to);
                     backing.Add(new XElement(backing) { Name = V + "parent" });
+                    backing.Element(V + "parent").SetElementValue(V + "fileName", from);
                 }
                 else
                 {
