@@ -337,10 +337,7 @@ namespace VCenterStandIn
                 hardware.SetElementValue(V + (setting == "numCPUs" ? "numCPU" : setting), spec.Text(setting));
             }
             var config = vm.Get("config");
-            foreach (var setting in new[] { "annotation", "tools", "memoryAllocation", "changeTrackingEnabled", "managedBy", "memoryReservationLockedToMax" }.Select(s => spec.Element(V + s)).Where(e => e != null))
-            {
-                Merge(config, setting);
-            }
+            Merge(config, new XElement(spec.Name, new[] { "annotation", "tools", "memoryAllocation", "changeTrackingEnabled", "managedBy", "memoryReservationLockedToMax" }.Select(s => spec.Element(V + s))), true);
             if (config.Element(V + "managedBy")?.Text("extensionKey") == "")
             {
                 config.Element(V + "managedBy").Remove();
@@ -352,30 +349,6 @@ namespace VCenterStandIn
             }
             m_vms.Refresh(vm);
             return null;
-        }
-
-        /// <summary>
-        /// Sets a value of the spec into the config; a value with members member by member, so
-        /// that the members the spec leaves out keep theirs.
-        /// </summary>
-        private static void Merge(XElement target, XElement value)
-        {
-            var current = target.Element(value.Name);
-            if (current == null)
-            {
-                target.Add(new XElement(value));
-            }
-            else if (!value.HasElements)
-            {
-                current.ReplaceWith(new XElement(value));
-            }
-            else
-            {
-                foreach (var member in value.Elements())
-                {
-                    Merge(current, member);
-                }
-            }
         }
 
         private XElement Search(XElement request, bool subFolders)
