@@ -116,6 +116,19 @@ namespace VolumeFsSharp.Tests
         }
 
         [Fact]
+        public void FindsAPartitionBeyondFourGiB()
+        {
+            using (var disk = new RawFileContentProvider(m_images["far.img"]))
+            {
+                IFileSystem fs = new VolumeFsAnalyzer().GetFs(new[] { disk }).Single();
+
+                Assert.Equal(FsType.EXT4, fs.FileSystemInfo.Type);
+                Assert.Equal(4098L << 20, fs.FileSystemInfo.SizeOnDisk.Value.Bytes);
+                Assert.Equal("hello world\n", Encoding.ASCII.GetString(fs.GetRootDir().GetEntries("hello.txt").Single().AsFile().GetDataStream().ToArray()));
+            }
+        }
+
+        [Fact]
         public void TruncatedImageGivesUnsupportedEntryForContentTooShort()
         {
             using (var disk = new RawFileContentProvider(m_images["truncated.img"]))

@@ -19,8 +19,8 @@ namespace CommonFsSharp.Partition
             m_partitionId = pa.ToByte(4);
             // The uint is widened to ulong before the multiply, so the largest 32-bit LBA does not
             // overflow.
-            StartBytes = pa.ToUInt32(8) * 512;
-            SizeInBytes = pa.ToUInt32(12) * 512;
+            StartBytes = (ulong)pa.ToUInt32(8) * 512;
+            SizeInBytes = (ulong)pa.ToUInt32(12) * 512;
             // An MBR slot has no GUID, so identity is the disk signature plus the absolute start
             // offset.
             m_volumeIdentifier = VolumeId.ForMbr(diskSignature, StartBytes, null);
