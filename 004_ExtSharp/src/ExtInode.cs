@@ -24,7 +24,8 @@ namespace ExtSharp
         private INodeTimestamps m_timestamps;
         private Lazy<IDataBlockLocator> m_dataBlockLocator;
         /// <summary>
-        /// Holds the 60 bytes from offset 0x28 until the block locator is built, then becomes null.
+        /// Holds the 60 bytes from offset 0x28 until the block locator is built, then becomes null
+        /// unless the node holds inline data.
         /// </summary>
         private byte[] m_dataArr;
         private ulong m_inodeIndex;
@@ -45,7 +46,7 @@ namespace ExtSharp
         const int ATIME_EXTRA_OFFSET = 0x8C;
         const int CTIME_EXTRA_OFFSET = 0x84;
         const int MTIME_EXTRA_OFFSET = 0x88;
-        const int CRTIME_EXTRA_OFFSET = 0x84;
+        const int CRTIME_EXTRA_OFFSET = 0x94;
 
         /// <summary>
         /// Holds the extra-size field. It is also the length of the base 128-byte record, the
@@ -66,13 +67,12 @@ namespace ExtSharp
         private IDataBlockLocator DataBlockLocator => m_dataBlockLocator.Value;
         public Ext Partition { get; }
         public ulong BlocksCount { get; }
-        public bool IsDirectory => m_entryFileType.HasFlag(UnixFileType.S_IFDIR);
-        public bool IsFile => m_entryFileType.HasFlag(UnixFileType.S_IFREG);
+        public bool IsDirectory => ((int)m_entryFileType & 0xF000) == (int)UnixFileType.S_IFDIR;
+        public bool IsFile => ((int)m_entryFileType & 0xF000) == (int)UnixFileType.S_IFREG;
 
         public ExtInode(ulong iNodeIdx, Ext partition, byte[] arr)
         {
-            // Every field read below lies within the first 128 bytes, except the high size word at
-            // 0x6C.
+            // Every field read below lies within the first 128 bytes.
             if (arr.Length < NODE_EXTRA_SIZE_OFFSET)
                 throw new ArgumentException($"superBlock.Length = {arr.Length} < {NODE_EXTRA_SIZE_OFFSET}");
 
@@ -83,9 +83,9 @@ namespace ExtSharp
 
             SizeBytes = BitConverter.ToUInt32(arr, 0x04); //Size in the lower 32 bits
 
-            // The high 32 bits of the size at 0x6C are added only for regular files and only when
-            // the record is longer than 128 bytes.
-            if (m_entryFileType.HasFlag(UnixFileType.S_IFREG) && arr.Length > NODE_EXTRA_SIZE_OFFSET) //128
+            // The high 32 bits of the size at 0x6C are added only for regular files; they lie
+            // within the base 128-byte record.
+            if (IsFile)
             {
                 SizeBytes += ((ulong)BitConverter.ToUInt32(arr, 0x6C)) << 32;
             }
@@ -316,8 +316,10 @@ namespace ExtSharp
                 ret = new LogicalDataBlockLocator(this, m_dataArr);
             }
 
-            // Only this node's reference to the buffer is dropped.
-            m_dataArr = null; //Let the GC clear this, as we don't need it anymore
+            // Only this node's reference to the buffer is dropped, and only when no inline data
+            // is served from it.
+            if (!m_flags.HasFlag(INodeFlags.INLINE_DATA_FL))
+                m_dataArr = null; //Let the GC clear this, as we don't need it anymore
             return ret;
         }
 

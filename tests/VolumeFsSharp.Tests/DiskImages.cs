@@ -10,7 +10,8 @@ namespace VolumeFsSharp.Tests
     /// MBR, GPT and extended-MBR disks each holding ext4, swap and a blank partition; a sparse file
     /// on a 4 KiB-block ext3 (block map) and on a 4 KiB-block ext4 whose extent tree has depth 1,
     /// beside an all-hole file and a file preallocated over the blocks of a deleted one; an MBR disk
-    /// whose ext4 partition starts and ends beyond 4 GiB.
+    /// whose ext4 partition starts and ends beyond 4 GiB; an ext4 with 128-byte inodes holding a
+    /// 5 GiB sparse file.
     /// </summary>
     public sealed class DiskImages : ScriptedImages
     {
@@ -30,6 +31,8 @@ debugfs -R 'bmap /hello.txt 0' journal.img 2>/dev/null > journal.block
 printf 'JOURNALED CONTENT\n' > journal.data && truncate -s 1024 journal.data
 printf 'jo\njw -b %s journal.data\njc\n' $(cat journal.block) | debugfs -w -f - journal.img >/dev/null 2>&1
 truncate -s 8200M far.img && printf 'label: dos\nstart=8390656, size=8392704, type=83\n' | sfdisk -q far.img && put far.img ext4.img 1
+mkdir huge && truncate -s 5G huge/huge.bin
+mkfs.ext4 -q -F -I 128 -d huge huge.img 16M 2>/dev/null
 mkdir ext3 extents
 for b in 0 2 2048; do dd if=/dev/urandom of=ext3/holes.bin bs=4096 seek=$b count=1 conv=notrunc status=none; done
 for i in $(seq 0 59); do dd if=/dev/urandom of=extents/holes.bin bs=4096 seek=$((i * 16)) count=1 conv=notrunc status=none; done

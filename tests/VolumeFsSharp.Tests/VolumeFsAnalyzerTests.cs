@@ -129,6 +129,17 @@ namespace VolumeFsSharp.Tests
         }
 
         [Fact]
+        public void ReadsTheSizeOfAFileBeyondFourGiBWithSmallInodes()
+        {
+            using (var disk = new RawFileContentProvider(m_images["huge.img"]))
+            {
+                IFile huge = OpenFirstFileSystem(disk, "huge.img").GetRootDir().GetEntries("huge.bin").Single().AsFile();
+
+                Assert.Equal(5UL << 30, huge.SizeInBytes);
+            }
+        }
+
+        [Fact]
         public void TruncatedImageGivesUnsupportedEntryForContentTooShort()
         {
             using (var disk = new RawFileContentProvider(m_images["truncated.img"]))
