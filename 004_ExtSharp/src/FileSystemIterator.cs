@@ -65,9 +65,9 @@ namespace ExtSharp
         {
             try
             {
+                DirEntriesToProcess = new StackProcessingStorage();
                 BaseDirectory = new DirectoryAsDirEntry(directory, descriptor, null);
                 PathSeparator = pathSeparator;
-                DirEntriesToProcess = new StackProcessingStorage();
                 // Reset must run before the root's children are pushed, because it replaces the
                 // stack.
                 Reset();
@@ -108,7 +108,7 @@ namespace ExtSharp
                     }
                     else
                     {
-                        s_logger.Info($"Reached the end of directory tree: {BaseDirectory.Name}. Total records found: {RecordCount}");
+                        s_logger.Info($"Reached the end of directory tree: {BaseDirectory?.Name}. Total records found: {RecordCount}");
                         return false;
                     }
                 }
