@@ -11,7 +11,8 @@ namespace VolumeFsSharp.Tests
     /// on a 4 KiB-block ext3 (block map) and on a 4 KiB-block ext4 whose extent tree has depth 1,
     /// beside an all-hole file and a file preallocated over the blocks of a deleted one; an MBR disk
     /// whose ext4 partition starts and ends beyond 4 GiB; an ext4 with 128-byte inodes holding a
-    /// 5 GiB sparse file.
+    /// 5 GiB sparse file; journals that revoke a block and journal it again, or revoke it without a
+    /// commit.
     /// </summary>
     public sealed class DiskImages : ScriptedImages
     {
@@ -30,6 +31,10 @@ cp ext4.img journal.img
 debugfs -R 'bmap /hello.txt 0' journal.img 2>/dev/null > journal.block
 printf 'JOURNALED CONTENT\n' > journal.data && truncate -s 1024 journal.data
 printf 'jo\njw -b %s journal.data\njc\n' $(cat journal.block) | debugfs -w -f - journal.img >/dev/null 2>&1
+b=$(cat journal.block) && printf 'REJOURNALED DATA\n' > rejournal.data && truncate -s 1024 rejournal.data
+cp ext4.img rejournaled.img && cp ext4.img uncommitted.img
+printf 'jo\njw -b %s journal.data\njw -r %s /dev/null\njw -b %s rejournal.data\njc\n' $b $b $b | debugfs -w -f - rejournaled.img >/dev/null 2>&1
+printf 'jo\njw -b %s journal.data\njw -r %s -c /dev/null\njc\n' $b $b | debugfs -w -f - uncommitted.img >/dev/null 2>&1
 truncate -s 8200M far.img && printf 'label: dos\nstart=8390656, size=8392704, type=83\n' | sfdisk -q far.img && put far.img ext4.img 1
 mkdir huge && truncate -s 5G huge/huge.bin
 mkfs.ext4 -q -F -I 128 -d huge huge.img 16M 2>/dev/null

@@ -96,22 +96,25 @@ namespace VolumeFsSharp.Tests
             }
         }
 
-        [Fact]
-        public void ReadsBlocksFromJournalTransactionsNotYetApplied()
+        [Theory]
+        [InlineData("journal.img", "JOURNALED CO")]
+        [InlineData("rejournaled.img", "REJOURNALED ")]
+        [InlineData("uncommitted.img", "JOURNALED CO")]
+        public void ReadsBlocksFromJournalTransactionsNotYetApplied(string journal, string expected)
         {
-            using (var disk = new RawFileContentProvider(m_images["journal.img"]))
+            using (var disk = new RawFileContentProvider(m_images[journal]))
             {
                 var onDisk = new byte[12];
-                using (var image = File.OpenRead(m_images["journal.img"]))
+                using (var image = File.OpenRead(m_images[journal]))
                 {
                     image.Position = m_images.JournaledBlock * 1024;
                     image.Read(onDisk, 0, onDisk.Length);
                 }
 
-                IFile hello = OpenFirstFileSystem(disk, "journal.img").GetRootDir().GetEntries("hello.txt").Single().AsFile();
+                IFile hello = OpenFirstFileSystem(disk, journal).GetRootDir().GetEntries("hello.txt").Single().AsFile();
 
                 Assert.Equal("hello world\n", Encoding.ASCII.GetString(onDisk));
-                Assert.Equal("JOURNALED CO", Encoding.ASCII.GetString(hello.GetDataStream().ToArray()));
+                Assert.Equal(expected, Encoding.ASCII.GetString(hello.GetDataStream().ToArray()));
             }
         }
 

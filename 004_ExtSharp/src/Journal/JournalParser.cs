@@ -15,6 +15,7 @@ namespace ExtSharp.Journal
         private ExtInode m_inode;
         private List<DescriptorTransaction> m_decriptors;
         private List<RevocationTransaction> m_revocations;
+        private List<int> m_revocationDescriptorCounts = new List<int>();
 
         public JournalParser(ExtInode inode)
         {
@@ -38,24 +39,26 @@ namespace ExtSharp.Journal
         public Dictionary<ulong, JournalDataEntry> GenerateBlocksMap()
         {
             var map = new Dictionary<ulong, JournalDataEntry>();
-            //first calculate
-            foreach (var descriptor in m_decriptors)
+            //calculate in commit order
+            var revIdx = 0;
+            for (var d = 0; d <= m_decriptors.Count; d++)
             {
-                foreach (var tag in descriptor.Tags)
+                // remove blocks revoked by transactions committed before this descriptor
+                for (; revIdx < m_revocations.Count && m_revocationDescriptorCounts[revIdx] <= d; revIdx++)
+                {
+                    foreach (var k in m_revocations[revIdx].Blocks)
+                    {
+                        map.Remove(k);
+                    }
+                }
+                if (d == m_decriptors.Count) break;
+                foreach (var tag in m_decriptors[d].Tags)
                 {
                     //add
                     var entry = new JournalDataEntry(
                         tag.IsEscaped, m_inode.MapFileBlockToDiskBlock(tag.JournalBlockIdx) * m_journalSuper.BlockSizeBytes);
 
                     map[tag.TargetBlockOffset] = entry;
-                }
-            }
-            // then remove
-            foreach (var rev in m_revocations)
-            {
-                foreach (var k in rev.Blocks)
-                {
-                    map.Remove(k);
                 }
             }
 
@@ -74,6 +77,7 @@ namespace ExtSharp.Journal
         private void HandleTransactions()
         {
             DescriptorTransaction currentDescriptor = null;
+            var pendingRevocations = new List<RevocationTransaction>();
 
             var size = m_journalSuper.BlockSizeBytes;
             var block_arr = new byte[size];
@@ -115,7 +119,7 @@ namespace ExtSharp.Journal
                     var revocation = new RevocationTransaction();
                     lastTrsLen += revocation.Process(
                         m_journalSuper, new PartialArray(block_arr, 12), startBlock);
-                    m_revocations.Add(revocation);
+                    pendingRevocations.Add(revocation);
                 }
 
                 if (headerData.BlockType == BlockHeader.BlockTypes.COMMIT)
@@ -124,6 +128,12 @@ namespace ExtSharp.Journal
                     {
                         m_decriptors.Add(currentDescriptor);
                     }
+                    foreach (var pending in pendingRevocations)
+                    {
+                        m_revocations.Add(pending);
+                        m_revocationDescriptorCounts.Add(m_decriptors.Count);
+                    }
+                    pendingRevocations.Clear();
                     currentDescriptor = null;
                     nextCommitId++;
                 }
