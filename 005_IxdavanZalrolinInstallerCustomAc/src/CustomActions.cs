@@ -327,10 +327,10 @@ namespace Ixdavan.Zalrolin.Installer.CustomActions.CopyFiles
             DisplayUtils.DisplayErrorIfNeended(() =>
                 {
                     session.Trace("delete files from targetPath");
-                    // The result of the file deletion is overwritten on the next line, so only the
-                    // empty-directory pass decides whether the user is asked to retry.
+                    // Both the file deletion and the empty-directory pass must succeed, otherwise
+                    // the user is asked to retry.
                     bool _ = TryDeleteFiles(session, targetPath, files);
-                    _ = TryDeleteEmptyDirectories(session, targetPath);
+                    _ = TryDeleteEmptyDirectories(session, targetPath) && _;
 
                     if (_)
                     {
@@ -464,7 +464,7 @@ namespace Ixdavan.Zalrolin.Installer.CustomActions.CopyFiles
                             // "*.*" matches every file in every subfolder, so this clears the
                             // whole source tree before its empty folders are removed.
                             bool _ = TryDeleteFiles(session, source, "*.*");
-                            _ = TryDeleteEmptyDirectories(session, source);
+                            _ = TryDeleteEmptyDirectories(session, source) && _;
 
                             if (_)
                             {

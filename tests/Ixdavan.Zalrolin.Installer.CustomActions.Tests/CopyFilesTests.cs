@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.Globalization;
 using System.IO;
 using Microsoft.Deployment.WindowsInstaller;
@@ -74,6 +75,36 @@ namespace Ixdavan.Zalrolin.Installer.CustomActions.Tests
             Assert.Equal(ActionResult.Success, CopyFilesActions.DeleteFiles(session));
 
             Assert.Equal(new[] { Path.Combine(m_source, "b.txt") }, Directory.GetFileSystemEntries(m_source));
+        }
+
+        [Fact]
+        public void DeleteFiles_AFileStaysInUse_Fails()
+        {
+            // A file with another mounted over it cannot be unlinked (EBUSY), like a file in use.
+            var inUse = Path.Combine(m_source, "sub", "c.dll");
+            Run("mount", $"--bind {Path.Combine(m_source, "b.txt")} {inUse}");
+            try
+            {
+                var session = Installer.Deferred(InstallRunMode.Rollback, $"Target={m_source}", "Files=*.dll", "UIMode=No");
+
+                Assert.Equal(ActionResult.Failure, CopyFilesActions.DeleteFiles(session));
+
+                Assert.True(File.Exists(inUse));
+                Assert.False(Directory.Exists(Path.Combine(m_source, "sub", "empty")));
+            }
+            finally
+            {
+                Run("umount", inUse);
+            }
+        }
+
+        private static void Run(string command, string arguments)
+        {
+            using (var process = Process.Start(new ProcessStartInfo(command, arguments) { UseShellExecute = false }))
+            {
+                process.WaitForExit();
+                Assert.Equal(0, process.ExitCode);
+            }
         }
     }
 }
