@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.Runtime.Serialization;
+using System.Security;
 
 namespace ScvmmBasics.Scvmm.Microsoft.Hosting.Management
 {
@@ -12,9 +13,17 @@ namespace ScvmmBasics.Scvmm.Microsoft.Hosting.Management
       private void LogApplicationError( Exception ex, String activity )
       {
          // write to the event log
-         if( !EventLog.SourceExists( sourceName, machineName ) )
+         try
          {
-            EventLog.CreateEventSource( new EventSourceCreationData( sourceName, logName ) );
+            if( !EventLog.SourceExists( sourceName, machineName ) )
+            {
+               EventLog.CreateEventSource( new EventSourceCreationData( sourceName, logName ) );
+            }
+         }
+         catch( SecurityException )
+         {
+            // the source cannot be checked or registered without rights; skip logging
+            return;
          }
 
          EventLog log = new EventLog( logName, machineName, sourceName );
