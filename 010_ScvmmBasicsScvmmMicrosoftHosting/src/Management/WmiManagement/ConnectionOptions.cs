@@ -21,7 +21,7 @@ namespace ScvmmBasics.Scvmm.Microsoft.Hosting.Management.WmiManagement
          return new ConnectionOptions(
              options.Locale,
              options.Username,
-             (string)options.GetType().InvokeMember( "GetPassword", BindingFlags.InvokeMethod | BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, options, null ),
+             (string)options.GetType().InvokeMember( "GetPassword", BindingFlags.InvokeMethod | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, options, null ),
              options.Authority,
              options.Impersonation,
              options.Authentication,
