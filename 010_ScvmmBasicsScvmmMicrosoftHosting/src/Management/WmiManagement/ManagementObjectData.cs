@@ -78,7 +78,16 @@ namespace ScvmmBasics.Scvmm.Microsoft.Hosting.Management.WmiManagement
                {
                   PropertyMetadata metadata = (PropertyMetadata)enumerator.Current;
 
-                  object v = metadata.Proxy.GetValue( @object, bindingFlags, null, null, null );
+                  object v;
+
+                  try
+                  {
+                     v = metadata.Proxy.GetValue( @object, bindingFlags, null, null, null );
+                  }
+                  catch( System.Reflection.TargetInvocationException )
+                  {
+                     continue;
+                  }
 
                   if( v != null )
                   {
