@@ -2,9 +2,12 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Management;
+using System.Net;
+using System.Runtime.Serialization;
 using ScvmmBasics.Scvmm.Microsoft.Hosting.Management.WmiManagement;
 using ServiceManagerStandIn;
 using Xunit;
+using ConnectionOptions = ScvmmBasics.Scvmm.Microsoft.Hosting.Management.WmiManagement.ConnectionOptions;
 using ManagementScope = ScvmmBasics.Scvmm.Microsoft.Hosting.Management.WmiManagement.ManagementScope;
 
 namespace ScvmmBasics.Scvmm.Microsoft.Hosting.Tests
@@ -52,6 +55,25 @@ namespace ScvmmBasics.Scvmm.Microsoft.Hosting.Tests
 
             Assert.Equal(new[] { "CommandLine", "CurrentDirectory" }, method.InParameters.ToArray());
             Assert.Equal(new[] { "ProcessId", "ReturnValue" }, method.OutParameters.ToArray());
+        }
+
+        [Fact]
+        public void Scope_PassedBySerialization_KeepsItsMachineAndAccount()
+        {
+            var machine = $@"\\{Dns.GetHostName()}\root\cimv2";
+            var serializer = new NetDataContractSerializer();
+            Func<ManagementScope, ManagementScope> passed = scope =>
+            {
+                var stream = new MemoryStream();
+                serializer.WriteObject(stream, scope);
+                stream.Position = 0;
+                return (ManagementScope)serializer.ReadObject(stream);
+            };
+
+            Assert.Equal(machine, passed(new ManagementScope(machine)).Path.Path);
+            var withAccount = passed(new ManagementScope(machine, new ConnectionOptions { Username = "operator" }));
+            Assert.Equal(machine, withAccount.Path.Path);
+            Assert.Equal("operator", withAccount.Options.Username);
         }
 
         [Fact]

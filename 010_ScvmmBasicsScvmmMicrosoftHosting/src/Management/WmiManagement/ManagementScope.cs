@@ -12,6 +12,7 @@ namespace ScvmmBasics.Scvmm.Microsoft.Hosting.Management.WmiManagement
       void ISerializable.GetObjectData( SerializationInfo info, StreamingContext context )
       {
          info.AddValue( "ConnectionOptions", m_options, typeof( ConnectionOptions ) );
+         info.AddValue( "Path", Path.Path );
       }
 
       public ManagementScope()
@@ -37,6 +38,9 @@ namespace ScvmmBasics.Scvmm.Microsoft.Hosting.Management.WmiManagement
       public ManagementScope( SerializationInfo info, StreamingContext context )
       {
          m_options = (ConnectionOptions)info.GetValue( "ConnectionOptions", typeof( ConnectionOptions ) );
+         Path = new ManagementPath( info.GetString( "Path" ) );
+         if( m_options != null )
+            Options = m_options;
       }
 
       public ManagementScope( string path, ConnectionOptions options )
