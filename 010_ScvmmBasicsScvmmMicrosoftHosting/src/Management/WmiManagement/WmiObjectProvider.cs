@@ -626,8 +626,7 @@ namespace ScvmmBasics.Scvmm.Microsoft.Hosting.Management.WmiManagement
         /// </summary>
         public void Clear()
         {
-            // Clear and Set do not invalidate the caches, so CopyTo and AllParameterNames can
-            // still return values cached before these calls.
+            InvalidateCachedParameters();
             BaseClear();
         }
 
@@ -726,6 +725,7 @@ namespace ScvmmBasics.Scvmm.Microsoft.Hosting.Management.WmiManagement
         /// <param name="parameterValue">The value to set at the specified index.</param>
         public virtual void Set(string parameterName, object parameterValue)
         {
+            InvalidateCachedParameters();
             // BaseSet overwrites the first entry with the name or adds one if none exists.
             BaseSet(parameterName, parameterValue);
         }
