@@ -177,7 +177,7 @@ namespace ScvmmBasics.Scvmm.Microsoft.Hosting.Management.WmiManagement
                 var localHost = Dns.GetHostEntry(machineName);
                 // A comparison that ignores case and culture, so "HOST" and "host" are the same
                 // machine.
-                if (string.Compare(sb.ToString(), localHost.HostName, true, CultureInfo.InvariantCulture) == 0)
+                if (string.Compare(sb.ToString(), localHost.HostName.Split('.')[0], true, CultureInfo.InvariantCulture) == 0)
                 {
                     return false;
                 }
