@@ -15,8 +15,8 @@ public class SparseFileContentProvider : IDiskContentProvider
     public SparseFileContentProvider(string path)
     {
         var fileStream = File.OpenRead(path);
-        // Ownership.None means disposing the sparse stream leaves fileStream open.
-        m_stream = SparseStream.FromStream(fileStream, Ownership.None);
+        // Ownership.Dispose means disposing the sparse stream also closes fileStream.
+        m_stream = SparseStream.FromStream(fileStream, Ownership.Dispose);
     }
 
     public void Dispose()

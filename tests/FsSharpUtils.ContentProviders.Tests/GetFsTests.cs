@@ -65,6 +65,9 @@ namespace FsSharpUtils.ContentProviders.Tests
                 Assert.True(statistics.TotalReads > 0);
                 Assert.NotNull(statistics.ReadCacheStatistics);
             }
+            using (new FileStream(m_images[image], FileMode.Open, FileAccess.Read, FileShare.None))
+            {
+            }
         }
 
         private class CountingRecorder : ISnifferRecorder
