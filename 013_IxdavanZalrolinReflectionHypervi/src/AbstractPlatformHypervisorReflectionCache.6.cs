@@ -168,7 +168,7 @@ namespace Ixdavan.Zalrolin.Reflection.HypervisorReflectionInterface
                               .Select(vmReflection => PlatformReflectionVM
                                                         .FromVirtualMachineReflection(vmReflection,
                                                                                       hostInfos.GetValueOrDefault(vmReflection.VMIdentifier),
-                                                                                      vmReflection.Volumes.Select(vmVolumeReflection => PlatformReflectionVolume.FromVmVolumeReflection(vmVolumeReflection,
+                                                                                      vmReflection.Volumes?.Select(vmVolumeReflection => PlatformReflectionVolume.FromVmVolumeReflection(vmVolumeReflection,
                                                                                                       DiskLocationParamsToDiskAttachmentInfo(
                                                                                                           GetSiteHypervisorType(siteIdentifier),
                                                                                                           vmReflection,

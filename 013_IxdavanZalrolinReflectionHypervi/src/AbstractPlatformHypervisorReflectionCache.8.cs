@@ -211,7 +211,7 @@ namespace Ixdavan.Zalrolin.Reflection.HypervisorReflectionInterface
             // The result is taken from the volumes carried by each VM model, so volumes not
             // attached to any VM returned by GetVMs are not included. A site with no VMs gives an
             // empty list.
-            return vms.SelectMany(vm => vm.Volumes).ToReadOnlyList();
+            return vms.SelectMany(vm => vm.Volumes ?? new List<IPlatformReflectionVolume>()).ToReadOnlyList();
         }
     }
 }
