@@ -188,8 +188,8 @@ namespace Ixdavan.Zalrolin.Reflection.HypervisorReflectionInterface
 
             // The volume query is issued a second time here rather than reusing
             // vmVolumeReflections, so the keys of the result come from this second read. Any
-            // volume whose VM is absent from vmIdentifierTovirtualMachineReflections makes the
-            // indexer throw KeyNotFoundException, and two volumes with equal DiskLocationParams
+            // volume whose VM is absent from vmIdentifierTovirtualMachineReflections is converted
+            // with a null VM, and two volumes with equal DiskLocationParams
             // make ToDictionary throw.
             return this.FetchFromReflection(
                 siteIdentifier,
@@ -200,7 +200,7 @@ namespace Ixdavan.Zalrolin.Reflection.HypervisorReflectionInterface
                         vol, 
                         this.DiskLocationParamsToDiskAttachmentInfo(
                             this.GetSiteHypervisorType(siteIdentifier),
-                            vmIdentifierTovirtualMachineReflections[vol.VMVolumeInfo.VM],
+                            vmIdentifierTovirtualMachineReflections.TryGetValue(vol.VMVolumeInfo.VM, out var vm) ? vm : null,
                             vol.VMVolumeInfo.DiskLocationParams))));
         }
 

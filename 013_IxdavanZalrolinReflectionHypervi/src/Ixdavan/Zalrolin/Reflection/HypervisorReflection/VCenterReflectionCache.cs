@@ -98,7 +98,7 @@ namespace Ixdavan.Zalrolin.Reflection.HypervisorReflection
         protected override DiskAttachmentInfo DiskLocationParamsToDiskAttachmentInfo(HypervisorType siteHypervisorType,
             VirtualMachineReflection vmReflection, DiskLocationParams diskLocationParams)
         {
-            return vmReflection.Volumes.FirstOrDefault(volume => Equals(volume.VMVolumeInfo.DiskLocationParams, diskLocationParams))?.AttachmentInfo;
+            return vmReflection?.Volumes.FirstOrDefault(volume => Equals(volume.VMVolumeInfo.DiskLocationParams, diskLocationParams))?.AttachmentInfo;
         }
     }
 }
