@@ -79,6 +79,11 @@ namespace Ixdavan.Zalrolin.Reflection.HypervisorReflectionInterface {
 
       UpdateLocalReflection<DatastoreReflection>(delegate {
         DatastoreReflection datastoreReflection = m_cachedReflections.GetLocalReflection().GetDatastoreById(datastoreIdentifier);
+        if (datastoreReflection == null) {
+          s_logger.Warn("Did not find a datastore matching the one changed: {0}", datastoreIdentifier.InternalDatastoreName);
+          return null;
+        }
+
         // Returns null when the name is unchanged, so peers are not sent an update for a no-op.
         if (datastoreReflection.DisplayName.Equals(name)) {
           return null;
