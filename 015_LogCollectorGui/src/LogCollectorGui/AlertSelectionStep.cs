@@ -194,11 +194,10 @@ public partial class AlertSelectionStep : UserControl, IGuiWizardStep, IWizardAc
     private void SaveSelected()
     {
         m_data.UserData.Alerts = new List<ZalrolinAlert>();
-        foreach (DataGridViewRow row in alertGrid.Rows)
+        foreach (DataGridViewRow row in m_rows)
         {
             DataGridViewCheckBoxCell cell = (DataGridViewCheckBoxCell)row.Cells[0];
-            // Only rows shown by the current search are read, so checked alerts hidden by the
-            // filter are left out of the saved list.
+            // All rows are read, including checked alerts currently hidden by the search filter.
             bool bSelected = (bool)cell.Value;
 
             if (bSelected)
