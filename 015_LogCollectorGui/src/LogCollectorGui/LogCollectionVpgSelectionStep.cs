@@ -83,7 +83,7 @@ namespace LogCollectorGui
         {
             // Replaces the list rather than adding to it, so unticked groups drop out.
             m_data.UserData.ProtectionGroups = new List<ProtectionGroupIdentifier>();
-            foreach (DataGridViewRow dataGridViewRow in vpgGrid.Rows)
+            foreach (DataGridViewRow dataGridViewRow in m_rows)
             {
                 DataGridViewCheckBoxCell cell = (DataGridViewCheckBoxCell)dataGridViewRow.Cells[0];
                 // Every tick cell holds a bool, set by CreateRow or by the select-all box.
