@@ -68,6 +68,7 @@ namespace LogCollectorGui.Tests
 
         [Theory]
         [InlineData(new[] { "OK:12345", "Retry", "OK:123456" }, 1, 123456u)]
+        [InlineData(new[] { "OK:12345678901", "Retry", "OK:123456" }, 1, 123456u)]
         [InlineData(new[] { "Cancel" }, 0, 0u)]
         public void UploadNeedsASixDigitCaseNumber(string[] answers, int nextCount, uint caseNumber)
         {

@@ -377,7 +377,7 @@ namespace LogCollectorGui
                     return 0;
             }
 
-            return Convert.ToUInt32(input);
+            return uint.TryParse(input, out uint caseNumber) ? caseNumber : 0u;
         }
     }
 }
