@@ -73,14 +73,17 @@ namespace LogCollectorGui
             m_data.UserData.Email = contactEmailTextBox.Text;
             m_data.UserData.Description = desccriptionBox.Text;
 
-            var startTimeObject = startTimeComboBox.SelectedItem as GraphicObjectWrapper<DateTime>;
-            var endTimeObject = endTimeComboBox.SelectedItem as GraphicObjectWrapper<DateTime>;
-            var duration = endTimeObject.Value - startTimeObject.Value;
-            m_data.UserData.StartTime = startTimeObject.Value;
-            m_data.UserData.EndTime = endTimeObject.Value;
-            // This truncates where the summary rounds, and it overwrites the value the summary
-            // stored.
-            m_data.UserData.NumberOfHoursToCollect = (int)duration.TotalHours;
+            if (m_bEnableTimeframeSelection)
+            {
+                var startTimeObject = startTimeComboBox.SelectedItem as GraphicObjectWrapper<DateTime>;
+                var endTimeObject = endTimeComboBox.SelectedItem as GraphicObjectWrapper<DateTime>;
+                var duration = endTimeObject.Value - startTimeObject.Value;
+                m_data.UserData.StartTime = startTimeObject.Value;
+                m_data.UserData.EndTime = endTimeObject.Value;
+                // This rounds as the summary does, so it matches the value the summary
+                // stored.
+                m_data.UserData.NumberOfHoursToCollect = (int) Math.Round(duration.TotalHours);
+            }
             m_wizardActions.Next();
         }
 
@@ -152,11 +155,11 @@ namespace LogCollectorGui
         private void EvaluateNextButton()
         {
             int portNumber;
-            // The start must be chosen only when timeframe selection is enabled. The description
+            // The start and end must be chosen only when timeframe selection is enabled. The description
             // and case number are optional.
             m_nextButton.Enabled = !ipTextBox.Text.Equals("") && !organizationTextBox.Text.Equals("") 
-                && ( !m_bEnableTimeframeSelection || startTimeComboBox.SelectedItem != null )
-                && endTimeComboBox.SelectedItem != null 
+                && ( !m_bEnableTimeframeSelection || ( startTimeComboBox.SelectedItem != null
+                && endTimeComboBox.SelectedItem != null ) )
                 && !contactEmailTextBox.Text.Equals("")
                 && int.TryParse(portTextBox.Text, out portNumber);
         }
