@@ -54,6 +54,7 @@ namespace LogCollector.Executors
             // fileSystem implementations depend on implementations from System.IO.Abstractions which might be updated and no longer directly use FileStream.
             var systemFileSystem = new FileSystem();
             string tempFileName = systemFileSystem.Path.GetTempFileName();
+            using (realFileStream)
             using (var tempFileStream = File.Create(tempFileName))
             {
                 // Rewinds in case the stream was not at its start, so the temp copy holds the
@@ -63,7 +64,7 @@ namespace LogCollector.Executors
             }
 
             // The temp file is left on disk until ClearResources or Dispose deletes it.
-            var tempStream = systemFileSystem.GetLogFileStream(tempFileName) as FileStream;
+            var tempStream = File.OpenRead(tempFileName);
             m_repository.RegisterTempFileStream(fileId, tempFileName, tempStream);
             return tempStream;
         }
