@@ -1,7 +1,9 @@
 using System.ComponentModel;
 using System.Linq;
+using System.Net;
 using System.Net.Http;
 using System.ServiceModel;
+using System.Text;
 using System.Threading;
 using System.Xml;
 using SoapClient.Soap;
@@ -91,6 +93,31 @@ namespace PbmApi.Tests
                 Assert.Null(results[0].Error);
                 Assert.Equal("ManagedObjectNotFoundFault", ((FaultException<XmlNode>)results[1].Error).Detail.LocalName);
             }
+        }
+
+        [Fact]
+        public void RepliesWithASoapHeaderAreReadFromTheirBody()
+        {
+            SoapBroker broker = new SoapBroker(new HttpClient());
+            HttpResponseMessage fault = new HttpResponseMessage(HttpStatusCode.InternalServerError)
+            {
+                Content = new StringContent("<?xml version=\"1.0\" encoding=\"UTF-8\"?><env:Envelope xmlns:env=\"http://schemas.xmlsoap.org/soap/envelope/\"><env:Header/>" +
+                    "<env:Body><env:Fault><faultcode>env:Client</faultcode><faultstring>Section 3.3.4.3 of WS-I Basic Profile 1.1 forbids it.</faultstring></env:Fault></env:Body></env:Envelope>",
+                    Encoding.UTF8, "text/xml")
+            };
+            HttpResponseMessage reply = new HttpResponseMessage(HttpStatusCode.OK)
+            {
+                Content = new StringContent("<?xml version=\"1.0\" encoding=\"UTF-8\"?><soapenv:Envelope xmlns:soapenv=\"http://schemas.xmlsoap.org/soap/envelope/\">" +
+                    "<soapenv:Header><operationID>op-1</operationID></soapenv:Header><soapenv:Body><RetrieveServiceContentResponse xmlns=\"urn:vim25\"><returnval>" +
+                    "<rootFolder type=\"Folder\">group-d1</rootFolder></returnval></RetrieveServiceContentResponse></soapenv:Body></soapenv:Envelope>",
+                    Encoding.UTF8, "text/xml")
+            };
+
+            FaultException<XmlNode> thrown = Assert.Throws<FaultException<XmlNode>>(() => broker.ValidateResponse(fault, "Login"));
+            broker.ValidateResponse(reply, "RetrieveServiceContent");
+
+            Assert.Contains("WS-I Basic Profile", thrown.Reason.ToString());
+            Assert.Equal("group-d1", broker.ReadSoapResponse<RetrieveServiceContentResponse>(reply).returnval.rootFolder.Value);
         }
 
         [Fact]

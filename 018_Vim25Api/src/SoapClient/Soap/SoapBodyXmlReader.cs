@@ -227,10 +227,18 @@ namespace SoapClient.Soap
                 m_reader.LocalName == "Envelope")
             {
                 // Steps inside the Envelope. The next element may be Header instead of Body, and
-                // then nothing else is skipped.
+                // then the Header is skipped.
                 m_reader.Read();
 
                 m_reader.MoveToContent();
+
+                if (m_reader.NodeType == XmlNodeType.Element &&
+                    m_reader.NamespaceURI == SoapNamespaceUri &&
+                    m_reader.LocalName == "Header")
+                {
+                    m_reader.Skip();
+                    m_reader.MoveToContent();
+                }
 
                 if (m_reader.NodeType == XmlNodeType.Element &&
                     m_reader.NamespaceURI == SoapNamespaceUri &&

@@ -71,7 +71,7 @@ namespace SoapClient.Soap
             // Deserialize response using given typed
             XmlSerializer responseSerializer = SoapSerializer.GetSerializer(typeof(T), defaultNamespace);
             // The reader already sits inside Body, so the payload element is the serializer's
-            // root. A Header in the message is not skipped and makes this fail.
+            // root.
             return (T)responseSerializer.Deserialize(soapBodyReader);
         }
 
