@@ -154,9 +154,8 @@ namespace SoapClient.Soap
             // Write to stream
             MemoryStream stream = new MemoryStream();
             XmlWriter writer = System.Xml.XmlWriter.Create(stream, settings);
-            // The writer is never flushed or disposed. Any output still held in its buffer is not
-            // guaranteed to reach the stream before the rewind.
             document.Save(writer);
+            writer.Flush();
 
             // Rewound so the HTTP content reads from the start. The caller owns the stream.
             stream.Seek(0, SeekOrigin.Begin);
@@ -185,9 +184,8 @@ namespace SoapClient.Soap
 
                 XmlSerializer serializer = GetSerializer(typeof(T), defaultNamespace);
                 serializer.Serialize(writer, input);
+                writer.Flush();
 
-                // The writer is not flushed before this rewind, so buffered XML may be missing
-                // from the string that is read back.
                 messageStream.Seek(0, SeekOrigin.Begin);
                 return new StreamReader(messageStream).ReadToEnd();
             }
