@@ -485,10 +485,18 @@ namespace Ixdavan.VRA.Serialization
             return (CompareTo(obj) == 0);
         }
 
+        private static int DictionaryHash<TValue>(Dictionary<string, TValue> d)
+        {
+            int h = d.Count;
+            foreach (KeyValuePair<string, TValue> pair in d)
+                h += pair.Key.GetHashCode() ^ pair.Value.GetHashCode();
+            return h;
+        }
+
         /// <summary>
-        /// The dictionary terms add their reference-based hash codes. Two events that are Equal but
-        /// hold different dictionary instances can therefore get different hash codes, which
-        /// matters in a hash set or as a dictionary key.
+        /// The dictionary terms add hash codes of their entries, independent of insertion order, so
+        /// two events that are Equal but hold different dictionary instances get the same hash
+        /// code, which matters in a hash set or as a dictionary key.
         /// </summary>
         public override int GetHashCode()
         {
@@ -501,12 +509,12 @@ namespace Ixdavan.VRA.Serialization
                    + Text.GetHashCode()
                    + Details.GetHashCode()
                    + VraTime.GetHashCode()
-                   + StringEntries.GetHashCode()
-                   + U32Entries.GetHashCode()
-                   + U64Entries.GetHashCode()
-                   + LongEntries.GetHashCode()
-                   + IntEntries.GetHashCode()
-                   + DoubleEntries.GetHashCode()
+                   + DictionaryHash(StringEntries)
+                   + DictionaryHash(U32Entries)
+                   + DictionaryHash(U64Entries)
+                   + DictionaryHash(LongEntries)
+                   + DictionaryHash(IntEntries)
+                   + DictionaryHash(DoubleEntries)
                 ;
         }
 

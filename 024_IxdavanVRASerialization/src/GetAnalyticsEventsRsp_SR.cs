@@ -101,14 +101,10 @@ namespace Ixdavan.VRA.Serialization
             return (CompareTo(obj) == 0);
         }
 
-        /// <summary>
-        /// This uses the list's reference hash, so equal responses with different list instances
-        /// can hash differently.
-        /// </summary>
         public override int GetHashCode()
         {
             return 0
-                   + AnalyticsEvents.GetHashCode()
+                   + AnalyticsEvents.Count
                 ;
         }
 
