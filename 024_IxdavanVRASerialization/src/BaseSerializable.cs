@@ -386,9 +386,18 @@ namespace Ixdavan.VRA.Serialization
             {
                 fixed (byte* bp = Data)
                 {
-                    // The number of chars actually read is not checked, so a short stream leaves
-                    // chars from an earlier pass, or zeros, in the buffer.
-                    s.Read(Helper, 0, 2 * lastHelperElement);
+                    // Reads until the chars for this pass are all in the buffer; a stream that
+                    // ends first gives a FormatException.
+                    int nCharsRead = 0;
+                    while (nCharsRead < 2 * lastHelperElement)
+                    {
+                        int n = s.Read(Helper, nCharsRead, 2 * lastHelperElement - nCharsRead);
+                        if (n <= 0)
+                        {
+                            throw new FormatException("serialization ended before its closing delimiter");
+                        }
+                        nCharsRead += n;
+                    }
 
 
                     for (var i = 0; i < lastHelperElement; i++)
