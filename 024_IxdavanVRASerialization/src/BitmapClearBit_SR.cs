@@ -136,8 +136,11 @@ namespace Ixdavan.VRA.Serialization
         }
         public override int GetHashCode()
         {
-            // This uses the list's reference hash, not its contents.
-            return 0 + VolumeIdentifier.GetHashCode() + OffsetLBs.GetHashCode();
+            // This combines the volume hash with the hash of each offset, in list order.
+            int hash = 0 + VolumeIdentifier.GetHashCode();
+            for (int i = 0; i < OffsetLBs.Count; ++i)
+                hash = unchecked(hash * 31 + OffsetLBs[i].GetHashCode());
+            return hash;
         }
 
         public override string ToString()
