@@ -134,8 +134,11 @@ namespace Ixdavan.VRA.Serialization
             unchecked
             {
                 hashCode +=  CheckpointID.GetHashCode();
-                // The list reference is hashed, not its contents.
-                hashCode +=  ProtectedVolumes.GetHashCode();
+                // The list contents are hashed in order.
+                foreach (UInt64 volume in ProtectedVolumes)
+                {
+                    hashCode = hashCode * 31 + volume.GetHashCode();
+                }
             }
             return hashCode;
         }

@@ -118,8 +118,7 @@ namespace Ixdavan.VRA.Serialization
             int hashCode = 0;
             unchecked
             {
-                // The list reference is hashed, not the groups.
-                hashCode +=  CheckpointsHardeningGroups.GetHashCode();
+                hashCode +=  CheckpointsHardeningGroups.Count;
             }
             return hashCode;
         }
