@@ -85,7 +85,7 @@ public class CloudConfig_SR : BaseSerializable
         s.Write("<\"" + Key1 + "\">");
         if (Key2.Contains("\""))
         {
-            throw new Exception("serializer cannot serialize strings with double quotes (\") member name=Key2 val=" + Key2);
+            throw new Exception("serializer cannot serialize strings with double quotes (\") member name=Key2");
         }
         s.Write("<\"" + Key2 + "\">");
         if (Tenant.Contains("\""))
@@ -350,8 +350,8 @@ public class CloudConfig_SR : BaseSerializable
     }
     /// <summary>
     /// The fields are summed, which keeps equal field values together regardless of order. The map
-    /// adds its reference hash, so two equal objects with different map instances can hash
-    /// differently even though Equals is true.
+    /// adds the hashes of its entries, so equal maps hash the same whatever their instance or
+    /// insertion order.
     /// </summary>
     public override int GetHashCode() // override
     {
@@ -365,7 +365,10 @@ public class CloudConfig_SR : BaseSerializable
         hashCode += CloudType.GetHashCode();
         hashCode += ScaleoutOrchestratorEndpoint.GetHashCode();
         hashCode += ResourceGroup.GetHashCode();
-        hashCode += EndpointsMap.GetHashCode();
+        foreach (var pair in EndpointsMap)
+        {
+            hashCode += pair.Key.GetHashCode() ^ pair.Value.GetHashCode();
+        }
         return hashCode;
     }
 
