@@ -182,8 +182,11 @@ namespace Ixdavan.VRA.Serialization
             hash_val += JournalRole.GetHashCode();
             hash_val += Id.GetHashCode();
             hash_val += IsNew.GetHashCode();
-            // Reference hash of the list, so equal pools can hash differently.
-            hash_val += LogSegments.GetHashCode();
+            // Hash of each segment, so equal pools hash the same.
+            for (int i = 0; i < LogSegments.Count; i++)
+            {
+                hash_val += LogSegments[i]?.GetHashCode() ?? 0;
+            }
             return hash_val;
         }
 
