@@ -401,16 +401,27 @@ namespace Ixdavan.VRA.Serialization
 			return this.CompareTo(obj) == 0 ;
 		}
 
+		// Hashes the map by its contents, independent of enumeration order.
+		private static int GrainPoolsHash(Dictionary<JournalRole_SR, UInt64> map)
+		{
+			int hash = 0;
+			foreach (var entry in map)
+			{
+				hash = unchecked(hash + entry.Key.GetHashCode() * 31 + entry.Value.GetHashCode());
+			}
+			return hash;
+		}
+
 		// override object.GetHashCode
 		public override int GetHashCode()
 		{
-			// Sums the field hashes. The map adds its reference hash, not one based on its
-			// contents, so two equal instances can hash differently.
+			// Sums the field hashes. The map adds a hash of its entries, so equal instances
+			// hash the same.
 			return 0
 				+ this.OwnersIdentifierGuid.GetHashCode()
 				+ this.MirrorIdentifier.GetHashCode()
 				+ (this.MetadataLogSegment == null ? 0 : this.MetadataLogSegment.GetHashCode())
-				+ this.GrainPools.GetHashCode()
+				+ GrainPoolsHash(this.GrainPools)
 				+ this.ProtectedVolumeIdentifier.GetHashCode()
 				+ (this.VmwareDlp == null ? 0 : this.VmwareDlp.GetHashCode())
 				+ (this.AwsTargetDiskParams == null ? 0 : this.AwsTargetDiskParams.GetHashCode())
