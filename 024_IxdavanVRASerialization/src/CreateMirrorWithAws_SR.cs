@@ -390,8 +390,8 @@ public class CreateMirrorWithAws_SR : BaseSerializable
         }
     }
     /// <summary>
-    /// Fields are summed, and a null nested object adds 0. GrainPools adds its reference hash, so
-    /// objects that are equal but hold separate map instances can hash differently.
+    /// Fields are summed, and a null nested object adds 0. GrainPools adds the hash of each entry,
+    /// so maps with equal content hash the same whatever their order.
     /// </summary>
     public override int GetHashCode() // override
     {
@@ -399,7 +399,10 @@ public class CreateMirrorWithAws_SR : BaseSerializable
         hashCode += OwnersIdentifierGuid.GetHashCode();
         hashCode += MirrorIdentifier.GetHashCode();
         hashCode += MetadataLogSegment == null ? 0 : MetadataLogSegment.GetHashCode();
-        hashCode += GrainPools.GetHashCode();
+        foreach (var pair in GrainPools)
+        {
+            hashCode += pair.Key.GetHashCode() ^ pair.Value.GetHashCode();
+        }
         hashCode += ProtectedVolumeIdentifier.GetHashCode();
         hashCode += VmwareDlp == null ? 0 : VmwareDlp.GetHashCode();
         hashCode += AwsTargetDiskParams == null ? 0 : AwsTargetDiskParams.GetHashCode();
