@@ -164,7 +164,8 @@ namespace Ixdavan.VRA.Serialization
             int retval = 0;
 
             if (ResponseMap != null)
-                retval += ResponseMap.GetHashCode();
+                foreach (KeyValuePair<UInt64, ReturnCode_SR> entry in ResponseMap)
+                    retval = unchecked(retval + entry.Key.GetHashCode() * 31 + entry.Value.GetHashCode());
             
             return retval;
         }

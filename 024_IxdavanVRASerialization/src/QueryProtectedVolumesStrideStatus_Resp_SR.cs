@@ -142,9 +142,7 @@ namespace Ixdavan.VRA.Serialization
         {
             int retval = 0;
 
-            // The hash comes from the dictionary object itself, not its contents, so two maps that
-            // compare equal can hash differently.
-            retval += ResponseMap.GetHashCode();
+            retval += ResponseMap.Count;
             
             return retval;
         }
