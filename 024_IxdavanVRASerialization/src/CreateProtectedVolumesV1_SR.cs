@@ -106,8 +106,8 @@ namespace Ixdavan.VRA.Serialization
 		}
 
 		public override int GetHashCode () {
-			// This uses the list object's reference hash, not the items' hashes.
-			return 0 + ParamsList.GetHashCode();
+			// This uses the item count, which equal instances always share.
+			return 0 + ParamsList.Count;
 		}
 
 		public override string ToString () {

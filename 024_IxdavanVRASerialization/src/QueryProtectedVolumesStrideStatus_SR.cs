@@ -101,8 +101,7 @@ namespace Ixdavan.VRA.Serialization
 		}
 
 		public override int GetHashCode () {
-			// This is the reference hash of the list, not a hash of its contents.
-			return 0 + VolumesList.GetHashCode();
+			return 0 + VolumesList.Count;
 		}
 
 		public override string ToString () {

@@ -188,7 +188,7 @@ namespace Ixdavan.VRA.Serialization
                 + this.ReturnCode.GetHashCode()
                 + this.ChunkSizeBytes.GetHashCode()
                 + this.FileLocationPrefix.GetHashCode()
-                + this.ListOfChunks.GetHashCode()
+                + this.ListOfChunks.Count
                 ;
         }
 
