@@ -132,10 +132,9 @@ namespace Ixdavan.VRA.Serialization {
             return (this.CompareTo(obj) == 0);
         }
         public override int GetHashCode() {
-            // Throws NullReferenceException when Statuses is null. Reference hash of the map is
-            // used, so two Equals-equal objects with separate dictionaries usually hash
-            // differently.
-            return (0 + this.ReturnCode.GetHashCode() + this.Statuses.GetHashCode());
+            // Uses the map's entry count rather than its reference, so Equals-equal objects hash
+            // alike; a null map contributes 0.
+            return (0 + this.ReturnCode.GetHashCode() + (this.Statuses == null ? 0 : this.Statuses.Count));
         }
 
         public override string ToString() {
@@ -531,8 +530,7 @@ namespace Ixdavan.VRA.Serialization {
         }
         /// <summary>
         /// Null data sorts before non-null, then shorter arrays first, then bytewise. When both
-        /// arrays are null it returns 0 before looking at ReturnCode, so two responses differing
-        /// only in return code compare equal then.
+        /// arrays are null the result is decided by ReturnCode alone.
         /// </summary>
         public override int CompareTo(Object o) {
             int ret = 0;
@@ -541,7 +539,7 @@ namespace Ixdavan.VRA.Serialization {
             Boolean tmp112false2 = (actualObj.Data == null);
             int tmp112false = tmp112false1.CompareTo(tmp112false2);
             if (tmp112false != 0) { return tmp112false; }
-            if (tmp112false1) { return 0; }
+            if (tmp112false1) { return ReturnCode.CompareTo(actualObj.ReturnCode); }
             if (Data.Length != actualObj.Data.Length) {
                 return Data.Length - actualObj.Data.Length;
             }
@@ -560,9 +558,9 @@ namespace Ixdavan.VRA.Serialization {
             return (this.CompareTo(obj) == 0);
         }
         public override int GetHashCode() {
-            // Throws NullReferenceException when Data is null, and hashes the array by reference,
-            // not by content.
-            return (0 + this.Data.GetHashCode() + this.ReturnCode.GetHashCode());
+            // Uses the array length rather than its reference, so Equals-equal objects hash alike;
+            // null data contributes 0.
+            return (0 + (this.Data == null ? 0 : this.Data.Length) + this.ReturnCode.GetHashCode());
         }
 
         public override string ToString() {

@@ -1,0 +1,50 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using Ixdavan.VRA.Serialization;
+using Xunit;
+
+namespace Ixdavan.VRA.Serialization.Tests
+{
+    public class EqualityTests
+    {
+        private static BaseSerializable ReadBack(BaseSerializable message)
+        {
+            var stream = new MemoryStream();
+            var writer = new StreamWriter(stream);
+            message.Serialize(writer);
+            writer.Flush();
+
+            var received = (BaseSerializable)Activator.CreateInstance(message.GetType());
+            received.Deserialize(new StreamReader(new MemoryStream(stream.ToArray())));
+            return received;
+        }
+
+        public static IEnumerable<object[]> MessagesDifferingAfterAFieldAbsentInBoth()
+        {
+            yield return new object[] { new DssReadFromViewRsp_SR(null, ReturnCode_SR.RC__SUCCESS), new DssReadFromViewRsp_SR(null, ReturnCode_SR.RC__ERROR) };
+        }
+
+        [Theory]
+        [MemberData(nameof(MessagesDifferingAfterAFieldAbsentInBoth))]
+        public void MessagesDifferingAfterAFieldAbsentInBothAreNotEqual(BaseSerializable first, BaseSerializable second)
+        {
+            Assert.NotEqual(first, second);
+            Assert.NotEqual(0, first.CompareTo(second));
+            Assert.Equal(-Math.Sign(first.CompareTo(second)), Math.Sign(second.CompareTo(first)));
+        }
+
+        [Theory]
+        [InlineData(typeof(DssReadFromViewRsp_SR))]
+        [InlineData(typeof(DssGetDomOperationStatusesRsp_SR))]
+        public void MessageWithoutPayloadHashesLikeItsCopy(Type type)
+        {
+            var sent = (BaseSerializable)Activator.CreateInstance(type);
+
+            var received = ReadBack(sent);
+
+            Assert.Equal(sent, received);
+            Assert.Equal(sent.GetHashCode(), received.GetHashCode());
+        }
+    }
+}
