@@ -210,10 +210,13 @@ namespace Ixdavan.VRA.Serialization
         /// </summary>
         public override int GetHashCode()
         {
-            // This hashes the list reference, not its contents, so two equal requests holding
-            // different list objects usually hash differently.
+            // This hashes the list contents, so equal requests hash alike even when they hold
+            // different list objects.
+            int hash = 0;
+            foreach (UInt64 id in this.DataPoolIds)
+                hash = unchecked(hash * 31 + id.GetHashCode());
             return 0
-               + this.DataPoolIds.GetHashCode();
+               + hash;
         }
 
         /// <summary>

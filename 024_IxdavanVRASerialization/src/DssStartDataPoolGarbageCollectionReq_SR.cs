@@ -337,8 +337,8 @@ namespace Ixdavan.VRA.Serialization
         {
             return 0
                + (this.DataPoolId == null ? 0 : this.DataPoolId.GetHashCode())
-               + this.ValidDoms.GetHashCode()
-               + (this.InvalidDomsHint == null ? 0 : this.InvalidDomsHint.GetHashCode());
+               + this.ValidDoms.Count
+               + (this.InvalidDomsHint == null ? 0 : this.InvalidDomsHint.Count);
         }
 
         /// <summary>
