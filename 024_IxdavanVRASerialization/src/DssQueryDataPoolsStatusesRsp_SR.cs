@@ -255,7 +255,7 @@ namespace Ixdavan.VRA.Serialization
         {
             return 0
                + (this.ReturnCode == null ? 0 : this.ReturnCode.GetHashCode())
-               + this.DataPoolsStatuses.GetHashCode();
+               + this.DataPoolsStatuses.Count;
         }
 
         /// <summary>
