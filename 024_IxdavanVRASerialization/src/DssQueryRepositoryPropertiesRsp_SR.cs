@@ -119,12 +119,14 @@ namespace Ixdavan.VRA.Serialization
 
         public override int GetHashCode()
         {
-            // The dictionary's reference hash is used here, so content-equal responses need not
-            // hash alike.
-            return 0
-                + this.Properties.GetHashCode()
+            // Pair hashes are summed so that the result does not depend on enumeration order.
+            int propertiesHash = 0;
+            foreach (var pair in this.Properties)
+                propertiesHash = unchecked(propertiesHash + (pair.Key.GetHashCode() ^ pair.Value.GetHashCode()));
+            return unchecked(0
+                + propertiesHash
                 + this.Res.GetHashCode()
-            ;
+            );
         }
 
         public override string ToString()
