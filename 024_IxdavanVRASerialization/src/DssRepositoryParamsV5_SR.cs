@@ -248,9 +248,12 @@ namespace Ixdavan.VRA.Serialization
          if (loc_n1eq0)
          {
             // both are null
-            return 0;
+            res = 0;
          }
-         res = this.LocalParams.CompareTo(other.LocalParams);
+         else
+         {
+            res = this.LocalParams.CompareTo(other.LocalParams);
+         }
          if (res != 0)
          {
             return res;
@@ -267,9 +270,12 @@ namespace Ixdavan.VRA.Serialization
          if (smb_n1eq0)
          {
             // both are null
-            return 0;
+            res = 0;
          }
-         res = this.SmbParams.CompareTo(other.SmbParams);
+         else
+         {
+            res = this.SmbParams.CompareTo(other.SmbParams);
+         }
          if (res != 0)
          {
             return res;
@@ -286,9 +292,12 @@ namespace Ixdavan.VRA.Serialization
          if (nfs_n1eq0)
          {
             // both are null
-            return 0;
+            res = 0;
          }
-         res = this.NfsParams.CompareTo(other.NfsParams);
+         else
+         {
+            res = this.NfsParams.CompareTo(other.NfsParams);
+         }
          if (res != 0)
          {
             return res;
@@ -305,9 +314,12 @@ namespace Ixdavan.VRA.Serialization
          if (catalyst_n1eq0)
          {
             // both are null
-            return 0;
+            res = 0;
          }
-         res = this.CatalystParams.CompareTo(other.CatalystParams);
+         else
+         {
+            res = this.CatalystParams.CompareTo(other.CatalystParams);
+         }
          if (res != 0)
          {
             return res;
@@ -324,9 +336,12 @@ namespace Ixdavan.VRA.Serialization
          if (azureApi_n1eq0)
          {
             // both are null
-            return 0;
+            res = 0;
          }
-         res = this.AzureApiParams.CompareTo(other.AzureApiParams);
+         else
+         {
+            res = this.AzureApiParams.CompareTo(other.AzureApiParams);
+         }
          if (res != 0)
          {
             return res;
