@@ -271,9 +271,12 @@ namespace Ixdavan.VRA.Serialization
          if (loc_n1eq0)
          {
             // both are null
-            return 0;
+            res = 0;
          }
-         res = this.LocalParams.CompareTo(other.LocalParams);
+         else
+         {
+            res = this.LocalParams.CompareTo(other.LocalParams);
+         }
          if (res != 0)
          {
             return res;
@@ -290,9 +293,12 @@ namespace Ixdavan.VRA.Serialization
          if (smb_n1eq0)
          {
             // both are null
-            return 0;
+            res = 0;
          }
-         res = this.SmbParams.CompareTo(other.SmbParams);
+         else
+         {
+            res = this.SmbParams.CompareTo(other.SmbParams);
+         }
          if (res != 0)
          {
             return res;
@@ -309,9 +315,12 @@ namespace Ixdavan.VRA.Serialization
          if (nfs_n1eq0)
          {
             // both are null
-            return 0;
+            res = 0;
          }
-         res = this.NfsParams.CompareTo(other.NfsParams);
+         else
+         {
+            res = this.NfsParams.CompareTo(other.NfsParams);
+         }
          if (res != 0)
          {
             return res;
@@ -328,9 +337,12 @@ namespace Ixdavan.VRA.Serialization
          if (catalyst_n1eq0)
          {
             // both are null
-            return 0;
+            res = 0;
          }
-         res = this.CatalystParams.CompareTo(other.CatalystParams);
+         else
+         {
+            res = this.CatalystParams.CompareTo(other.CatalystParams);
+         }
          if (res != 0)
          {
             return res;
@@ -347,9 +359,12 @@ namespace Ixdavan.VRA.Serialization
          if (azureApi_n1eq0)
          {
             // both are null
-            return 0;
+            res = 0;
          }
-         res = this.AzureApiParams.CompareTo(other.AzureApiParams);
+         else
+         {
+            res = this.AzureApiParams.CompareTo(other.AzureApiParams);
+         }
          if (res != 0)
          {
             return res;
@@ -366,9 +381,12 @@ namespace Ixdavan.VRA.Serialization
          if (awsS3_n1eq0)
          {
             // both are null
-            return 0;
+            res = 0;
          }
-         res = this.AwsS3Params.CompareTo(other.AwsS3Params);
+         else
+         {
+            res = this.AwsS3Params.CompareTo(other.AwsS3Params);
+         }
          if (res != 0)
          {
             return res;
