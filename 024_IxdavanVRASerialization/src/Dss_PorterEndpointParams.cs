@@ -200,10 +200,9 @@ namespace Ixdavan.VRA.Serialization {
             if (thisIsNullNotNull != 0) {
                 return (thisIsNullNotNull);
             }
-            if (thisViewParamsNull) {
-                return (0);
+            if (!thisViewParamsNull) {
+                res = ViewParams.CompareTo(other.ViewParams);
             }
-            res = ViewParams.CompareTo(other.ViewParams);
 	        if (res != 0) {
                 return (res);
             }
@@ -213,10 +212,9 @@ namespace Ixdavan.VRA.Serialization {
             if (thisDDIsNullNotNull != 0) {
                 return (thisDDIsNullNotNull);
             }
-            if (thisDomDiskParamsNull) {
-                return (0);
+            if (!thisDomDiskParamsNull) {
+                res = DomDiskParams.CompareTo(other.DomDiskParams);
             }
-            res = DomDiskParams.CompareTo(other.DomDiskParams);
 	        if (res != 0) {
                 return (res);
             }
@@ -226,10 +224,9 @@ namespace Ixdavan.VRA.Serialization {
             if (thisRIsNullNotNull != 0) {
                 return (thisRIsNullNotNull);
             }
-            if (thisRestoreParamsNull) {
-                return (0);
+            if (!thisRestoreParamsNull) {
+                res = RestoreParams.CompareTo(other.RestoreParams);
             }
-            res = RestoreParams.CompareTo(other.RestoreParams);
 	        if (res != 0) {
                 return (res);
             }
@@ -239,10 +236,9 @@ namespace Ixdavan.VRA.Serialization {
             if (thisTIsNullNotNull != 0) {
                 return (thisTIsNullNotNull);
             }
-            if (thisTestParamsNull) {
-                return (0);
+            if (!thisTestParamsNull) {
+                res = TestParams.CompareTo(other.TestParams);
             }
-            res = TestParams.CompareTo(other.TestParams);
 	        if (res != 0) {
                 return (res);
             }
@@ -545,10 +541,9 @@ namespace Ixdavan.VRA.Serialization {
             if (thisIsNullNotNull != 0) {
                 return (thisIsNullNotNull);
             }
-            if (thisViewParamsNull) {
-                return (0);
+            if (!thisViewParamsNull) {
+                res = ViewParams.CompareTo(other.ViewParams);
             }
-            res = ViewParams.CompareTo(other.ViewParams);
 	        if (res != 0) {
                 return (res);
             }
@@ -558,10 +553,9 @@ namespace Ixdavan.VRA.Serialization {
             if (thisDDIsNullNotNull != 0) {
                 return (thisDDIsNullNotNull);
             }
-            if (thisDomDiskParamsNull) {
-                return (0);
+            if (!thisDomDiskParamsNull) {
+                res = DomDiskParams.CompareTo(other.DomDiskParams);
             }
-            res = DomDiskParams.CompareTo(other.DomDiskParams);
 	        if (res != 0) {
                 return (res);
             }
@@ -571,10 +565,9 @@ namespace Ixdavan.VRA.Serialization {
             if (thisRIsNullNotNull != 0) {
                 return (thisRIsNullNotNull);
             }
-            if (thisRestoreParamsNull) {
-                return (0);
+            if (!thisRestoreParamsNull) {
+                res = RestoreParams.CompareTo(other.RestoreParams);
             }
-            res = RestoreParams.CompareTo(other.RestoreParams);
 	        if (res != 0) {
                 return (res);
             }
@@ -584,10 +577,9 @@ namespace Ixdavan.VRA.Serialization {
             if (thisTIsNullNotNull != 0) {
                 return (thisTIsNullNotNull);
             }
-            if (thisTestParamsNull) {
-                return (0);
+            if (!thisTestParamsNull) {
+                res = TestParams.CompareTo(other.TestParams);
             }
-            res = TestParams.CompareTo(other.TestParams);
 	        if (res != 0) {
                 return (res);
             }
@@ -875,10 +867,9 @@ namespace Ixdavan.VRA.Serialization {
             if (thisIsNullNotNull != 0) {
                 return (thisIsNullNotNull);
             }
-            if (thisViewParamsNull) {
-                return (0);
+            if (!thisViewParamsNull) {
+                res = ViewParams.CompareTo(other.ViewParams);
             }
-            res = ViewParams.CompareTo(other.ViewParams);
 	        if (res != 0) {
                 return (res);
             }
@@ -888,10 +879,9 @@ namespace Ixdavan.VRA.Serialization {
             if (thisDDIsNullNotNull != 0) {
                 return (thisDDIsNullNotNull);
             }
-            if (thisDomDiskParamsNull) {
-                return (0);
+            if (!thisDomDiskParamsNull) {
+                res = DomDiskParams.CompareTo(other.DomDiskParams);
             }
-            res = DomDiskParams.CompareTo(other.DomDiskParams);
 	        if (res != 0) {
                 return (res);
             }
@@ -901,10 +891,9 @@ namespace Ixdavan.VRA.Serialization {
             if (thisRIsNullNotNull != 0) {
                 return (thisRIsNullNotNull);
             }
-            if (thisRestoreParamsNull) {
-                return (0);
+            if (!thisRestoreParamsNull) {
+                res = RestoreParams.CompareTo(other.RestoreParams);
             }
-            res = RestoreParams.CompareTo(other.RestoreParams);
 	        if (res != 0) {
                 return (res);
             }
@@ -914,10 +903,9 @@ namespace Ixdavan.VRA.Serialization {
             if (thisTIsNullNotNull != 0) {
                 return (thisTIsNullNotNull);
             }
-            if (thisTestParamsNull) {
-                return (0);
+            if (!thisTestParamsNull) {
+                res = TestParams.CompareTo(other.TestParams);
             }
-            res = TestParams.CompareTo(other.TestParams);
 	        if (res != 0) {
                 return (res);
             }
