@@ -90,10 +90,11 @@ namespace Ixdavan.VRA.Serialization
 
         public override int GetHashCode()
         {
-            // Hashes the list reference, not its contents.
-            return 0
-                + this.AllTweaksMetadata.GetHashCode()
-            ;
+            // Hashes the list contents.
+            int hash = 0;
+            for (int i = 0; i < this.AllTweaksMetadata.Count; i++)
+                hash = unchecked(hash * 31 + (AllTweaksMetadata[i]?.GetHashCode() ?? 0));
+            return hash;
         }
 
         public override string ToString()
