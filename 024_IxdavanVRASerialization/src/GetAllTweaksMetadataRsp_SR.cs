@@ -92,11 +92,12 @@ namespace Ixdavan.VRA.Serialization
 
         public override int GetHashCode()
         {
-            // This is the list's reference hash, so two lists that are Equal by content can hash
-            // differently.
-            return 0
-                + this.AllTweaksMetadata.GetHashCode()
-            ;
+            // This combines the element hashes, so two lists that are Equal by content hash the
+            // same.
+            int hash = 0;
+            foreach (TweakMetadata_SR e in this.AllTweaksMetadata)
+                hash = unchecked(hash * 31 + (e == null ? 0 : e.GetHashCode()));
+            return hash;
         }
 
         public override string ToString()
