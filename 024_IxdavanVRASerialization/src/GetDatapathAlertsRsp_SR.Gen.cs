@@ -332,18 +332,22 @@ namespace Ixdavan.VRA.Serialization
         }
 
         /// <summary>
-        /// Arguments adds List.GetHashCode, which is per list instance, so two alerts that compare
-        /// equal can still hash differently when their lists are separate objects.
+        /// Arguments adds the hash of each item, so two alerts that compare equal hash equally
+        /// even when their lists are separate objects.
         /// </summary>
         public override int GetHashCode()
         {
-            return 0
+            int h = 0
                 + Id.GetHashCode()
                 + AlertType.GetHashCode()
                 + CreatTimestamp.GetHashCode()
                 + LastTimestamp.GetHashCode()
-                + OccurrenceCount.GetHashCode()
-                + Arguments.GetHashCode();
+                + OccurrenceCount.GetHashCode();
+            for (int i = 0; i < Arguments.Count; i++)
+            {
+                h += Arguments[i].GetHashCode();
+            }
+            return h;
         }
 
         /// <summary>
@@ -523,13 +527,17 @@ namespace Ixdavan.VRA.Serialization
         }
 
         /// <summary>
-        /// Uses the list instance hash, so equal responses built from separate lists hash
-        /// differently.
+        /// Sums the hash of each alert, so equal responses built from separate lists hash
+        /// equally.
         /// </summary>
         public override int GetHashCode()
         {
-            return 0
-                + DatapathAlerts.GetHashCode();
+            int h = 0;
+            for (int i = 0; i < DatapathAlerts.Count; i++)
+            {
+                h += DatapathAlerts[i]?.GetHashCode() ?? 0;
+            }
+            return h;
         }
 
         public override string ToString()
