@@ -118,15 +118,14 @@ namespace Ixdavan.VRA.Serialization
 			return (CompareTo(obj) == 0);
 		}
 
-		/// <summary>
-		/// List.GetHashCode is reference-based. Two lists that compare equal can therefore hash
-		/// differently.
-		/// </summary>
 		public override int GetHashCode()
 		{
-			return 0
-			  + ReturnCode.GetHashCode()
-			  + ModifiedTweakEntries.GetHashCode();
+			int hash = ReturnCode.GetHashCode();
+			for (Int32 i = 0; i < ModifiedTweakEntries.Count; i++)
+			{
+				hash = unchecked(hash * 31 + (ModifiedTweakEntries[i]?.GetHashCode() ?? 0));
+			}
+			return hash;
 		}
 
 
