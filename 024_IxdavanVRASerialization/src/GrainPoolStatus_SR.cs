@@ -177,9 +177,11 @@ namespace Ixdavan.VRA.Serialization
             int tmpHashCode = 0;
 
             tmpHashCode += OccupiedSpaceLbs.GetHashCode();
-            // The list hash is reference identity, so equal statuses do not necessarily hash
-            // alike.
-            tmpHashCode += LogVolumesToFreeSpaceMap.GetHashCode();
+            // The list hash is built from its entries, so equal statuses hash alike.
+            for (int i = 0; i < LogVolumesToFreeSpaceMap.Count; i++)
+            {
+                tmpHashCode = tmpHashCode * 31 + (LogVolumesToFreeSpaceMap[i] == null ? 0 : LogVolumesToFreeSpaceMap[i].GetHashCode());
+            }
             tmpHashCode += IsActive.GetHashCode();
 
             return tmpHashCode;
