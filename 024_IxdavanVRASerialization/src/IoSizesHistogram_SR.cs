@@ -170,10 +170,15 @@ namespace Ixdavan.VRA.Serialization
     	public override int GetHashCode()
     	{
 			int res = 0;
-    		// Both list hashes are reference hashes, so Equal histograms need not share a hash
+    		// Both list hashes are computed from the elements, so Equal histograms share a hash
     		// code.
-    		res += BucketBoundaries.GetHashCode();
-    		res += BucketCounters.GetHashCode();
+    		unchecked
+    		{
+    			foreach (uint b in BucketBoundaries) res = res * 31 + b.GetHashCode();
+    			res = res * 31 + BucketBoundaries.Count;
+    			foreach (ulong c in BucketCounters) res = res * 31 + c.GetHashCode();
+    			res = res * 31 + BucketCounters.Count;
+    		}
 			return res;
     	}
     	
