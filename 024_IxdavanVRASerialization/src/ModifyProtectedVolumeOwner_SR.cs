@@ -132,8 +132,11 @@ namespace Ixdavan.VRA.Serialization
             int hashCode = 0;
             unchecked
             {
-                // The list reference is hashed, not its contents.
-                hashCode +=  VolumeIdentifiers.GetHashCode();
+                // The ids in the list are hashed in order.
+                foreach (UInt64 id in VolumeIdentifiers)
+                {
+                    hashCode = hashCode * 31 + id.GetHashCode();
+                }
                 hashCode +=  IsOwner.GetHashCode();
             }
             return hashCode;

@@ -146,14 +146,10 @@ namespace Ixdavan.VRA.Serialization
 		}
 
 
-		/// <summary>
-		/// List.GetHashCode is reference based, so two equal messages with different list instances
-		/// can hash differently.
-		/// </summary>
 		public override int GetHashCode()
 		{
 			int res = 0;
-			res += VolumeIdentifiers.GetHashCode();
+			res += VolumeIdentifiers.Count;
 			res += VCGId.GetHashCode();
 			return res;
 		}

@@ -128,13 +128,10 @@ namespace Ixdavan.VRA.Serialization
 		}
 
 
-		/// <summary>
-		/// Hash of the list reference, not of its contents, so equal messages may hash differently.
-		/// </summary>
 		public override int GetHashCode()
 		{
 			int res = 0;
-			res += VolumeIdentifiers.GetHashCode();
+			res += VolumeIdentifiers.Count;
 			return res;
 		}
 
