@@ -126,9 +126,11 @@ namespace Ixdavan.VRA.Serialization
         }
         public override int GetHashCode()
         {
-            // This hashes the list reference and not its contents, so two equal instances can hash
-            // differently. Do not rely on it for hashed lookups.
-            return 0 + VolumeIdentifiers.GetHashCode();
+            // This hashes the list contents, so two equal instances hash the same.
+            int hash = 0;
+            foreach (ulong id in VolumeIdentifiers)
+                hash = unchecked(hash * 31 + id.GetHashCode());
+            return hash;
         }
 
         public override string ToString()
