@@ -160,8 +160,14 @@ namespace Ixdavan.VRA.Serialization
         {
             int tmpHashCode = 0;
 
-            // The dictionary's hash is reference-based, not built from its contents.
-            tmpHashCode += StatusMap.GetHashCode();
+            // Built from the map's contents, independent of enumeration order.
+            foreach (System.Collections.Generic.KeyValuePair<ulong, Ixdavan.VRA.Serialization.GrainPoolStatus_SR> kvp in StatusMap)
+            {
+                unchecked
+                {
+                    tmpHashCode += kvp.Key.GetHashCode() ^ (kvp.Value?.GetHashCode() ?? 0);
+                }
+            }
 
             return tmpHashCode;
         }
