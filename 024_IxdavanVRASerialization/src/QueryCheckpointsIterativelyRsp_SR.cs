@@ -162,7 +162,13 @@ namespace Ixdavan.VRA.Serialization
 
         public override int GetHashCode()
         {
-            return 0 + ReturnCode.GetHashCode() + MirrorsToCheckpointsStatusMap.GetHashCode();
+            unchecked
+            {
+                int hash = ReturnCode.GetHashCode() + MirrorsToCheckpointsStatusMap.Count;
+                foreach (ulong key in MirrorsToCheckpointsStatusMap.Keys)
+                    hash ^= key.GetHashCode();
+                return hash;
+            }
         }
 
         /// <summary>

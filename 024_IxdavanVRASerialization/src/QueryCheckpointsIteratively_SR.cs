@@ -174,7 +174,7 @@ public override bool Equals(object obj)
 	public override int GetHashCode()
 	{
 		int ret = 0;
-	ret += MirrorIdentifiersToOldestCheckpoints.GetHashCode();
+	ret += MirrorIdentifiersToOldestCheckpoints.Count;
 ret += MaxCpsNumberPerMirror.GetHashCode();
 	return ret;
 }

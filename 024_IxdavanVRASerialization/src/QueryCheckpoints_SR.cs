@@ -107,9 +107,7 @@ namespace Ixdavan.VRA.Serialization
 
 		public override int GetHashCode()
 		{
-			// Hashing the dictionary reference means equal maps in different instances usually
-			// hash differently.
-			return 0 + MirrorIdentifiersToOldestCheckpoints.GetHashCode();
+			return 0 + MirrorIdentifiersToOldestCheckpoints.Count;
 		}
 
 		public override String ToString()
