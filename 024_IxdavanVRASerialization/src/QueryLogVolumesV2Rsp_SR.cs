@@ -155,8 +155,13 @@ namespace Ixdavan.VRA.Serialization
         public override int GetHashCode()
         {
             int hash = 0;
-            // Hashes the map reference, not its entries.
-            hash += VolumesStatus == null ? 0 : VolumesStatus.GetHashCode();
+            // Hashes the entry count and keys, independent of enumeration order.
+            if (VolumesStatus != null)
+            {
+                hash = VolumesStatus.Count + 1;
+                foreach (UInt64 key in VolumesStatus.Keys)
+                    hash = unchecked(hash + key.GetHashCode());
+            }
             return hash;
         }
 

@@ -160,9 +160,7 @@ namespace Ixdavan.VRA.Serialization
         public override int GetHashCode()
         {
             int hash = 0;
-            // Uses the map's reference hash, not its contents, so two equal responses with
-            // different map instances may hash differently.
-            hash += VolumesStatus == null ? 0 : VolumesStatus.GetHashCode();
+            hash += VolumesStatus == null ? 0 : VolumesStatus.Count;
             return hash;
         }
 
