@@ -452,8 +452,9 @@ namespace Ixdavan.VRA.Serialization
 
         public override int GetHashCode()
         {
-          return 0
-            + Mirrors.GetHashCode();
+          int hash = 0;
+          foreach (var m in Mirrors) hash += m.GetHashCode();
+          return hash;
         }
 
         public override string ToString()
@@ -594,8 +595,9 @@ namespace Ixdavan.VRA.Serialization
 
         public override int GetHashCode()
         {
-          return 0
-            + (StatusMap?.GetHashCode() ?? 0);
+          int hash = 0;
+          if (StatusMap != null) foreach (var k in StatusMap.Keys) hash += k.GetHashCode();
+          return hash;
         }
 
         public override string ToString()
@@ -750,8 +752,9 @@ namespace Ixdavan.VRA.Serialization
 
         public override int GetHashCode()
         {
-          return 0
-            + (StatusMap?.GetHashCode() ?? 0);
+          int hash = 0;
+          if (StatusMap != null) foreach (var k in StatusMap.Keys) hash += k.GetHashCode();
+          return hash;
         }
 
         public override string ToString()

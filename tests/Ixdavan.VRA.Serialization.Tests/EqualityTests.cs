@@ -35,6 +35,23 @@ namespace Ixdavan.VRA.Serialization.Tests
         }
 
         [Theory]
+        [InlineData(typeof(QueryMirrors_SR))]
+        public void MessageReadBackHashesLikeTheSentOne(Type type)
+        {
+            for (int seed = 1; seed <= 4; seed++)
+            {
+                var sent = (BaseSerializable)Activator.CreateInstance(type);
+                sent.SetRandom(new Random(seed));
+
+                var received = ReadBack(sent);
+
+                Assert.Equal(sent, received);
+                Assert.Equal(sent.GetHashCode(), received.GetHashCode());
+                Assert.Contains(received, new HashSet<BaseSerializable> { sent });
+            }
+        }
+
+        [Theory]
         [InlineData(typeof(DssReadFromViewRsp_SR))]
         [InlineData(typeof(DssGetDomOperationStatusesRsp_SR))]
         public void MessageWithoutPayloadHashesLikeItsCopy(Type type)
