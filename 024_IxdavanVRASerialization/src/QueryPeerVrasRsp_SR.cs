@@ -117,9 +117,7 @@ namespace Ixdavan.VRA.Serialization
 
 		public override int GetHashCode()
 		{
-			// This uses the dictionary's reference hash, so two instances that compare equal can
-			// still hash differently.
-			return 0 + ReturnCode.GetHashCode() + PeerVrasStatus.GetHashCode();
+			return 0 + ReturnCode.GetHashCode() + PeerVrasStatus.Count;
 		}
 
 		public override String ToString()

@@ -115,9 +115,7 @@ namespace Ixdavan.VRA.Serialization
 
 		public override int GetHashCode()
 		{
-			// The dictionary contributes its reference hash, which does not follow the
-			// element-wise comparison above.
-			return 0 + ReturnCode.GetHashCode() + PeerVrasStatus.GetHashCode();
+			return 0 + ReturnCode.GetHashCode() + PeerVrasStatus.Count;
 		}
 
 		public override String ToString()
