@@ -25,9 +25,9 @@ public override void Deserialize(StreamReader s){if (! Deserialize(s,'*')){throw
 public override Int32 CompareTo(Object o){Int32 _cmp;QueryPortersStatusesRspV4_SR _cmpTo;_cmpTo=(QueryPortersStatusesRspV4_SR)o;_cmp=ReturnCode.CompareTo(_cmpTo.ReturnCode);if (_cmp!=0){return _cmp;}var _isNullObj=Statuses==null;var _isNullToObj=_cmpTo.Statuses==null;_cmp=_isNullObj.CompareTo(_isNullToObj);if (_cmp!=0){return _cmp;}if(_isNullObj){return 0;}if (Statuses.Count!=_cmpTo.Statuses.Count){return Statuses.Count-_cmpTo.Statuses.Count;}SortedDictionary<System.UInt64,Serialization.PorterStatusV4_SR> sortedSelf=new SortedDictionary<System.UInt64,Serialization.PorterStatusV4_SR>(Statuses);SortedDictionary<System.UInt64,Serialization.PorterStatusV4_SR> sortedOther=new SortedDictionary<System.UInt64,Serialization.PorterStatusV4_SR>(_cmpTo.Statuses);var self=sortedSelf.GetEnumerator();var other=sortedOther.GetEnumerator();while (self.MoveNext() && other.MoveNext()){var obj=self.Current;var objTo=other.Current;_cmp=obj.Key.CompareTo(objTo.Key);if (_cmp!=0){return _cmp;}_cmp=obj.Value.CompareTo(objTo.Value);if (_cmp!=0){return _cmp;}}return 0;}
 public override bool Equals(Object obj){if (obj==null || this.GetType()!=obj.GetType()){return false;}return this.CompareTo(obj)==0;}
 /// <summary>
-/// The dictionary hash is by reference, so Equal instances can have different hash codes.
+/// The dictionary hash uses its count and keys, so Equal instances have equal hash codes.
 /// </summary>
-public override int GetHashCode(){return 0+ReturnCode.GetHashCode()+(Statuses?.GetHashCode()??0);}
+public override int GetHashCode(){unchecked{int _h=0;if (Statuses!=null){_h=Statuses.Count;foreach (var _item in Statuses){_h+=_item.Key.GetHashCode();}}return 0+ReturnCode.GetHashCode()+_h;}}
 public override string ToString(){var b=new StringBuilder();b.Append("<");b.Append("ReturnCode=");b.Append(ReturnCode.ToString());b.Append(" ");b.Append("Statuses=");if (Statuses==null){b.Append("NA");}else{b.Append("{");foreach (var _item in Statuses){b.Append(_item.Key.ToString()+"=>");b.Append(_item.Value?.ToString()+" ");}b.Append("}");}b.Append(" ");b.Append(">");return b.ToString();}
 /// <summary>
 /// The random return code may not be a defined enum value. Colliding keys reduce the entry count.
