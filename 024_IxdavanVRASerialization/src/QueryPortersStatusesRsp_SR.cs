@@ -207,8 +207,10 @@ namespace Ixdavan.VRA.Serialization
             int hash = 0;
 
 			hash += ReturnCode.GetHashCode();
-			// Uses the dictionary object's own hash, not its entries.
-			hash += (Statuses == null) ? 0 : Statuses.GetHashCode();
+			// Combines the entries' hashes independently of enumeration order.
+			if (Statuses != null)
+			    foreach (var kv in Statuses)
+			        hash += kv.Key.GetHashCode() ^ (kv.Value?.GetHashCode() ?? 0);
 
             return hash;
         }
