@@ -156,8 +156,11 @@ namespace Ixdavan.VRA.Serialization
         {
             int hash = 0;
 
-			// Uses the list object's own hash, not its contents.
-			hash += Porters.GetHashCode();
+			// Combines the hashes of the list's contents, in order.
+			for (int i=0; i<Porters.Count; i++)
+			{
+				hash = unchecked(hash * 31 + Porters[i].GetHashCode());
+			}
 
             return hash;
         }
