@@ -138,7 +138,9 @@ namespace Ixdavan.VRA.Serialization
 
         public override int GetHashCode()
         {
-            return 0 + ProtectedVolumesDriverStatus.GetHashCode();
+            int h = ProtectedVolumesDriverStatus.Count;
+            foreach (UInt64 k in ProtectedVolumesDriverStatus.Keys) { h ^= k.GetHashCode(); }
+            return h;
         }
 
         public override String ToString()
