@@ -137,11 +137,14 @@ namespace Ixdavan.VRA.Serialization
 
         public override int GetHashCode()
         {
-            // List<T>.GetHashCode is reference-based, so two lists that compare equal can still
-            // hash differently.
-            return 0
-                + this.ProtectedVolumeIdentifiers.GetHashCode()
-                ;
+            // The hash is combined from each identifier in order, so lists that compare equal
+            // hash alike.
+            int hash = 0;
+            foreach (ulong id in this.ProtectedVolumeIdentifiers)
+            {
+                hash = unchecked(hash * 31 + id.GetHashCode());
+            }
+            return hash;
         }
 
         public override string ToString()
