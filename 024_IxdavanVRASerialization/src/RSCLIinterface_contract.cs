@@ -301,7 +301,10 @@ namespace Ixdavan.VRA.Serialization
 
         public override int GetHashCode()
         {
-            return 0 + ReturnCode.GetHashCode() + MirrorsToCheckpointsStatusMap.GetHashCode();
+            int hash = 0 + ReturnCode.GetHashCode();
+            foreach (var keyValue in MirrorsToCheckpointsStatusMap)
+                hash += keyValue.Key.GetHashCode() ^ keyValue.Value.GetHashCode();
+            return hash;
         }
 
         public override string ToString()
@@ -469,7 +472,10 @@ namespace Ixdavan.VRA.Serialization
 
         public override int GetHashCode()
         {
-            return 0 + ReturnCode.GetHashCode() + MirrorsToReturnCodeMap.GetHashCode();
+            int hash = 0 + ReturnCode.GetHashCode();
+            foreach (var keyValue in MirrorsToReturnCodeMap)
+                hash += keyValue.Key.GetHashCode() ^ keyValue.Value.GetHashCode();
+            return hash;
         }
 
         public override string ToString()

@@ -156,7 +156,7 @@ public override bool Equals(object obj)
 	public override int GetHashCode()
 	{
 		int ret = 0;
-	ret += BitArray.GetHashCode();
+	ret += BitArray.Length;
 	ret += FisrtIdentifier.GetHashCode();
 	return ret;
 }
@@ -514,7 +514,7 @@ public override bool Equals(object obj)
 	{
 		int ret = 0;
 	ret += ReturnCode.GetHashCode();
-ret += MirrorsToCheckpointsStatusMap.GetHashCode();
+ret += MirrorsToCheckpointsStatusMap.Count;
 	return ret;
 }
 

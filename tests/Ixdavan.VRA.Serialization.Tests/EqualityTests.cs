@@ -37,6 +37,7 @@ namespace Ixdavan.VRA.Serialization.Tests
         [Theory]
         [InlineData(typeof(QueryMirrors_SR))]
         [InlineData(typeof(QueryPortersStatusesRsp_SR))]
+        [InlineData(typeof(QueryCheckpointsIterativelyV2Rsp_SR))]
         public void MessageReadBackHashesLikeTheSentOne(Type type)
         {
             for (int seed = 1; seed <= 4; seed++)
