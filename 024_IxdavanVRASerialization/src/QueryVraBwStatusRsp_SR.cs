@@ -192,9 +192,7 @@ namespace Ixdavan.VRA.Serialization
         public override int GetHashCode()
         {
             int hash_val = 0;
-            // Uses the list's reference hash, so two replies that compare equal can still hash
-            // differently.
-            hash_val += QueuesStatus.GetHashCode();
+            hash_val += QueuesStatus.Count;
             hash_val += Timestamp.GetHashCode();
             hash_val += TimesLimitedByBwRegulator.GetHashCode();
             hash_val += IsLimitedByNetwork.GetHashCode();

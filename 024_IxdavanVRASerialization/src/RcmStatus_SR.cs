@@ -251,9 +251,11 @@ namespace Ixdavan.VRA.Serialization
 			int res = 0;
     		res += VraInternalIdentifier.GetHashCode();
     		res += ObjcetState.GetHashCode();
-    		// This adds the List reference hash, not the hash of its contents, so two instances
-    		// that are Equal can still hash differently.
-    		res += QueuesStatus.GetHashCode();
+    		// This adds the hash of each queue entry, so two instances that are Equal hash alike.
+    		for (int i = 0; i < QueuesStatus.Count; ++i)
+    		{
+    			res += QueuesStatus[i]?.GetHashCode() ?? 0;
+    		}
     		res += Timestamp.GetHashCode();
     		res += TimesLimited.GetHashCode();
     		res += TimesPaused.GetHashCode();
