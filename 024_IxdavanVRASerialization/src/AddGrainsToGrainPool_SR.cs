@@ -157,8 +157,7 @@ namespace Ixdavan.VRA.Serialization
             int tmpHashCode = 0;
 
             tmpHashCode += Id.GetHashCode();
-            // Uses the list reference's hash, not its contents.
-            tmpHashCode += LogSegments.GetHashCode();
+            tmpHashCode += LogSegments.Count;
 
             return tmpHashCode;
         }

@@ -150,9 +150,7 @@ namespace Ixdavan.VRA.Serialization
             unchecked
             {
                 hashCode +=  MirrorIdentifier.GetHashCode();
-                // This hash uses the list reference, not its items, so two equal messages with
-                // separate lists can hash differently.
-                hashCode +=  LogSegments.GetHashCode();
+                hashCode +=  LogSegments.Count;
                 hashCode +=  JournalRole.GetHashCode();
             }
             return hashCode;

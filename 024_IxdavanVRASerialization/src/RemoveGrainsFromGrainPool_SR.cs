@@ -158,8 +158,11 @@ namespace Ixdavan.VRA.Serialization
             int tmpHashCode = 0;
 
             tmpHashCode += Id.GetHashCode();
-            // The list's hash is reference-based, so two equal messages can hash differently.
-            tmpHashCode += LogSegments.GetHashCode();
+            // The list contributes the hash of each element in order, matching CompareTo.
+            for (int i = 0; i < LogSegments.Count; i++)
+            {
+                tmpHashCode = unchecked(tmpHashCode * 31 + LogSegments[i].GetHashCode());
+            }
 
             return tmpHashCode;
         }
