@@ -282,7 +282,7 @@ namespace Ixdavan.VRA.Serialization
         public override int GetHashCode ()
         {
             return 0
-                                        + this.ViewsOnlyInDriver.GetHashCode ()
+                                        + this.ViewsOnlyInDriver.Count
             ;
         }
 
@@ -454,7 +454,7 @@ namespace Ixdavan.VRA.Serialization
         public override int GetHashCode ()
         {
             return 0
-                                        + this.ViewsToDestroy.GetHashCode ()
+                                        + this.ViewsToDestroy.Count
             ;
         }
 
@@ -1117,7 +1117,7 @@ namespace Ixdavan.VRA.Serialization
         public override int GetHashCode ()
         {
             return 0
-                                        + this.Data.GetHashCode ()
+                                        + this.Data.Length
                                         + this.ReturnCode.GetHashCode ()
             ;
         }

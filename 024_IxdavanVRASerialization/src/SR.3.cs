@@ -164,7 +164,7 @@ namespace Ixdavan.VRA.Serialization
 			result = result + this.RestoreVolumeIdentifier.GetHashCode();
 			result = result + this.OffsetBlocks.GetHashCode();
 			result = result + this.LenBlocks.GetHashCode();
-			result = result + this.Data.GetHashCode();
+			foreach (byte b in this.Data) result = result + b.GetHashCode();
 			return result;
 		}
 
@@ -442,7 +442,7 @@ namespace Ixdavan.VRA.Serialization
 		public override int GetHashCode()
 		{
 			int result = 0;
-			result = result + this.RestoresInfo.GetHashCode();
+			foreach (RestoreInfo_SR item in this.RestoresInfo) result = result + (item?.GetHashCode() ?? 0);
 			return result;
 		}
 
