@@ -477,9 +477,12 @@ namespace Ixdavan.VRA.Serialization
 		/// </summary>
 		public override int GetHashCode()
 		{
-			// This hashes the List reference, not its contents. Two Bitmap_SR instances that are
-			// Equal through CompareTo can still hash differently.
-			return 0 + BitmapRegions.GetHashCode();
+			// This hashes the list contents, so Bitmap_SR instances that are Equal through
+			// CompareTo hash the same.
+			int hash = 0;
+			for (int i = 0; i < BitmapRegions.Count; ++i)
+				hash += BitmapRegions[i] == null ? 0 : BitmapRegions[i].GetHashCode();
+			return hash;
 		}
 
 		/// <summary>
@@ -1177,9 +1180,12 @@ namespace Ixdavan.VRA.Serialization
 		/// </summary>
 		public override int GetHashCode()
 		{
-			// This hashes the Dictionary reference, not its entries, so Equal instances can hash
-			// differently.
-			return 0 + States.GetHashCode();
+			// This sums the entry hashes, so Equal instances hash the same whatever the insertion
+			// order.
+			int hash = 0;
+			foreach (KeyValuePair<UInt64,VolumeState_SR> pair in States)
+				hash += pair.Key.GetHashCode() ^ (pair.Value == null ? 0 : pair.Value.GetHashCode());
+			return hash;
 		}
 
 		/// <summary>
