@@ -206,7 +206,7 @@ namespace Ixdavan.VRA.Serialization
 			
 		public override int GetHashCode()
 		{
-			return 0 + this.Key.GetHashCode() + this.Data.GetHashCode();
+			return 0 + this.Key.GetHashCode() + (this.Data == null ? 0 : System.Linq.Enumerable.Aggregate(this.Data, 17, (h, b) => unchecked(h * 31 + b)));
 		}
 		
 		/// <summary>
@@ -450,7 +450,7 @@ namespace Ixdavan.VRA.Serialization
 			
 		public override int GetHashCode()
 		{
-			return 0 + this.Type.GetHashCode() + this.Key.GetHashCode() + this.Data.GetHashCode();
+			return 0 + this.Type.GetHashCode() + this.Key.GetHashCode() + (this.Data == null ? 0 : System.Linq.Enumerable.Aggregate(this.Data, 17, (h, b) => unchecked(h * 31 + b)));
 		}
 		
 		public override string ToString()
@@ -814,7 +814,7 @@ namespace Ixdavan.VRA.Serialization
 			
 		public override int GetHashCode()
 		{
-			return 0 + this.ReadStatus.GetHashCode() + this.Data.GetHashCode();
+			return 0 + this.ReadStatus.GetHashCode() + (this.Data == null ? 0 : System.Linq.Enumerable.Aggregate(this.Data, 17, (h, b) => unchecked(h * 31 + b)));
 		}
 		
 		public override string ToString()
@@ -1030,7 +1030,7 @@ namespace Ixdavan.VRA.Serialization
 			
 		public override int GetHashCode()
 		{
-			return 0 + this.ReadStatus.GetHashCode() + this.Data.GetHashCode();
+			return 0 + this.ReadStatus.GetHashCode() + (this.Data == null ? 0 : System.Linq.Enumerable.Aggregate(this.Data, 17, (h, b) => unchecked(h * 31 + b)));
 		}
 		
 		public override string ToString()

@@ -56,6 +56,7 @@ namespace Ixdavan.VRA.Serialization.Tests
         [Theory]
         [InlineData(typeof(DssReadFromViewRsp_SR))]
         [InlineData(typeof(DssGetDomOperationStatusesRsp_SR))]
+        [InlineData(typeof(DssRepositoryReadObjectRsp_SR))]
         public void MessageWithoutPayloadHashesLikeItsCopy(Type type)
         {
             var sent = (BaseSerializable)Activator.CreateInstance(type);
