@@ -595,7 +595,7 @@ namespace Ixdavan.VRA.Serialization
     {
       int hashCode = 0;
 
-      hashCode += this.Entries == null ? 0 : this.Entries.GetHashCode();
+      hashCode += this.Entries == null ? 0 : this.Entries.Aggregate(0, (h, e) => h + e.GetHashCode());
       hashCode += this.IteratorHandle == null ? 0 : this.IteratorHandle.GetHashCode();
       hashCode += this.ListStatus.GetHashCode();
       return hashCode;
@@ -914,7 +914,7 @@ namespace Ixdavan.VRA.Serialization
     {
       int hashCode = 0;
 
-      hashCode += this.RepositoryIds == null ? 0 : this.RepositoryIds.GetHashCode();
+      hashCode += this.RepositoryIds == null ? 0 : this.RepositoryIds.Aggregate(0, (h, e) => h + e.GetHashCode());
       hashCode += this.QueryStatus.GetHashCode();
       return hashCode;
     }
@@ -1082,7 +1082,7 @@ namespace Ixdavan.VRA.Serialization
     {
       int hashCode = 0;
 
-      hashCode += this.ViewIds.GetHashCode();
+      hashCode += this.ViewIds.Aggregate(0, (h, e) => h + e.GetHashCode());
       hashCode += this.QueryStatus.GetHashCode();
       return hashCode;
     }
