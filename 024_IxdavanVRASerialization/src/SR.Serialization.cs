@@ -243,12 +243,11 @@ namespace Ixdavan.VRA.Serialization
         {
           return result;
         }
-        if (isNull1 == true)
+        if (isNull1 == false)
         {
-          return 0;
+          result = this.HypervisorDlp.CompareTo(cmp.HypervisorDlp);
         }
       }
-      result = this.HypervisorDlp.CompareTo(cmp.HypervisorDlp);
       if (result != 0)
       {
         return result;
@@ -262,12 +261,11 @@ namespace Ixdavan.VRA.Serialization
         {
           return result;
         }
-        if (isNull1 == true)
+        if (isNull1 == false)
         {
-          return 0;
+          result = this.CloudTargetDiskLocation.CompareTo(cmp.CloudTargetDiskLocation);
         }
       }
-      result = this.CloudTargetDiskLocation.CompareTo(cmp.CloudTargetDiskLocation);
       if (result != 0)
       {
         return result;
@@ -287,12 +285,11 @@ namespace Ixdavan.VRA.Serialization
         {
           return result;
         }
-        if (isNull1 == true)
+        if (isNull1 == false)
         {
-          return 0;
+          result = this.GrainPoolId.Value.CompareTo(cmp.GrainPoolId.Value);
         }
       }
-      result = this.GrainPoolId.Value.CompareTo(cmp.GrainPoolId.Value);
       if (result != 0)
       {
         return result;
@@ -306,12 +303,11 @@ namespace Ixdavan.VRA.Serialization
         {
           return result;
         }
-        if (isNull1 == true)
+        if (isNull1 == false)
         {
-          return 0;
+          result = this.ProcessingOrder.Value.CompareTo(cmp.ProcessingOrder.Value);
         }
       }
-      result = this.ProcessingOrder.Value.CompareTo(cmp.ProcessingOrder.Value);
       if (result != 0)
       {
         return result;
@@ -961,11 +957,21 @@ namespace Ixdavan.VRA.Serialization
     }
 
     /// <summary>
-    /// Uses the map's reference hash, not its contents.
+    /// Uses the map's count and keys, not its reference hash.
     /// </summary>
     public override Int32 GetHashCode()
     {
-      return 0 + (StatusMap == null ? 0 : StatusMap.GetHashCode());
+      return 0 + (StatusMap == null ? 0 : StatusMapHash());
+    }
+
+    private Int32 StatusMapHash()
+    {
+      Int32 hash = StatusMap.Count;
+      foreach (UInt64 key in StatusMap.Keys)
+      {
+        hash = unchecked(hash + key.GetHashCode());
+      }
+      return hash;
     }
 
     /// <summary>
