@@ -879,13 +879,21 @@ namespace Ixdavan.VRA.Serialization
         }
 
         /// <summary>
-        /// This uses the dictionary object's own GetHashCode, not a hash built from its entries.
+        /// This is built from the entries, so maps with the same contents hash alike in any order.
         /// </summary>
         public override int GetHashCode()
         {
             return 0
-                + (VolumesStatus == null ? 0 : VolumesStatus.GetHashCode())
+                + (VolumesStatus == null ? 0 : VolumesStatusHash())
                ;
+        }
+
+        private int VolumesStatusHash()
+        {
+            int hash = 0;
+            foreach (var entry in VolumesStatus)
+                hash = unchecked(hash + (entry.Key.GetHashCode() * 31 + (entry.Value == null ? 0 : entry.Value.GetHashCode())));
+            return hash;
         }
 
         /// <summary>
