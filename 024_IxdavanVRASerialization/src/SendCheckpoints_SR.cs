@@ -177,7 +177,8 @@ namespace Ixdavan.VRA.Serialization
     public override int GetHashCode()
     {
       int hash = 0;
-      hash += VolToCheckpointDict.GetHashCode();
+      foreach (KeyValuePair<ulong, ulong> kv in VolToCheckpointDict)
+        hash = unchecked(hash + (kv.Key.GetHashCode() ^ (kv.Value.GetHashCode() * 31)));
       hash += Context.GetHashCode();
       hash += RoundtripMs.GetHashCode();
       return hash;
