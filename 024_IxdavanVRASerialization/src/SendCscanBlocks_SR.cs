@@ -214,8 +214,8 @@ namespace Ixdavan.VRA.Serialization
         }
         public override int GetHashCode()
         {
-            // The block list adds its reference hash, so equal batches can hash differently.
-            return 0 + VolumeIdentifier.GetHashCode() + VecOfBlocks.GetHashCode() + CscanSweepId.GetHashCode() + CscanSweepMarker.GetHashCode() + ResyncSeq.GetHashCode() + Reserved1.GetHashCode() + Reserved2.GetHashCode();
+            // The block list adds only its count, so equal batches hash the same.
+            return 0 + VolumeIdentifier.GetHashCode() + VecOfBlocks.Count.GetHashCode() + CscanSweepId.GetHashCode() + CscanSweepMarker.GetHashCode() + ResyncSeq.GetHashCode() + Reserved1.GetHashCode() + Reserved2.GetHashCode();
         }
 
         public override string ToString()
