@@ -169,9 +169,8 @@ namespace Ixdavan.VRA.Serialization
         }
         public override int GetHashCode()
         {
-            // The list contributes its reference hash, so equal objects do not reliably share a
-            // hash code.
-            return 0 + VolumeIdentifier.GetHashCode() + VecOfOffsets.GetHashCode() + SyncMarker.GetHashCode() + ResyncSeq.GetHashCode();
+            // The list contributes only its count, so equal objects share a hash code.
+            return 0 + VolumeIdentifier.GetHashCode() + VecOfOffsets.Count.GetHashCode() + SyncMarker.GetHashCode() + ResyncSeq.GetHashCode();
         }
 
         public override string ToString()
