@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Text;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace Ixdavan.VRA.Serialization
 {
@@ -522,7 +523,7 @@ namespace Ixdavan.VRA.Serialization
 
 			hashCode += OffsetBlocks.GetHashCode();
 			hashCode += DirtyBitsSizeBytes.GetHashCode();
-			hashCode += (DirtyBits == null ? 0 : DirtyBits.GetHashCode());
+			hashCode += (DirtyBits == null ? 0 : DirtyBits.Aggregate(0, (h, b) => h * 31 + b));
 
 			return hashCode;
 		}
@@ -710,7 +711,7 @@ namespace Ixdavan.VRA.Serialization
 			int hashCode = 0;
 
 			hashCode += ResyncSyq.GetHashCode();
-			hashCode += BitmapRegions.GetHashCode();
+			hashCode += BitmapRegions.Aggregate(0, (h, r) => h * 31 + (r == null ? 0 : r.GetHashCode()));
 
 			return hashCode;
 		}
