@@ -993,7 +993,9 @@ namespace Ixdavan.VRA.Serialization
 
         public override int GetHashCode()
         {
-            return 0 + OperationIds.GetHashCode();
+            int h = 0;
+            for (int i = 0; i < OperationIds.Count; i++) h = h * 31 + OperationIds[i].GetHashCode();
+            return h;
         }
 
         public override string ToString()
