@@ -331,18 +331,16 @@ namespace Ixdavan.VRA.Serialization
          {
             return optionalNull;
          }
-         // Once both sides agree BasePath is null, this returns 0 at once, so Path,
+         // Once both sides agree BasePath is null, only its value comparison is skipped; Path,
          // RecommendedPoolObjectSizeHintBytes, MaxOpenRepositoryObjects and CompressionInfo are
-         // never compared; two records that differ only in those fields compare equal.
-         if (tmp_BasePath_isNull)  // check the underlying bool returned by 'retVal', which will only 
+         // still compared.
+         if (!tmp_BasePath_isNull)  // check the underlying bool returned by 'retVal', which will only 
          {                         // be performed if it was determined that the optionals were the same
-            return 0;
-         }
-
-         retVal = BasePath.CompareTo(objInstance.BasePath);
-         if (retVal != 0)
-         {
-            return retVal;
+            retVal = BasePath.CompareTo(objInstance.BasePath);
+            if (retVal != 0)
+            {
+               return retVal;
+            }
          }
 
          retVal = Path.CompareTo(objInstance.Path);
@@ -359,17 +357,15 @@ namespace Ixdavan.VRA.Serialization
          {
             return optionalNull2;
          }
-         // Both hints absent ends the comparison with 0, so MaxOpenRepositoryObjects and
-         // CompressionInfo are skipped in that case.
-         if (tmp_RecommendedPoolObjectSizeHintBytes_isNull)  // check the underlying bool returned by 'retVal', which will only 
+         // Both hints absent skips only the hint value comparison; MaxOpenRepositoryObjects and
+         // CompressionInfo are still compared.
+         if (!tmp_RecommendedPoolObjectSizeHintBytes_isNull)  // check the underlying bool returned by 'retVal', which will only 
          {                         // be performed if it was determined that the optionals were the same
-            return 0;
-         }
-
-         retVal = RecommendedPoolObjectSizeHintBytes.Value.CompareTo(objInstance.RecommendedPoolObjectSizeHintBytes.Value);
-         if (retVal != 0)
-         {
-            return retVal;
+            retVal = RecommendedPoolObjectSizeHintBytes.Value.CompareTo(objInstance.RecommendedPoolObjectSizeHintBytes.Value);
+            if (retVal != 0)
+            {
+               return retVal;
+            }
          }
 
          retVal = MaxOpenRepositoryObjects.CompareTo(objInstance.MaxOpenRepositoryObjects);
@@ -669,18 +665,16 @@ namespace Ixdavan.VRA.Serialization
          {
             return optionalNull;
          }
-         // Once both sides agree BasePath is null, this returns 0 at once, so Path,
+         // Once both sides agree BasePath is null, only its value comparison is skipped; Path,
          // RecommendedPoolObjectSizeHintBytes, MaxOpenRepositoryObjects, CompressionInfo and
-         // IsRehydrated are never compared.
-         if (tmp_BasePath_isNull)  // check the underlying bool returned by 'retVal', which will only 
+         // IsRehydrated are still compared.
+         if (!tmp_BasePath_isNull)  // check the underlying bool returned by 'retVal', which will only 
          {                         // be performed if it was determined that the optionals were the same
-            return 0;
-         }
-
-         retVal = BasePath.CompareTo(objInstance.BasePath);
-         if (retVal != 0)
-         {
-            return retVal;
+            retVal = BasePath.CompareTo(objInstance.BasePath);
+            if (retVal != 0)
+            {
+               return retVal;
+            }
          }
 
          retVal = Path.CompareTo(objInstance.Path);
@@ -697,17 +691,15 @@ namespace Ixdavan.VRA.Serialization
          {
             return optionalNull2;
          }
-         // Both hints absent ends the comparison with 0, so MaxOpenRepositoryObjects,
-         // CompressionInfo and IsRehydrated are skipped in that case.
-         if (tmp_RecommendedPoolObjectSizeHintBytes_isNull)  // check the underlying bool returned by 'retVal', which will only 
+         // Both hints absent skips only the hint value comparison; MaxOpenRepositoryObjects,
+         // CompressionInfo and IsRehydrated are still compared.
+         if (!tmp_RecommendedPoolObjectSizeHintBytes_isNull)  // check the underlying bool returned by 'retVal', which will only 
          {                         // be performed if it was determined that the optionals were the same
-            return 0;
-         }
-
-         retVal = RecommendedPoolObjectSizeHintBytes.Value.CompareTo(objInstance.RecommendedPoolObjectSizeHintBytes.Value);
-         if (retVal != 0)
-         {
-            return retVal;
+            retVal = RecommendedPoolObjectSizeHintBytes.Value.CompareTo(objInstance.RecommendedPoolObjectSizeHintBytes.Value);
+            if (retVal != 0)
+            {
+               return retVal;
+            }
          }
 
          retVal = MaxOpenRepositoryObjects.CompareTo(objInstance.MaxOpenRepositoryObjects);
@@ -1013,17 +1005,15 @@ namespace Ixdavan.VRA.Serialization
          {
             return optionalNull;
          }
-         // When both ViewParams are null the comparison stops here with 0, so DomDiskParams,
-         // RestoreParams and TestParams play no part in ordering or in Equals for such records.
-         if (tmp_ViewParams_isNull)  // check the underlying bool returned by 'retVal', which will only 
+         // When both ViewParams are null only their value comparison is skipped; DomDiskParams,
+         // RestoreParams and TestParams are still compared.
+         if (!tmp_ViewParams_isNull)  // check the underlying bool returned by 'retVal', which will only 
          {                         // be performed if it was determined that the optionals were the same
-            return 0;
-         }
-
-         retVal = ViewParams.CompareTo(objInstance.ViewParams);
-         if (retVal != 0)
-         {
-            return retVal;
+            retVal = ViewParams.CompareTo(objInstance.ViewParams);
+            if (retVal != 0)
+            {
+               return retVal;
+            }
          }
          // check whether the optional field DomDiskParams is null for either class
          bool tmp_DomDiskParams_isNull = (null == DomDiskParams);
@@ -1033,15 +1023,13 @@ namespace Ixdavan.VRA.Serialization
          {
             return optionalNull2;
          }
-         if (tmp_DomDiskParams_isNull)  // check the underlying bool returned by 'retVal', which will only 
+         if (!tmp_DomDiskParams_isNull)  // check the underlying bool returned by 'retVal', which will only 
          {                         // be performed if it was determined that the optionals were the same
-            return 0;
-         }
-
-         retVal = DomDiskParams.CompareTo(objInstance.DomDiskParams);
-         if (retVal != 0)
-         {
-            return retVal;
+            retVal = DomDiskParams.CompareTo(objInstance.DomDiskParams);
+            if (retVal != 0)
+            {
+               return retVal;
+            }
          }
          // check whether the optional field RestoreParams is null for either class
          bool tmp_RestoreParams_isNull = (null == RestoreParams);
@@ -1051,15 +1039,13 @@ namespace Ixdavan.VRA.Serialization
          {
             return optionalNull3;
          }
-         if (tmp_RestoreParams_isNull)  // check the underlying bool returned by 'retVal', which will only 
+         if (!tmp_RestoreParams_isNull)  // check the underlying bool returned by 'retVal', which will only 
          {                         // be performed if it was determined that the optionals were the same
-            return 0;
-         }
-
-         retVal = RestoreParams.CompareTo(objInstance.RestoreParams);
-         if (retVal != 0)
-         {
-            return retVal;
+            retVal = RestoreParams.CompareTo(objInstance.RestoreParams);
+            if (retVal != 0)
+            {
+               return retVal;
+            }
          }
          // check whether the optional field TestParams is null for either class
          bool tmp_TestParams_isNull = (null == TestParams);
