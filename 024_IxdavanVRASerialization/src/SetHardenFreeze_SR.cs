@@ -224,11 +224,24 @@ namespace Ixdavan.VRA.Serialization
 		
 		public override int GetHashCode()
 		{
-			return 0
-			     + Mirrors.GetHashCode() 
+			return unchecked(0
+			     + MirrorsHashCode() 
 			     + HardenFreezeReason.GetHashCode() 
 			     + Freeze.GetHashCode() 
-            ;
+            );
+		}
+
+		private int MirrorsHashCode()
+		{
+			int hash = 0;
+			unchecked
+			{
+				foreach (UInt64 mirror in Mirrors)
+				{
+					hash = hash * 31 + mirror.GetHashCode();
+				}
+			}
+			return hash;
 		}
 
 		public override string ToString()
