@@ -146,7 +146,10 @@ public override bool Equals(object obj)
 	public override int GetHashCode()
 	{
 		int ret = 0;
-	ret += MirrorIdentifiersToHealthCheckpoints.GetHashCode();
+	foreach (KeyValuePair<UInt64, UInt64> pair in MirrorIdentifiersToHealthCheckpoints)
+	{
+		ret = unchecked(ret + (pair.Key.GetHashCode() * 31 ^ pair.Value.GetHashCode()));
+	}
 	return ret;
 }
 
