@@ -347,11 +347,26 @@ namespace Ixdavan.VRA.Serialization
     public override int GetHashCode()
     {
       int hash = 0;
-      hash += LogVolumesStatus.GetHashCode();
-      hash += RecoveryVolumesStatus.GetHashCode();
-      hash += CloneVolumesStatus.GetHashCode();
-      hash += RestoreVolumesStatus.GetHashCode();
+      unchecked
+      {
+        hash += DictionaryHash(LogVolumesStatus);
+        hash += DictionaryHash(RecoveryVolumesStatus);
+        hash += DictionaryHash(CloneVolumesStatus);
+        hash += DictionaryHash(RestoreVolumesStatus);
+      }
       return hash;
+    }
+    private static int DictionaryHash(Dictionary<ulong, int> d)
+    {
+      int h = d.Count;
+      foreach (KeyValuePair<ulong, int> kv in d)
+      {
+        unchecked
+        {
+          h += kv.Key.GetHashCode() ^ (kv.Value.GetHashCode() * 31);
+        }
+      }
+      return h;
     }
     /// <summary>
     /// automatically generated function for contents print-out
