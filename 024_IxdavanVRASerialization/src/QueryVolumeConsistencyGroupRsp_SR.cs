@@ -96,7 +96,7 @@ namespace Ixdavan.VRA.Serialization {
         }
         public override Int32 GetHashCode() {
             return 0
-                  + VCGs.GetHashCode()
+                  + VCGs.Count
   ;
         }
         public override String ToString() {

@@ -138,7 +138,7 @@ namespace Ixdavan.VRA.Serialization {
                   + VCGId.GetHashCode()
                   + VCGStatus.GetHashCode()
                   + Analytic.GetHashCode()
-                  + ProtectedVolumeIdentifiers.GetHashCode()
+                  + ProtectedVolumeIdentifiers.Count
   ;
         }
         public override String ToString() {
