@@ -170,17 +170,15 @@ namespace Ixdavan.VRA.Serialization
                 return placementRc;
             }
 
-            // When both VmwareDlp values are null, the method returns 0 here without comparing
+            // When both VmwareDlp values are null, the comparison moves on to
             // AwsTargetDiskParams.
-            if (lhsIsNullFlag)
+            if (!lhsIsNullFlag)
             {
-                return 0;
-            }
-
-            rc = VmwareDlp.CompareTo(rhs.VmwareDlp);
-            if (0 != rc)
-            {
-                return rc;
+                rc = VmwareDlp.CompareTo(rhs.VmwareDlp);
+                if (0 != rc)
+                {
+                    return rc;
+                }
             }
             lhsIsNullFlag = (null == AwsTargetDiskParams);
             rhsIsNullFlag = (null == rhs.AwsTargetDiskParams);
@@ -757,9 +755,8 @@ namespace Ixdavan.VRA.Serialization
 
         public override int GetHashCode()
         {
-            // The hash comes from the dictionary reference, not from its contents.
             return 0
-                + RansomwareAlgCounters.GetHashCode()
+                + RansomwareAlgCounters.Count
                 ;
         }
 
@@ -954,7 +951,7 @@ namespace Ixdavan.VRA.Serialization
         public override int GetHashCode()
         {
             return 0
-                + ProtectedVolumesRansomwareStatus.GetHashCode()
+                + ProtectedVolumesRansomwareStatus.Count
                 ;
         }
 

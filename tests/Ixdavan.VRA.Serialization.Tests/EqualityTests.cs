@@ -24,6 +24,7 @@ namespace Ixdavan.VRA.Serialization.Tests
         {
             yield return new object[] { new DssReadFromViewRsp_SR(null, ReturnCode_SR.RC__SUCCESS), new DssReadFromViewRsp_SR(null, ReturnCode_SR.RC__ERROR) };
             yield return new object[] { new CreateViewV2_SR(7, ViewType_SR.VIEW_TYPE__TEST, 3, null, null, false, null, null, 100), new CreateViewV2_SR(7, ViewType_SR.VIEW_TYPE__TEST, 3, null, null, true, 1, 2, 200) };
+            yield return new object[] { new CreateRestoreV2_SR(255, null, new AwsDiskParams_SR("disk-a")), new CreateRestoreV2_SR(255, null, new AwsDiskParams_SR("disk-b")) };
         }
 
         [Theory]
