@@ -156,7 +156,7 @@ namespace Ixdavan.VRA.Serialization
         {
             int ret = 0;
 
-            ret += LogFileEntries.GetHashCode();
+            ret += LogFileEntries.Count;
 
             return ret;
         }
@@ -544,7 +544,7 @@ namespace Ixdavan.VRA.Serialization
         {
             int ret = 0;
 
-            ret += Data.GetHashCode();
+            ret += Data?.Length ?? 0;
 
             return ret;
         }
@@ -1497,8 +1497,8 @@ namespace Ixdavan.VRA.Serialization
         {
             int ret = 0;
 
-            ret += VoluemsToPause.GetHashCode();
-            ret += VoluemsToResume.GetHashCode();
+            ret += VoluemsToPause.Count;
+            ret += VoluemsToResume.Count;
 
             return ret;
         }

@@ -40,6 +40,7 @@ namespace Ixdavan.VRA.Serialization.Tests
         [InlineData(typeof(QueryMirrors_SR))]
         [InlineData(typeof(QueryPortersStatusesRsp_SR))]
         [InlineData(typeof(QueryCheckpointsIterativelyV2Rsp_SR))]
+        [InlineData(typeof(ReadFromFileRsp_SR))]
         public void MessageReadBackHashesLikeTheSentOne(Type type)
         {
             for (int seed = 1; seed <= 4; seed++)
@@ -59,6 +60,7 @@ namespace Ixdavan.VRA.Serialization.Tests
         [InlineData(typeof(DssReadFromViewRsp_SR))]
         [InlineData(typeof(DssGetDomOperationStatusesRsp_SR))]
         [InlineData(typeof(DssRepositoryReadObjectRsp_SR))]
+        [InlineData(typeof(ReadFromFileRsp_SR))]
         public void MessageWithoutPayloadHashesLikeItsCopy(Type type)
         {
             var sent = (BaseSerializable)Activator.CreateInstance(type);
