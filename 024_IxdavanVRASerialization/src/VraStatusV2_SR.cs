@@ -216,9 +216,11 @@ namespace Ixdavan.VRA.Serialization
     		res += VraInternalIdentifier.GetHashCode();
     		res += TimesLimitedByBwRegulator.GetHashCode();
     		res += TimesNetRecvPaused.GetHashCode();
-    		// Reference hash of the list, so this is not consistent with Equals for equal
-    		// contents.
-    		res += CompressionLevelsHistogram.GetHashCode();
+    		// Element-wise hash of the list, so equal contents give equal hashes.
+    		foreach (ulong v in CompressionLevelsHistogram)
+    		{
+    			res += v.GetHashCode();
+    		}
     		res += IoSizesBeforeSplit.GetHashCode();
     		res += IoSizesAfterSplit.GetHashCode();
 			return res;
