@@ -220,7 +220,7 @@ namespace VCenterConnectionLayer
                         // Power-on is tied to the host from the VM's runtime info, which may be
                         // null if that lookup failed.
                         var host = GetVmHostFromRuntimeInfo(vmMor);
-                        s_logger.Info("Powering up VM {0} on host {1}", vmMor.Value, host.Value);
+                        s_logger.Info("Powering up VM {0} on host {1}", vmMor.Value, host?.Value);
                         m_basicsConnector.PowerOnVmTask(vmMor, host, timeoutInMilliseconds);
 
                         break;
