@@ -479,7 +479,7 @@ namespace VCenterConnectionLayer
 			var vmDrsConfig = GetVmDrsConfig(vm, podStorageDrsEntry);
 
 			// Nothing is done when an entry already exists with enabled set to false and no
-			// behavior override. Any other existing entry is sent again as an "add" operation.
+			// behavior override. Any other existing entry is sent as an "edit" operation.
 			if (vmDrsConfig != null && vmDrsConfig.enabled.HasValue && !vmDrsConfig.enabled.Value && vmDrsConfig.behavior == null)
 			{
 				s_logger.Info("storagePod vm settings exist and already match request. doing nothing");
@@ -493,7 +493,7 @@ namespace VCenterConnectionLayer
 
 			var vmConfigSpec = new StorageDrsVmConfigSpec();
             vmConfigSpec.info = vmConfigInfo;
-			vmConfigSpec.operation = ArrayUpdateOperation.add;
+			vmConfigSpec.operation = vmDrsConfig != null ? ArrayUpdateOperation.edit : ArrayUpdateOperation.add;
 
 			storageDrsConfigSpec.vmConfigSpec = new StorageDrsVmConfigSpec[] { vmConfigSpec };
 			m_basicsConnector.ConfigureStorageDrsForPod_Task(storagePod, storageDrsConfigSpec);
