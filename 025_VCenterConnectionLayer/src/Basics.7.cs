@@ -691,7 +691,7 @@ namespace VCenterConnectionLayer
 
         public VirtualMachineRuntimeInfo GetRuntimeInfoForVM(ManagedObjectReference vmMor)
         {
-            return m_basicsConnector.GetDynamicProperty<VirtualMachineRuntimeInfo>(vmMor, "VirtualMachineRuntimeInfo");
+            return m_basicsConnector.GetDynamicProperty<VirtualMachineRuntimeInfo>(vmMor, "runtime");
         }
 
         public void PromoteVmDisks(ManagedObjectReference vmMor)

@@ -21,6 +21,9 @@ namespace VCenterConnectionLayer.Tests
 
             m_basics.VMPowerOn(vm);
             Assert.True(m_basics.IsVmPoweredOn(vm));
+            var runtime = m_basics.GetRuntimeInfoForVM(vm);
+            Assert.Equal(VirtualMachinePowerState.poweredOn, runtime.powerState);
+            Assert.Equal(m_basics.GetVmHost(vm).Value, runtime.host.Value);
 
             m_basics.VMPowerOff(vm);
             Assert.True(m_basics.IsVmPoweredOff(vm));
