@@ -22,6 +22,8 @@ namespace VCenterConnectionLayer
         {
             // Stays null if anything fails before the dictionary is built.
             Dictionary<int, DiskChangeInfo> changedRegions = null;
+            ManagedObjectReference snapMor = null;
+            bool changeTrackingEnabled = true;
             try
             {
                 // look for hints that cbt is supported
@@ -37,7 +39,7 @@ namespace VCenterConnectionLayer
                 VirtualMachineConfigInfo conf = m_basicsConnector.GetDynamicProperty<VirtualMachineConfigInfo>(vmMor, "config");
                 // A missing flag counts as disabled. The saved value also decides whether tracking
                 // is switched back off at the end.
-                bool changeTrackingEnabled = conf.changeTrackingEnabled.HasValue ? conf.changeTrackingEnabled.Value : false;
+                changeTrackingEnabled = conf.changeTrackingEnabled.HasValue ? conf.changeTrackingEnabled.Value : false;
                 if (!changeTrackingEnabled)
                 {
                     VirtualMachineConfigSpec spec = new VirtualMachineConfigSpec();
@@ -54,7 +56,7 @@ namespace VCenterConnectionLayer
                 VirtualMachineSnapshotInfo snapshotInfo = m_basicsConnector.GetDynamicProperty<VirtualMachineSnapshotInfo>(vmMor, "snapshot");
                 // currentSnapshot is taken as the snapshot just created, so a concurrent snapshot
                 // on the same VM would be queried and removed instead.
-                ManagedObjectReference snapMor = snapshotInfo.currentSnapshot;
+                snapMor = snapshotInfo.currentSnapshot;
                 VirtualMachineConfigInfo snapConf = m_basicsConnector.GetDynamicProperty<VirtualMachineConfigInfo>(snapMor, "config");
                 VirtualHardware hardware = snapConf.hardware;
 
@@ -78,8 +80,18 @@ namespace VCenterConnectionLayer
             }
             catch (Exception e)
             {
-                // Any failure also skips the snapshot removal and the change-tracking restore
-                // above. The method then returns null unless Error throws.
+                // On failure the temporary snapshot is removed and change tracking is restored
+                // where possible. The method then returns null unless Error throws.
+                if (snapMor != null)
+                {
+                    try { m_basicsConnector.RemoveSnapshot_Task(snapMor); }
+                    catch (Exception ex) { s_logger.Warn(ex, "Failed to remove temporary snapshot"); }
+                }
+                if (!changeTrackingEnabled)
+                {
+                    try { m_basicsConnector.ReconfigVM_Task(vmMor, new VirtualMachineConfigSpec { changeTrackingEnabled = false }); }
+                    catch (Exception ex) { s_logger.Warn(ex, "Failed to restore change tracking state"); }
+                }
                 Error("Failed to get changed disk areas. Error={0}", e.Message);
             }
 
@@ -381,10 +393,11 @@ namespace VCenterConnectionLayer
             try
             {
                 process.Start();
-                // Stdout is read fully before stderr. A child that fills the stderr buffer first
-                // can block both processes.
+                // Stderr is drained in the background while stdout is read, so neither pipe
+                // buffer can fill up and block the child.
+                var errorReader = process.StandardError.ReadToEndAsync();
                 string output = process.StandardOutput.ReadToEnd();
-                string error = process.StandardError.ReadToEnd();
+                string error = errorReader.Result;
                 // Waits with no timeout, so a batch that never exits blocks this call.
                 process.WaitForExit();
 
