@@ -268,6 +268,7 @@ namespace VCenterConnectionLayer
             catch (SocketException e)
             {
                 s_logger.Error(e, $"Failed to verify task ended successfully");
+                throw;
             }
         }
 
