@@ -323,7 +323,7 @@ namespace VCenterConnectionLayer.OvfDeployer
                 Vim25Api.OvfNetworkMapping mapping = new Vim25Api.OvfNetworkMapping();
                 mapping.network = networks[0];
 
-                netMap = new Vim25Api.OvfNetworkMapping[] { mapping, mapping };
+                netMap = new Vim25Api.OvfNetworkMapping[] { mapping, new Vim25Api.OvfNetworkMapping { network = networks[0] } };
             }
 
             for (int i = 0; i < netMap.Length; ++i)
@@ -365,7 +365,8 @@ namespace VCenterConnectionLayer.OvfDeployer
 
         protected string OvfWaitUntilLeaseIsReady(Vim25Api.ManagedObjectReference httpNfcLeaseMor)
         {
-            while (true)
+            var stopwatch = System.Diagnostics.Stopwatch.StartNew();
+            while (m_timeoutInMilliSeconds < 0 || stopwatch.ElapsedMilliseconds < m_timeoutInMilliSeconds)
             {
                 XmlNode[] state = m_basics.GetDynamicProperty<XmlNode[]>(httpNfcLeaseMor, "state");
 
@@ -387,6 +388,8 @@ namespace VCenterConnectionLayer.OvfDeployer
 
                 Thread.Sleep(500);
             }
+
+            throw new TimeoutException(string.Format("Lease did not become ready within {0} ms", m_timeoutInMilliSeconds));
         }
 
         protected void AddManagedByToVMSpec(ManagedObjectReference vmMor)
