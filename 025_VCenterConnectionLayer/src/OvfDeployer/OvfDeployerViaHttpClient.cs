@@ -87,7 +87,15 @@ namespace VCenterConnectionLayer.OvfDeployer
                         break;
                 }
 
+                bool succeeded = response.IsSuccessStatusCode;
+                HttpStatusCode statusCode = response.StatusCode;
                 response.Dispose();
+                if (!succeeded)
+                {
+                    string errorMsg = "error while inserting '" + localFilePath + "' into vm, response status: " + statusCode;
+                    s_logger.Error(errorMsg);
+                    throw new VMBasicsException(errorMsg, null);
+                }
             }
         }
     }
