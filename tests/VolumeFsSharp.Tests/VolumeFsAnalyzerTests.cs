@@ -157,6 +157,8 @@ namespace VolumeFsSharp.Tests
 
         [Theory]
         [InlineData(3, "MSDOS5.0", FsType.Fat)]
+        [InlineData(0x36, "FAT16   ", FsType.Fat)]
+        [InlineData(0x52, "FAT32   ", FsType.Fat)]
         [InlineData(32768, "JFS1", FsType.Jfs)]
         [InlineData(65536 + 52, "ReIsEr2Fs", FsType.ReiserFs)]
         [InlineData(3, "ReFS\0\0\0\0", FsType.ReFs)]

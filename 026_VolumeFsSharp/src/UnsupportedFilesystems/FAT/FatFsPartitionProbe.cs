@@ -11,7 +11,7 @@ namespace VolumeFsSharp.UnsupportedFilesystems.FAT
             {
                 var rawblock = contentProvider.ReadFully(0, 512);
 
-                // Built only so its constructor checks the OEM name; a BadPartitionMetadata from
+                // Built only so its constructor checks the boot sector; a BadPartitionMetadata from
                 // it means no match, while other exceptions reach the caller.
                 var fat = new FatVolumeBootRecord(rawblock);
             }

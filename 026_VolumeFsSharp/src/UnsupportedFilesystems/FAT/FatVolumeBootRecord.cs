@@ -9,11 +9,13 @@ namespace VolumeFsSharp.UnsupportedFilesystems.FAT
 
         public FatVolumeBootRecord(byte[] data)
         {
-            // The eight-byte field at offset 3 is trimmed before comparing, so only volumes whose
-            // OEM name is exactly this signature match.
+            // The OEM name at offset 3 is set by the formatting tool, so the file system type
+            // field (offset 0x36 for FAT12/16, 0x52 for FAT32) also marks a FAT volume.
             var OEMName = Encoding.ASCII.GetString(data, 0x03, 8).Trim();
+            var fsType16 = Encoding.ASCII.GetString(data, 0x36, 3);
+            var fsType32 = Encoding.ASCII.GetString(data, 0x52, 3);
 
-            if (!OEMName.Equals(s_fatVolSig))
+            if (!OEMName.Equals(s_fatVolSig) && fsType16 != "FAT" && fsType32 != "FAT")
             {
                 throw new BadPartitionMetadata("not FAT FS. got " + OEMName + " expected " + s_fatVolSig);
             }
