@@ -59,6 +59,19 @@ namespace XfsSharp.Tests
         }
 
         [Fact]
+        public void OpensAVolumeWithARealtimeSectionAndBracesInItsLabel()
+        {
+            using (var disk = new RawFileContentProvider(m_images["rt.img"]))
+            {
+                IFileSystem fs = Detect(disk, "rt.img");
+
+                Assert.Equal(FsType.XFS, fs.FileSystemInfo.Type);
+                Assert.Equal("{rt}", fs.FileSystemInfo.VolumeLabel);
+                Assert.Equal("hello world\n", Encoding.ASCII.GetString(fs.GetRootDir().GetEntries("hello.txt").Single().AsFile().GetDataStream().ToArray()));
+            }
+        }
+
+        [Fact]
         public void FindsBothVolumesOfADiskAndWalksThem()
         {
             var expected = new Dictionary<string, ulong?>

@@ -11,7 +11,8 @@ namespace XfsSharp.Tests
     /// directories). The root is short-form, /block a block directory, /leaf a leaf directory,
     /// /node a node directory whose extents are a B-tree; /frag.bin is rewritten with xfs_db into a
     /// B-tree of 23 extents in reverse order with a hole. Also a GPT disk holding both, and a V5
-    /// copy whose B-tree leaf of /frag.bin has a stale checksum.
+    /// copy whose B-tree leaf of /frag.bin has a stale checksum; and a V5 volume labelled {rt}
+    /// with a realtime section of 1280 extents.
     /// </summary>
     public sealed class XfsImages : ScriptedImages
     {
@@ -28,6 +29,8 @@ export TEST_DIR=/tmp TEST_DEV=x QA_CHECK_FS=1
 truncate -s 32M v5.img v4.img
 mkfs.xfs -q -L xfs5 -b size=1024 -p proto v5.img
 mkfs.xfs -q -L xfs4 -m crc=0 -n ftype=0 -b size=1024 -p proto v4.img 2>/dev/null
+truncate -s 32M rt.img && truncate -s 5M rt.dev
+mkfs.xfs -q -L '{rt}' -b size=1024 -r rtdev=$PWD/rt.dev -p proto rt.img
 frag() {
   local info ino s v u
   info=$(xfs_db -r -c 'path /frag.bin' -c inode -c 'p core.version' -c bmap $1)

@@ -214,7 +214,7 @@ namespace XfsSharp.Metadata.Records
 
         public sealed override string ToString()
         {
-            return string.Format(
+            return (
                 $"MagicNum=0x{m_magic:X}, BlockSize={BlockSize}, DataBlocks={m_dataBlocks}, RealtimeBlocks={m_realtimeBlocks}, " +
                 $"RealtimeExtents={m_realtimeExtents}, UniqueId={m_uniqueId}, AgBlocks={AgBlocks}, AgCount={AgCount}, " +
                 $"RealtimeBitmapBlocks={m_realtimeBitmapBlocks}, LogBlocks={LogBlocks}, Version={m_version}, SectorSize={SectorSize}, " +
@@ -277,7 +277,7 @@ namespace XfsSharp.Metadata.Records
 
             expected = 1 << m_realtimeExtentsLog2;
             // When there are zero realtime extents, this check is skipped.
-            if (!m_realtimeExtents.Equals(0) && !((int)m_realtimeExtents == expected))
+            if (!m_realtimeExtents.Equals(0) && (m_realtimeExtents >> m_realtimeExtentsLog2) != 1)
             {
                 throw new BadPartitionMetadata($"xfs sb RealtimeExtentsLog2 : {m_realtimeExtents} expected {expected}");
             }
