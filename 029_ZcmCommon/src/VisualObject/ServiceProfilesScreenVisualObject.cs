@@ -114,15 +114,16 @@ namespace ZcmCommon.VisualObject
             }
 
             // Each member of this instance is dereferenced directly, so every reference member
-            // here must be non-null before Equals is called. AssignedZorgs is the exception:
-            // EqualsOrderNoMatter compares it without regard to order.
+            // here must be non-null before Equals is called. AssignedZorgs and Description are the
+            // exceptions: EqualsOrderNoMatter compares AssignedZorgs without regard to order, and
+            // Description goes through the static string.Equals.
             return Identifier.Equals(other.Identifier)
                 && Name.Equals(other.Name)
                 && Rpo.Equals(other.Rpo)
                 && History.Equals(other.History)
                 && MaxJournalSize.Equals(other.MaxJournalSize)
                 && TestInterval.Equals(other.TestInterval)
-                && Description.Equals(other.Description)
+                && string.Equals(Description, other.Description)
                 && IsDefault.Equals(other.IsDefault)
                 && JournalWarningThresholdItem.Equals(other.JournalWarningThresholdItem)
                 && RetentionPolicy.Equals(other.RetentionPolicy)
