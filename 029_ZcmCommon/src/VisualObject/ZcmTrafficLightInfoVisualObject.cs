@@ -8,7 +8,7 @@ namespace ZcmCommon.VisualObject
 {
 	[Serializable]
 	[DataContract]
-	public class ZcmTrafficLightInfoVisualObject
+	public class ZcmTrafficLightInfoVisualObject : IEquatable<ZcmTrafficLightInfoVisualObject>
     {
         #region constructor
 
@@ -56,6 +56,11 @@ namespace ZcmCommon.VisualObject
             }
 
             return (Description == other.Description);
+        }
+
+        public override bool Equals(object obj)
+        {
+            return Equals(obj as ZcmTrafficLightInfoVisualObject);
         }
 
         /// <summary>
