@@ -90,5 +90,21 @@ namespace LogCollectorGui.Tests
                 Assert.Equal(nextCount == 1 ? LogBundleFtpSite.US : (LogBundleFtpSite?)null, context.UserData.FtpSite);
             }
         }
+
+        [Fact]
+        public void BrowseWithAnEmptyFileNameOpensTheDialog()
+        {
+            using (var gui = new Gui())
+            {
+                gui.Answer("Cancel");
+                var step = StartStep(Context(Guid.NewGuid()), null);
+                Gui.Find<TextBox>(step, "fileNameTextBox").Text = "";
+
+                Gui.Find<Button>(step, "browseButton").PerformClick();
+
+                Assert.Single(gui.Shown);
+                Assert.Equal("", Gui.Find<TextBox>(step, "fileNameTextBox").Text);
+            }
+        }
     }
 }

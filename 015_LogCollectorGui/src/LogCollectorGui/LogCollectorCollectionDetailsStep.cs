@@ -347,7 +347,7 @@ namespace LogCollectorGui
             dialog.DefaultExt = "zip";
             var filename = fileNameTextBox.Text;
             dialog.FileName = Path.GetFileName(filename);
-            dialog.InitialDirectory = Path.GetDirectoryName(filename);
+            dialog.InitialDirectory = String.IsNullOrWhiteSpace(filename) ? "" : Path.GetDirectoryName(filename);
             var result = dialog.ShowDialog();
             if (result == DialogResult.OK)
             {

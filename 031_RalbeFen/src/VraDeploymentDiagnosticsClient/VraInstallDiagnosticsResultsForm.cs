@@ -67,7 +67,7 @@ namespace RalbeFen.VraDeploymentDiagnosticsClient
             };
             string currentPath = logFilePathTextBox.Text;
             saveFileDialog.FileName = System.IO.Path.GetFileName(currentPath);
-            saveFileDialog.InitialDirectory = System.IO.Path.GetDirectoryName(currentPath);
+            saveFileDialog.InitialDirectory = String.IsNullOrWhiteSpace(currentPath) ? "" : System.IO.Path.GetDirectoryName(currentPath);
             var fileDialogResult = saveFileDialog.ShowDialog();
             if (fileDialogResult == DialogResult.OK)
             {
