@@ -68,6 +68,7 @@ namespace LogCollectorGui.Tests
 
         [Theory]
         [InlineData(new[] { "OK:12345", "Retry", "OK:123456" }, 1, 123456u)]
+        [InlineData(new[] { "OK:12345678901", "Retry", "OK:123456" }, 1, 123456u)]
         [InlineData(new[] { "Cancel" }, 0, 0u)]
         public void UploadNeedsASixDigitCaseNumber(string[] answers, int nextCount, uint caseNumber)
         {
@@ -87,6 +88,22 @@ namespace LogCollectorGui.Tests
                 Assert.Equal(nextCount, m_host.NextCount);
                 Assert.Equal(caseNumber, context.UserData.CaseNumber);
                 Assert.Equal(nextCount == 1 ? LogBundleFtpSite.US : (LogBundleFtpSite?)null, context.UserData.FtpSite);
+            }
+        }
+
+        [Fact]
+        public void BrowseWithAnEmptyFileNameOpensTheDialog()
+        {
+            using (var gui = new Gui())
+            {
+                gui.Answer("Cancel");
+                var step = StartStep(Context(Guid.NewGuid()), null);
+                Gui.Find<TextBox>(step, "fileNameTextBox").Text = "";
+
+                Gui.Find<Button>(step, "browseButton").PerformClick();
+
+                Assert.Single(gui.Shown);
+                Assert.Equal("", Gui.Find<TextBox>(step, "fileNameTextBox").Text);
             }
         }
     }

@@ -96,22 +96,49 @@ namespace VolumeFsSharp.Tests
             }
         }
 
-        [Fact]
-        public void ReadsBlocksFromJournalTransactionsNotYetApplied()
+        [Theory]
+        [InlineData("journal.img", "JOURNALED CO")]
+        [InlineData("rejournaled.img", "REJOURNALED ")]
+        [InlineData("uncommitted.img", "JOURNALED CO")]
+        public void ReadsBlocksFromJournalTransactionsNotYetApplied(string journal, string expected)
         {
-            using (var disk = new RawFileContentProvider(m_images["journal.img"]))
+            using (var disk = new RawFileContentProvider(m_images[journal]))
             {
                 var onDisk = new byte[12];
-                using (var image = File.OpenRead(m_images["journal.img"]))
+                using (var image = File.OpenRead(m_images[journal]))
                 {
                     image.Position = m_images.JournaledBlock * 1024;
                     image.Read(onDisk, 0, onDisk.Length);
                 }
 
-                IFile hello = OpenFirstFileSystem(disk, "journal.img").GetRootDir().GetEntries("hello.txt").Single().AsFile();
+                IFile hello = OpenFirstFileSystem(disk, journal).GetRootDir().GetEntries("hello.txt").Single().AsFile();
 
                 Assert.Equal("hello world\n", Encoding.ASCII.GetString(onDisk));
-                Assert.Equal("JOURNALED CO", Encoding.ASCII.GetString(hello.GetDataStream().ToArray()));
+                Assert.Equal(expected, Encoding.ASCII.GetString(hello.GetDataStream().ToArray()));
+            }
+        }
+
+        [Fact]
+        public void FindsAPartitionBeyondFourGiB()
+        {
+            using (var disk = new RawFileContentProvider(m_images["far.img"]))
+            {
+                IFileSystem fs = new VolumeFsAnalyzer().GetFs(new[] { disk }).Single();
+
+                Assert.Equal(FsType.EXT4, fs.FileSystemInfo.Type);
+                Assert.Equal(4098L << 20, fs.FileSystemInfo.SizeOnDisk.Value.Bytes);
+                Assert.Equal("hello world\n", Encoding.ASCII.GetString(fs.GetRootDir().GetEntries("hello.txt").Single().AsFile().GetDataStream().ToArray()));
+            }
+        }
+
+        [Fact]
+        public void ReadsTheSizeOfAFileBeyondFourGiBWithSmallInodes()
+        {
+            using (var disk = new RawFileContentProvider(m_images["huge.img"]))
+            {
+                IFile huge = OpenFirstFileSystem(disk, "huge.img").GetRootDir().GetEntries("huge.bin").Single().AsFile();
+
+                Assert.Equal(5UL << 30, huge.SizeInBytes);
             }
         }
 
@@ -130,6 +157,8 @@ namespace VolumeFsSharp.Tests
 
         [Theory]
         [InlineData(3, "MSDOS5.0", FsType.Fat)]
+        [InlineData(0x36, "FAT16   ", FsType.Fat)]
+        [InlineData(0x52, "FAT32   ", FsType.Fat)]
         [InlineData(32768, "JFS1", FsType.Jfs)]
         [InlineData(65536 + 52, "ReIsEr2Fs", FsType.ReiserFs)]
         [InlineData(3, "ReFS\0\0\0\0", FsType.ReFs)]
