@@ -329,10 +329,10 @@ namespace Ixdavan.Zalrolin.Installer.CustomActions.CopyFiles
                     session.Trace("delete files from targetPath");
                     // Both the file deletion and the empty-directory pass must succeed, otherwise
                     // the user is asked to retry.
-                    bool _ = TryDeleteFiles(session, targetPath, files);
-                    _ = TryDeleteEmptyDirectories(session, targetPath) && _;
+                    bool success = TryDeleteFiles(session, targetPath, files);
+                    success = TryDeleteEmptyDirectories(session, targetPath) && success;
 
-                    if (_)
+                    if (success)
                     {
                         return string.Empty;
                     }
@@ -446,8 +446,8 @@ namespace Ixdavan.Zalrolin.Installer.CustomActions.CopyFiles
             DisplayUtils.DisplayErrorIfNeended(() =>
                 {
                     session.Trace("copy files to target and delete source");
-                    bool _ = TryCopyFiles(session, source, target, "*.*");
-                    if (_)
+                    bool success = TryCopyFiles(session, source, target, "*.*");
+                    if (success)
                     {
                         return string.Empty;
                     }
@@ -463,10 +463,10 @@ namespace Ixdavan.Zalrolin.Installer.CustomActions.CopyFiles
                             session.Trace("delete files from source");
                             // "*.*" matches every file in every subfolder, so this clears the
                             // whole source tree before its empty folders are removed.
-                            bool _ = TryDeleteFiles(session, source, "*.*");
-                            _ = TryDeleteEmptyDirectories(session, source) && _;
+                            bool success = TryDeleteFiles(session, source, "*.*");
+                            success = TryDeleteEmptyDirectories(session, source) && success;
 
-                            if (_)
+                            if (success)
                             {
                                 return string.Empty;
                             }
