@@ -9,11 +9,7 @@ namespace CallHomeServerAPI
     /// </summary>
     public interface ICallHomeNotifier
     {
-        /// <summary>
-        /// Parameter name suggests a zipped payload, but the type is the plain version info
-        /// contract.
-        /// </summary>
-        void NotifyVersionInfo(LogCollectionVersionInfo zippedVersionInfo);
+        void NotifyVersionInfo(LogCollectionVersionInfo logCollectionVersionInfo);
         void NotifyBilling(CallHomeBillingUpdate callHomeBillingUpdate);
         NewVersionAvailableNotification CheckForUpdates(NewVersionAvailableQuery newVersionAvailableQuery);
         void NotifyZcmCloudBilling(ZcmCallHomeBillingUpdate callHomeBillingUpdate);
