@@ -65,8 +65,8 @@ namespace LogCollector.Executors
                 return;
             }
 
-            CollectionTaskData collectSingleBundle = CollectSingleBundleImpl(data);
-            m_collectionTasksRepository.AddOrUpdate(id, collectSingleBundle);
+            CollectionTaskData collectedData = CollectSingleBundleImpl(data);
+            m_collectionTasksRepository.AddOrUpdate(id, collectedData);
         }
 
         [System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
@@ -104,25 +104,25 @@ namespace LogCollector.Executors
         /// </summary>
         private List<LogFileInfo> GetLogFileInfosForSingleApp(LogCollectionQuery query, string applicationName)
         {
-            var directoryPaths = new List<LogFileInfo>();
+            var logFileInfos = new List<LogFileInfo>();
 
-            var filesStreamer = GetAppLogFilesEnumerable(applicationName);
+            var appLogFiles = GetAppLogFilesEnumerable(applicationName);
 
-            var filesStreamWithOrder = filesStreamer.OrderBy(filePath => m_fileSystem.File.GetLastWriteTime(filePath).ToUniversalTime());
+            var filesByLastWrite = appLogFiles.OrderBy(filePath => m_fileSystem.File.GetLastWriteTime(filePath).ToUniversalTime());
             DateTime? prevFileLastWrite = null;
-            foreach (var path in filesStreamWithOrder)
+            foreach (var path in filesByLastWrite)
             {
                 var currFileLastWrite = m_fileSystem.File.GetLastWriteTime(path).ToUniversalTime();
                 if (IsFileInQueryRange(query, prevFileLastWrite, currFileLastWrite)) // This logic saves us the need of checking the app's log file length
                 {
                     var logInfo = CreateLogFileInfoForFile(applicationName, path);
-                    directoryPaths.Add(logInfo);
+                    logFileInfos.Add(logInfo);
                 }
 
                 prevFileLastWrite = currFileLastWrite;
             }
 
-            return directoryPaths;
+            return logFileInfos;
         }
 
         private static bool IsFileInQueryRange(LogCollectionQuery query, DateTime? prevFileLastWrite, DateTime currFileLastWrite)

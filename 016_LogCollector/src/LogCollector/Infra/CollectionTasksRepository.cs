@@ -106,10 +106,10 @@ namespace LogCollector.Infra
                 AbstractIOExtensions.DisposeStreamIgnoringExceptions(stream.Value);
             }
 
-            foreach (var sTempStream in m_tempStreams)
+            foreach (var tempStream in m_tempStreams)
             {
-                AbstractIOExtensions.DisposeStreamIgnoringExceptions(sTempStream.Value.Item2);
-                AbstractIOExtensions.DeleteRealFileIgnoringExceptions(sTempStream.Value.Item1);
+                AbstractIOExtensions.DisposeStreamIgnoringExceptions(tempStream.Value.Item2);
+                AbstractIOExtensions.DeleteRealFileIgnoringExceptions(tempStream.Value.Item1);
             }
         }
     }
