@@ -495,7 +495,7 @@ namespace ScvmmBasics.Scvmm.Microsoft.Hosting.Management.WmiManagement
         /// <summary>
         ///     Gets the class name of the management object.
         /// </summary>
-        public string ClassName => ((ManagementPath) ManagementObject.ClassPath).ClassName;
+        public string ClassName => ManagementObject.ClassPath.ClassName;
 
         /// <summary>
         ///     Gets the class path of management object.
