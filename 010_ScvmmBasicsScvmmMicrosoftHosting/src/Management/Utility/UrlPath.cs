@@ -43,10 +43,10 @@ namespace ScvmmBasics.Scvmm.Microsoft.Hosting.Management.Utility
         public static string GetFirstPathPart(string path)
         {
             // A null path throws; for example "a/b\\c" yields "a".
-            var indexOfAny = path.IndexOfAny(PathSeparators);
-            if (indexOfAny != -1)
+            var firstSeparatorIndex = path.IndexOfAny(PathSeparators);
+            if (firstSeparatorIndex != -1)
             {
-                return path.Substring(0, indexOfAny);
+                return path.Substring(0, firstSeparatorIndex);
             }
             return path;
         }
@@ -216,11 +216,11 @@ namespace ScvmmBasics.Scvmm.Microsoft.Hosting.Management.Utility
         {
             // Both separators count; for example "a/b\\c" returns "a/b" with "c" trimmed, and a
             // null path throws.
-            var num = path.LastIndexOfAny(PathSeparators);
-            if (num != -1)
+            var lastSeparatorIndex = path.LastIndexOfAny(PathSeparators);
+            if (lastSeparatorIndex != -1)
             {
-                trimmedPart = path.Substring(num + 1);
-                return path.Substring(0, num);
+                trimmedPart = path.Substring(lastSeparatorIndex + 1);
+                return path.Substring(0, lastSeparatorIndex);
             }
             trimmedPart = path;
             // With no separator the whole path is the trimmed part and the remainder is empty.

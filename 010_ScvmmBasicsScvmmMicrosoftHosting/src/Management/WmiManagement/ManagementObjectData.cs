@@ -337,9 +337,9 @@ namespace ScvmmBasics.Scvmm.Microsoft.Hosting.Management.WmiManagement
 
          // pull out all the properties
          Hashtable collection = CollectionsUtil.CreateCaseInsensitiveHashtable();
-         BindingFlags clist = BindingFlags.Public | BindingFlags.Instance;
+         BindingFlags bindingFlags = BindingFlags.Public | BindingFlags.Instance;
 
-         PropertyInfo[] list = type.GetProperties( clist );
+         PropertyInfo[] list = type.GetProperties( bindingFlags );
 
          for( int n = 0; n < list.Length; n++ )
          {

@@ -174,10 +174,10 @@ namespace ScvmmBasics.Scvmm.Microsoft.Hosting.Management.WmiManagement
             if (IPAddressRegex.IsMatch(machineName))
             {
                 // Determine whether an identified IP address match with local computer name
-                var localHost = Dns.GetHostEntry(machineName);
+                var hostEntry = Dns.GetHostEntry(machineName);
                 // A comparison that ignores case and culture, so "HOST" and "host" are the same
                 // machine.
-                if (string.Compare(sb.ToString(), localHost.HostName.Split('.')[0], true, CultureInfo.InvariantCulture) == 0)
+                if (string.Compare(sb.ToString(), hostEntry.HostName.Split('.')[0], true, CultureInfo.InvariantCulture) == 0)
                 {
                     return false;
                 }
