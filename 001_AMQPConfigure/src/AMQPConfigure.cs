@@ -21,7 +21,7 @@ namespace AMQPConfigure
 
         public AMQPConfigure()
         {
-            SetServerCertificatValidation();
+            SetTlsSecurityProtocols();
             InitTweaks();
         }
 
@@ -45,7 +45,7 @@ namespace AMQPConfigure
             }
         }
 
-        private static void SetServerCertificatValidation()
+        private static void SetTlsSecurityProtocols()
         {
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
         }
