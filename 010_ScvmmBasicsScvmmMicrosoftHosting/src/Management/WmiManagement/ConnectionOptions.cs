@@ -33,23 +33,23 @@ namespace ScvmmBasics.Scvmm.Microsoft.Hosting.Management.WmiManagement
       internal class CredentialsHelper
       {
          // Password used to derive the key and the initialization vector for encryption/decryption.
-         static readonly string m_initVector = Assembly.GetExecutingAssembly().GetName().Name;
+         static readonly string s_defaultPassphrase = Assembly.GetExecutingAssembly().GetName().Name;
 
          /// <summary>
          /// Decrypt with the default password.
          /// </summary>
          internal static string Decrypt( string cipherText )
          {
-            return CredentialsHelper.Decrypt( cipherText, CredentialsHelper.m_initVector );
+            return CredentialsHelper.Decrypt( cipherText, CredentialsHelper.s_defaultPassphrase );
          }
 
          /// <summary>
          /// Decrypt with the Rijndael algorithm
          /// </summary>
          /// <param name="cipherText"></param>
-         /// <param name="initVector"></param>
+         /// <param name="passphrase"></param>
          /// <returns></returns>
-         static string Decrypt( string cipherText, string initVector )
+         static string Decrypt( string cipherText, string passphrase )
          {
             if( cipherText == null )
             {
@@ -62,11 +62,11 @@ namespace ScvmmBasics.Scvmm.Microsoft.Hosting.Management.WmiManagement
             // Convert the cipher string into a byte array
             byte[] cipherTextBytes = Convert.FromBase64String( cipherText );
 
-            // Convert the intialisation vector into a byte array
-            byte[] initVectorBytes = Encoding.ASCII.GetBytes( initVector.Length.ToString() );
+            // Convert the salt into a byte array
+            byte[] saltBytes = Encoding.ASCII.GetBytes( passphrase.Length.ToString() );
 
-            // Create an object that derives the password based on the initialization 
-            PasswordDeriveBytes password = new PasswordDeriveBytes( initVector, initVectorBytes );
+            // Create an object that derives the key and the initialization vector from the passphrase and salt
+            PasswordDeriveBytes password = new PasswordDeriveBytes( passphrase, saltBytes );
 
             // Initialize the decryptor with the key and initialisation vector
             ICryptoTransform decryptor = rijndaelCipher.CreateDecryptor( password.GetBytes( 32 ), password.GetBytes( 16 ) );
@@ -94,10 +94,10 @@ namespace ScvmmBasics.Scvmm.Microsoft.Hosting.Management.WmiManagement
          /// <returns></returns>
          internal static string Encrypt( string plainText )
          {
-            return CredentialsHelper.Encrypt( plainText, CredentialsHelper.m_initVector );
+            return CredentialsHelper.Encrypt( plainText, CredentialsHelper.s_defaultPassphrase );
          }
 
-         static string Encrypt( string plainText, string initVector )
+         static string Encrypt( string plainText, string passphrase )
          {
             if( WmiUtilities.IsBlankString( plainText ) )
             {
@@ -109,11 +109,11 @@ namespace ScvmmBasics.Scvmm.Microsoft.Hosting.Management.WmiManagement
             // Convert the plainText string into a byte array                        
             byte[] plainTextBytes = Encoding.Unicode.GetBytes( plainText );
 
-            // Convert the intialisation vector into a byte[]
-            byte[] initVectorBytes = Encoding.ASCII.GetBytes( initVector.Length.ToString() );
+            // Convert the salt into a byte[]
+            byte[] saltBytes = Encoding.ASCII.GetBytes( passphrase.Length.ToString() );
 
-            // Create an object that derives the password based on the initialization 
-            PasswordDeriveBytes password = new PasswordDeriveBytes( initVector, initVectorBytes );
+            // Create an object that derives the key and the initialization vector from the passphrase and salt
+            PasswordDeriveBytes password = new PasswordDeriveBytes( passphrase, saltBytes );
 
             // Initialize the encryptor with the key and iv
             ICryptoTransform encryptor = rijndaelCipher.CreateEncryptor( password.GetBytes( 32 ), password.GetBytes( 16 ) );
