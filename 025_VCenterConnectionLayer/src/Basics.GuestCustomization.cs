@@ -29,17 +29,17 @@ namespace VCenterConnectionLayer
 
         private class MyWebClient : WebClient
         {
-            private readonly int m_timeoutSec;
+            private readonly int m_timeoutMs;
 
-            public MyWebClient(int timeoutSec)
+            public MyWebClient(int timeoutMs)
             {
-                m_timeoutSec = timeoutSec;
+                m_timeoutMs = timeoutMs;
             }
 
             protected override WebRequest GetWebRequest(Uri uri)
             {
                 WebRequest webRequest = base.GetWebRequest(uri);
-                webRequest.Timeout = m_timeoutSec;
+                webRequest.Timeout = m_timeoutMs;
 
                 return webRequest;
             }
