@@ -353,9 +353,9 @@ namespace VCenterConnectionLayer
             return m_basicsConnector.GetMoRefProp(mor, prop);
         }
 
-        public void HttpNfcLeaseProgress(ManagedObjectReference httpNfcLeaseMor, int p1)
+        public void HttpNfcLeaseProgress(ManagedObjectReference httpNfcLeaseMor, int percent)
         {
-            m_basicsConnector.HttpNfcLeaseProgress(httpNfcLeaseMor, p1);
+            m_basicsConnector.HttpNfcLeaseProgress(httpNfcLeaseMor, percent);
         }
 
         public void HttpNfcLeaseAbort(ManagedObjectReference httpNfcLeaseMor, LocalizedMethodFault fault)

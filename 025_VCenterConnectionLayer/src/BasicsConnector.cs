@@ -1012,9 +1012,9 @@ namespace VCenterConnectionLayer
             return VimService.ImportVApp(resourcePoolMor, importSpec, folderMor, hostMor);
         }
 
-        public void HttpNfcLeaseProgress(ManagedObjectReference httpNfcLeaseMor, int p1)
+        public void HttpNfcLeaseProgress(ManagedObjectReference httpNfcLeaseMor, int percent)
         {
-            VimService.HttpNfcLeaseProgress(httpNfcLeaseMor, p1);
+            VimService.HttpNfcLeaseProgress(httpNfcLeaseMor, percent);
         }
 
         public void HttpNfcLeaseAbort(ManagedObjectReference httpNfcLeaseMor, LocalizedMethodFault fault)

@@ -154,7 +154,7 @@ namespace VCenterConnectionLayer
         void AddPortGroup(ManagedObjectReference hostNetworkSystem, HostPortGroupSpec newPortGroupSpec);
         void RemovePortGroup(ManagedObjectReference hostNetworkSystem, string name);
         ManagedObjectReference ImportVApp(ManagedObjectReference resourcePoolMor, ImportSpec importSpec, ManagedObjectReference folderMor, ManagedObjectReference hostMor);
-        void HttpNfcLeaseProgress(ManagedObjectReference httpNfcLeaseMor, int p1);
+        void HttpNfcLeaseProgress(ManagedObjectReference httpNfcLeaseMor, int percent);
         void HttpNfcLeaseAbort(ManagedObjectReference httpNfcLeaseMor, LocalizedMethodFault fault);
         void HttpNfcLeaseComplete(ManagedObjectReference httpNfcLeaseMor);
         OvfCreateImportSpecResult CreateImportSpec(ManagedObjectReference ovfManagerMor, string ovfDescriptor, ManagedObjectReference resourcePoolMor, ManagedObjectReference datastoreMor, OvfCreateImportSpecParams importSpecParams);
