@@ -354,15 +354,15 @@ namespace VCenterConnectionLayer
 
         public VirtualMachineConfigOptionDescriptor[] VirtualMachineConfigOptionDescriptor(ManagedObjectReference vmMoref)
         {
-            ManagedObjectReference clocProp = null;
+            ManagedObjectReference environmentBrowser = null;
             try
             {
-                clocProp = m_basicsConnector.GetDynamicProperty<ManagedObjectReference>(vmMoref, "environmentBrowser");
-                return m_basicsConnector.QueryConfigOptionDescriptor(clocProp);
+                environmentBrowser = m_basicsConnector.GetDynamicProperty<ManagedObjectReference>(vmMoref, "environmentBrowser");
+                return m_basicsConnector.QueryConfigOptionDescriptor(environmentBrowser);
             }
             catch (Exception e)
             {
-                s_logger.Error(e, FormattableStringFactory.Create("Failed to get VirtualMachineConfigOptionDescriptor with environmentBrowser={0} for VM: {1}", clocProp?.Value, vmMoref?.Value));
+                s_logger.Error(e, FormattableStringFactory.Create("Failed to get VirtualMachineConfigOptionDescriptor with environmentBrowser={0} for VM: {1}", environmentBrowser?.Value, vmMoref?.Value));
                 return null;
             }
         }
@@ -450,14 +450,14 @@ namespace VCenterConnectionLayer
                     var request = (HttpWebRequest)WebRequest.Create(url);
                     using (HttpWebResponse httpWebResponse = (HttpWebResponse)request.GetResponse())
                     {
-                        var in1 = httpWebResponse.GetResponseStream();
+                        var responseStream = httpWebResponse.GetResponseStream();
                         using (var fileStream = new FileStream(outputFile, FileMode.Append, FileAccess.Write))
                         {
                             var buffer = new byte[100000];
                             var bytesWritenTotal = 0;
                             while (true)
                             {
-                                var bytes = in1.Read(buffer, 0, buffer.Length);
+                                var bytes = responseStream.Read(buffer, 0, buffer.Length);
                                 if (bytes == 0)
                                 {
                                     s_logger.Info("diagnostics bundle total size is {0}", bytesWritenTotal);

@@ -409,15 +409,15 @@ namespace VCenterConnectionLayer
 
         public ManagedObjectReference CreateSnapshot_Task(ManagedObjectReference vmMor, string name, string description, bool memory, bool quiesce, int timeoutInSec = -1)
         {
-            ManagedObjectReference cloneVmTask = VimService.CreateSnapshot_Task(vmMor, name, description, memory, quiesce);
+            ManagedObjectReference snapshotTask = VimService.CreateSnapshot_Task(vmMor, name, description, memory, quiesce);
             // Only a real timeout is turned from seconds to milliseconds; -1 is passed on
             // unchanged. Example: 30 becomes 30000.
             if (timeoutInSec != -1)
             {
                 timeoutInSec *= 1000;
             }
-            InvokeIxdavanTaskCreatedAndWaitForTask(cloneVmTask, timeoutInSec);
-            return cloneVmTask;
+            InvokeIxdavanTaskCreatedAndWaitForTask(snapshotTask, timeoutInSec);
+            return snapshotTask;
         }
 
         public ManagedObjectReference RevertToCurrentSnapshotTask(ManagedObjectReference vmMor, int timeoutInSec, ManagedObjectReference vmHostMor)
@@ -981,9 +981,9 @@ namespace VCenterConnectionLayer
             VimService.RefreshDatastoreCompleted += refreshDatastoreAsyncComplete;
         }
 
-        public IscsiPortInfo[] QueryBoundVnics(ManagedObjectReference v, string hbaDevice)
+        public IscsiPortInfo[] QueryBoundVnics(ManagedObjectReference iscsiManager, string hbaDevice)
         {
-            return VimService.QueryBoundVnics(v, hbaDevice);
+            return VimService.QueryBoundVnics(iscsiManager, hbaDevice);
         }
 
         public void UpdatePortGroup(ManagedObjectReference networkSystem, string name, HostPortGroupSpec portGroupSpec)

@@ -148,7 +148,7 @@ namespace VCenterConnectionLayer
         void RefreshDatastoreStorageInfo(ManagedObjectReference datastoreMor);
         void RefreshDatastoreAsync(ManagedObjectReference datastoreMor, object userState);
         void RegisterRefreshDatastoreComplete(RefreshDatastoreCompletedEventHandler refreshDatastoreAsyncComplete);
-        IscsiPortInfo[] QueryBoundVnics(ManagedObjectReference v, string hbaDevice);
+        IscsiPortInfo[] QueryBoundVnics(ManagedObjectReference iscsiManager, string hbaDevice);
         void UpdatePortGroup(ManagedObjectReference networkSystem, string name, HostPortGroupSpec portGroupSpec);
         void ReconfigureDVPortgroup_Task(ManagedObjectReference virtualPortGroup, DVPortgroupConfigSpec spec);
         void AddPortGroup(ManagedObjectReference hostNetworkSystem, HostPortGroupSpec newPortGroupSpec);
