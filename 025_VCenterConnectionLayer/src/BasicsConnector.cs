@@ -940,7 +940,7 @@ namespace VCenterConnectionLayer
 
         public void ReconfigureComputeResource_Task(ManagedObjectReference computeResourceMor, ClusterConfigSpecEx config)
         {
-            var taskMor = VimService.ReconfigureComputeResource_Task(computeResourceMor, (ComputeResourceConfigSpec)config, true);
+            var taskMor = VimService.ReconfigureComputeResource_Task(computeResourceMor, config, true);
             InvokeIxdavanTaskCreatedAndWaitForTask(taskMor);
         }
 
@@ -1213,7 +1213,7 @@ namespace VCenterConnectionLayer
                 };
                 // The returned process id is not waited on or checked, so this method returns
                 // before chmod runs and a chmod failure is never reported to the caller.
-                var proc = VimService.StartProgramInGuest(GuestProcessManager, vmMor, auth, spec);
+                VimService.StartProgramInGuest(GuestProcessManager, vmMor, auth, spec);
             }
         }
     }

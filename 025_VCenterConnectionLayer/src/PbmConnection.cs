@@ -137,7 +137,7 @@ namespace VCenterConnectionLayer
 
             // An empty proxy value turns proxy use off on both handlers.
             var proxy = (string)Tweaks.Get<ZTweaksRepository>().VCenterClientProxyAddress;
-            var maxConnectionsPerServer = (int)Tweaks.Get<ZTweaksRepository>().VCenterClientMaxConnectionsPerServer.Value;
+            var maxConnectionsPerServer = Tweaks.Get<ZTweaksRepository>().VCenterClientMaxConnectionsPerServer.Value;
             var clientSslProtocols = (SslProtocols)Tweaks.Get<InfraCommunicationTweaksRepository>().ClientSslProtocols.Value;
 
             // The tweak picks the handler; both get the same proxy, connection limit and SSL
