@@ -310,7 +310,7 @@ namespace VCenterConnectionLayer
         /// </summary>
         private void WaitForTask(ManagedObjectReference taskmor,
             BasicsReportTaskStatusSettings reportSettings = null,
-            int timeoutInMilliseconds = -1)  // -1 means infinite timeout
+            int timeoutInMilliseconds = Timeout.Infinite)
         {
             if (reportSettings == null)
             {
@@ -319,7 +319,7 @@ namespace VCenterConnectionLayer
             }
 
             DateTime maxWaitTime = DateTime.MaxValue;
-            if (timeoutInMilliseconds != -1)
+            if (timeoutInMilliseconds != Timeout.Infinite)
             {
                 maxWaitTime = DateTime.UtcNow + TimeSpan.FromMilliseconds(timeoutInMilliseconds);
             }

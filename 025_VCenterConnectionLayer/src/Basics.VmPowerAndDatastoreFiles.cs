@@ -6,6 +6,7 @@ namespace VCenterConnectionLayer
     using System.Net;
     using System.ServiceModel;
     using System.Runtime.CompilerServices;
+    using System.Threading;
     using Vim25Api;
     using VCenterConnectionLayer.OvfDeployer;
     using Ixdavan.Infra;
@@ -208,7 +209,7 @@ namespace VCenterConnectionLayer
         /// A timeout of -1 is the default handed to every connector power call. Power-on, suspend
         /// and reset in this file all rely on that default.
         /// </summary>
-        private void VMPowerOperation(ManagedObjectReference vmMor, VMPowerOps vmPowerOperation, int timeoutInMilliseconds = -1)
+        private void VMPowerOperation(ManagedObjectReference vmMor, VMPowerOps vmPowerOperation, int timeoutInMilliseconds = Timeout.Infinite)
         {
             s_logger.Info("Start vm power operation {0}", new object[] { vmPowerOperation });
 

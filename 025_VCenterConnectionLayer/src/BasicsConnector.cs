@@ -248,7 +248,7 @@ namespace VCenterConnectionLayer
         /// first and then blocks until the server reports the task done, up to the timeout; -1 is
         /// the default passed on to WaitForTask.
         /// </summary>
-        private void InvokeIxdavanTaskCreatedAndWaitForTask(ManagedObjectReference taskmor, int timeoutInMilliseconds = -1, Action<object> resultHandler = null)
+        private void InvokeIxdavanTaskCreatedAndWaitForTask(ManagedObjectReference taskmor, int timeoutInMilliseconds = Timeout.Infinite, Action<object> resultHandler = null)
         {
             // Retry count and sleep interval are read from tweaks on every call, so changes take
             // effect without building a new connector.
@@ -407,12 +407,12 @@ namespace VCenterConnectionLayer
             return cloneVmTask;
         }
 
-        public ManagedObjectReference CreateSnapshot_Task(ManagedObjectReference vmMor, string name, string description, bool memory, bool quiesce, int timeoutInSec = -1)
+        public ManagedObjectReference CreateSnapshot_Task(ManagedObjectReference vmMor, string name, string description, bool memory, bool quiesce, int timeoutInSec = Timeout.Infinite)
         {
             ManagedObjectReference snapshotTask = VimService.CreateSnapshot_Task(vmMor, name, description, memory, quiesce);
             // Only a real timeout is turned from seconds to milliseconds; -1 is passed on
             // unchanged. Example: 30 becomes 30000.
-            if (timeoutInSec != -1)
+            if (timeoutInSec != Timeout.Infinite)
             {
                 timeoutInSec *= 1000;
             }
@@ -645,7 +645,7 @@ namespace VCenterConnectionLayer
         /// Starts a relocation and blocks until it ends. When reportSettings is given, a background
         /// loop polls task info until the wait is over.
         /// </summary>
-        public ManagedObjectReference RelocateVM_Task(ManagedObjectReference vmMor, VirtualMachineRelocateSpec spec, int timeoutInMilliseconds = -1, BasicsReportTaskStatusSettings reportSettings = null)
+        public ManagedObjectReference RelocateVM_Task(ManagedObjectReference vmMor, VirtualMachineRelocateSpec spec, int timeoutInMilliseconds = Timeout.Infinite, BasicsReportTaskStatusSettings reportSettings = null)
         {
             ManagedObjectReference taskmor = VimService.RelocateVM_Task(vmMor, spec, null);
             ManualResetEvent manualReset = new ManualResetEvent(false);

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Net;
+using System.Threading;
 using BasicsApi = PbmApi;
 using VimApi = Vim25Api;
 using Ixdavan.Zalrolin.Common;
@@ -680,7 +681,7 @@ namespace VCenterConnectionLayer
         /// <summary>
         /// Timeout is in milliseconds and defaults to -1 when the caller omits it.
         /// </summary>
-        void RelocateVM(VimApi.ManagedObjectReference vmMor, VimApi.ManagedObjectReference storageMor, int timeoutInMilliseconds = -1);
+        void RelocateVM(VimApi.ManagedObjectReference vmMor, VimApi.ManagedObjectReference storageMor, int timeoutInMilliseconds = Timeout.Infinite);
 
         /// <summary>
         /// Relocates the VM's volumes.

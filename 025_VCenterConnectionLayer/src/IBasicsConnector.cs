@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Net;
+using System.Threading;
 using PbmApi;
 using Vim25Api;
 using VCenterConnectionLayer.EntityInformation;
@@ -63,7 +64,7 @@ namespace VCenterConnectionLayer
         ManagedObjectReference RegisterVmTask(ManagedObjectReference vmFolder, string vmxPathWithDatastore, string vmName, ManagedObjectReference hostResourcePool, ManagedObjectReference host);
         void UnregisterVM(ManagedObjectReference vm);
         ManagedObjectReference CloneVmTask(ManagedObjectReference vmMor, string name, int timeoutInSec, ManagedObjectReference folderMor, VirtualMachineCloneSpec vmCloneSpec);
-        ManagedObjectReference CreateSnapshot_Task(ManagedObjectReference vmMor, string name, string description, bool memory, bool quiesce, int timeoutInSec = -1);
+        ManagedObjectReference CreateSnapshot_Task(ManagedObjectReference vmMor, string name, string description, bool memory, bool quiesce, int timeoutInSec = Timeout.Infinite);
         ManagedObjectReference RevertToCurrentSnapshotTask(ManagedObjectReference vmMor, int timeoutInSec, ManagedObjectReference vmHostMor);
         void ResetVmTask(ManagedObjectReference vmMor, int timeoutInMilliseconds);
         void SuspendVmTask(ManagedObjectReference vmMor, int timeoutInMilliseconds);
@@ -99,7 +100,7 @@ namespace VCenterConnectionLayer
         DiskChangeInfo QueryChangedDiskAreas(ManagedObjectReference mor, ManagedObjectReference snapshot, int deviceKey, long startOffset, string changeId);
         void RemoveSnapshot_Task(ManagedObjectReference snapMor);
         void MigrateVM_Task(ManagedObjectReference vmMor, ManagedObjectReference hostMor, ManagedObjectReference resourcePool, int timeout);
-        ManagedObjectReference RelocateVM_Task(ManagedObjectReference vmMor, VirtualMachineRelocateSpec spec, int timeoutInMilliseconds = -1, BasicsReportTaskStatusSettings reportSettings = null);
+        ManagedObjectReference RelocateVM_Task(ManagedObjectReference vmMor, VirtualMachineRelocateSpec spec, int timeoutInMilliseconds = Timeout.Infinite, BasicsReportTaskStatusSettings reportSettings = null);
         void RebootHost_Task(ManagedObjectReference hostMor, bool force);
         void ShutdownHost_Task(ManagedObjectReference hostMor, bool force);
         ManagedObjectReference GetMoRefProp(ManagedObjectReference objMor, string propName);
