@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Threading;
-using BasicsApi = PbmApi;
 using VimApi = Vim25Api;
 using Ixdavan.Zalrolin.Common;
 using Ixdavan.Zalrolin.Common.VirtualizationManager.VCenter;
@@ -522,13 +521,13 @@ namespace VCenterConnectionLayer
             VimApi.ManagedObjectReference host,
             VimApi.ManagedObjectReference vmDestinationFolder,
             VimApi.ManagedObjectReference rpMor,
-        BasicsApi.PbmProfile encryptionConfiguration);
+        PbmApi.PbmProfile encryptionConfiguration);
 
         VimApi.ManagedObjectReference CreateVMFromConfigInVApp(
             VimApi.VirtualMachineConfigInfo config,
             VimApi.ManagedObjectReference host,
             VimApi.ManagedObjectReference vAppMor,
-        BasicsApi.PbmProfile encryptionConfiguration);
+        PbmApi.PbmProfile encryptionConfiguration);
 
 
 
@@ -618,7 +617,7 @@ namespace VCenterConnectionLayer
              VolumeMode vmdkMode,
              VMVolumeType volumeType,
              DiskMode diskMode,
-             BasicsApi.PbmProfile storagePolicy);
+             PbmApi.PbmProfile storagePolicy);
 
         void SetNumberOfCpus(VimApi.ManagedObjectReference vmMor, int newNumberOfCpu);
 
@@ -1047,12 +1046,12 @@ namespace VCenterConnectionLayer
         /// </summary>
         string SessionCookieValue { get; }
 
-        IEnumerable<BasicsApi.PbmProfile> GetStoragePolicies();
+        IEnumerable<PbmApi.PbmProfile> GetStoragePolicies();
 
         VimApi.CryptoKeyId ShallowRecryptDiskWithVmKey(
             VimApi.ManagedObjectReference vmId,
             string diskFileName,
-            BasicsApi.PbmProfile encryptionStoragePolicy);
+            PbmApi.PbmProfile encryptionStoragePolicy);
 
         string SearchObjectStorageDatastoreTopLevelFolderObjectIdByName(VimApi.ManagedObjectReference datastoreMoref, string folderName);
 
