@@ -1,4 +1,4 @@
-using SystemSocketsCookie = System.Net.Cookie;
+using SystemNetCookie = System.Net.Cookie;
 using VCenterCommon = Ixdavan.Zalrolin.Common.VirtualizationManager.VCenter;
 using System;
 using System.Collections.Generic;
@@ -33,7 +33,7 @@ namespace VCenterConnectionLayer
             var container = new CookieContainer();
            
             string domain = new Uri(m_basicsConnector.VimUrl).Host;
-            container.Add(new SystemSocketsCookie(LoginCookieName, m_basicsConnector.SessionCookieValue, string.Empty, domain));
+            container.Add(new SystemNetCookie(LoginCookieName, m_basicsConnector.SessionCookieValue, string.Empty, domain));
 
             return container;
         }
@@ -154,10 +154,10 @@ namespace VCenterConnectionLayer
             };
 
             var response = m_requestBuilder.Get<RetrievePropertiesResponse>(parametersMap, cookie);
-            var property1 = response?.returnval?.FirstOrDefault()?.propSet?.FirstOrDefault();
-            if (property1 != null)
+            var firstProperty = response?.returnval?.FirstOrDefault()?.propSet?.FirstOrDefault();
+            if (firstProperty != null)
             {
-                var values = property1.val as XmlNode[];
+                var values = firstProperty.val as XmlNode[];
 
                 return new DynamicPropertyType
                 {
