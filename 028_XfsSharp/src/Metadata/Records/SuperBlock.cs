@@ -214,14 +214,14 @@ namespace XfsSharp.Metadata.Records
 
         public sealed override string ToString()
         {
-            return (
+            return
                 $"MagicNum=0x{m_magic:X}, BlockSize={BlockSize}, DataBlocks={m_dataBlocks}, RealtimeBlocks={m_realtimeBlocks}, " +
                 $"RealtimeExtents={m_realtimeExtents}, UniqueId={m_uniqueId}, AgBlocks={AgBlocks}, AgCount={AgCount}, " +
                 $"RealtimeBitmapBlocks={m_realtimeBitmapBlocks}, LogBlocks={LogBlocks}, Version={m_version}, SectorSize={SectorSize}, " +
                 $"InodeSize={InodeSize}, InodesPerBlock={m_inodesPerBlock}, FilesystemName={FilesystemName}, " +
                 $"InodesMaxPercent={m_inodesMaxPercent}, AllocatedInodes={m_allocatedInodes}, FreeInodes={m_freeInodes}, " +
                 $"FreeDataBlocks={m_freeDataBlocks}, FreeRealtimeExtents={m_freeRealtimeExtents}, " +
-                $"Unit={m_unit}, Width={m_width}");
+                $"Unit={m_unit}, Width={m_width}";
         }
 
         /// <summary>
