@@ -22,11 +22,11 @@ namespace XfsSharp.AllocationGroups
         {
             // Version 5 headers are longer: 92 vs 64 bytes for the free-space header and 334 vs
             // 296 for the inode header.
-            var agfSize   = partition.SuperBlock.SbVersion >= 5 ? AGF_SIZE_V5 : AGF_SIZE_V4;
+            var agfSize   = partition.SuperBlock.IsV5 ? AGF_SIZE_V5 : AGF_SIZE_V4;
             var agfBuffer = partition.DiskContent.ReadFully(offset + partition.SuperBlock.SectorSize, agfSize);
             m_freeBlockInfo = new AllocationGroupFreeBlockInfo(agfBuffer);
 
-            var agiSize   = partition.SuperBlock.SbVersion >= 5 ? AGI_SIZE_V5 : AGI_SIZE_V4;
+            var agiSize   = partition.SuperBlock.IsV5 ? AGI_SIZE_V5 : AGI_SIZE_V4;
             var agiBuffer = partition.DiskContent.ReadFully(offset + partition.SuperBlock.SectorSize * 2, agiSize);
             InodeBTreeInfo = new AllocationGroupInodeBTreeInfo(agiBuffer);
             // The inode B-tree root is read before the sequence check, so a read or magic failure

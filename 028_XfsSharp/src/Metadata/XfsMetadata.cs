@@ -65,7 +65,7 @@ namespace XfsSharp.Metadata
                 // 224, that is 36 bytes starting at 228. If the field is the last 4 bytes, this
                 // length is zero.
                 crc = Crc32C.UpdateChecksum(crc,
-                    buffer, bufferOffset + checksumOffset + 4, bufferLength - checksumOffset - 4);
+                    buffer, bufferOffset + checksumOffset + ChecksumOffset.Length, bufferLength - checksumOffset - ChecksumOffset.Length);
                 crc = Crc32C.FinalizeChecksum(crc, XFS_CRC_SEED);
 
                 // The stored value is read with BitConverter in host byte order.
@@ -152,7 +152,7 @@ namespace XfsSharp.Metadata
             /// </summary>
             private static void ValidateChecksumInBufferArguments(byte[] buffer, int bufferOffset, int bufferLength, int checksumOffset)
             {
-                Validation.ValidateDataPositionInBuffer(buffer, bufferOffset, bufferLength, checksumOffset, 4);
+                Validation.ValidateDataPositionInBuffer(buffer, bufferOffset, bufferLength, checksumOffset, ChecksumOffset.Length);
             }
         }
 
@@ -207,7 +207,7 @@ namespace XfsSharp.Metadata
             public static bool VerifyMagic(byte[] buffer, int bufferOffset, int bufferLength, bool hasShortMagic, uint magic, int magicOffset = 0)
             {
                 // The checked width is 2 or 4 bytes, depending on the magic kind.
-                Validation.ValidateDataPositionInBuffer(buffer, bufferOffset, bufferLength, magicOffset, hasShortMagic ? 2 : 4);
+                Validation.ValidateDataPositionInBuffer(buffer, bufferOffset, bufferLength, magicOffset, hasShortMagic ? MagicSignature.ShortLength : MagicSignature.LongLength);
 
                 if (hasShortMagic)
                 {
@@ -290,7 +290,7 @@ namespace XfsSharp.Metadata
                 ValidateMetaUuidInBufferArguments(buffer, bufferOffset, bufferLength, metaUuidOffset);
                 ValidateMetaUuidBufferArguments(metaUuidBuffer);
 
-                for (int i = 0; i < 16; i++)
+                for (int i = 0; i < MetaUuidOffset.Length; i++)
                 {
                     // Stops at the first differing byte.
                     if (buffer[bufferOffset + metaUuidOffset + i] != metaUuidBuffer[i])
@@ -341,7 +341,7 @@ namespace XfsSharp.Metadata
             /// </summary>
             private static void ValidateMetaUuidInBufferArguments(byte[] buffer, int bufferOffset, int bufferLength, int metaUuidOffset)
             {
-                Validation.ValidateDataPositionInBuffer(buffer, bufferOffset, bufferLength, metaUuidOffset, 16);
+                Validation.ValidateDataPositionInBuffer(buffer, bufferOffset, bufferLength, metaUuidOffset, MetaUuidOffset.Length);
             }
 
             private static void ValidateMetaUuidBufferArguments(byte[] metaUuidBuffer)
@@ -351,9 +351,9 @@ namespace XfsSharp.Metadata
                 {
                     throw new ArgumentNullException(nameof(metaUuidBuffer));
                 }
-                if (metaUuidBuffer.Length != 16)
+                if (metaUuidBuffer.Length != MetaUuidOffset.Length)
                 {
-                    throw new ArgumentException($"MetaUuid buffer length must be {16} bytes", nameof(metaUuidBuffer));
+                    throw new ArgumentException($"MetaUuid buffer length must be {MetaUuidOffset.Length} bytes", nameof(metaUuidBuffer));
                 }
             }
         }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using CommonFsSharp.Util;
 using XfsSharp.Inode;
 using XfsSharp.Inode.Extents;
+using XfsSharp.Metadata.Records;
 
 namespace XfsSharp.Directories.BTreeDirectory
 {
@@ -39,7 +40,7 @@ namespace XfsSharp.Directories.BTreeDirectory
             List<IBTreeExtentNode> extentNodes = new(m_numberOfRecords);
             // Superblock version 5 selects the V5 node and leaf layouts; any other version uses
             // the older layouts.
-            bool isV5 = m_inode.Partition.SuperBlock.SbVersion == 5;
+            bool isV5 = m_inode.Partition.SuperBlock.SbVersion == SuperBlock.XfsSbVersion5;
             for (int i = 0; i < m_numberOfRecords; ++i)
             {
                 byte[] extentBlock = m_inode.Partition.ReadBlock(m_pointers[i], m_inode.Partition.SuperBlock.BlockSize);
