@@ -66,8 +66,7 @@ namespace XfsSharp
             ulong allocationGroupIndex = blockNumber >> allocationGroupBlocksBits;
             ulong allocationGroupBlocksMask = (1UL << allocationGroupBlocksBits) - 1UL;
             ulong innerBlockNumber = blockNumber & allocationGroupBlocksMask;
-            ulong result = allocationGroupIndex * SuperBlock.AgBlocks + innerBlockNumber;
-            return result;
+            return allocationGroupIndex * SuperBlock.AgBlocks + innerBlockNumber;
         }
 
         public ulong ConvertInodeNumberToAbsoluteByteOffset(ulong inodeNumber)
@@ -113,7 +112,7 @@ namespace XfsSharp
 
         internal byte[] ReadDirectoryBlock(ulong blockNumber)
         {
-            uint dirBlockSize = (uint)(SuperBlock.BlockSize << SuperBlock.DirBlockLog2);
+            uint dirBlockSize = SuperBlock.BlockSize << SuperBlock.DirBlockLog2;
             return ReadBlock(blockNumber, dirBlockSize);
         }
 
