@@ -138,16 +138,14 @@ namespace Ixdavan.Zalrolin.Reflection.HypervisorReflectionInterface
             // vmReflection may be null when the VM is not in the cached data. In that case the
             // volume list passed on is null too, and the result depends on how
             // FromVirtualMachineReflection handles a null reflection.
-            var result = PlatformReflectionVM.FromVirtualMachineReflection(vmReflection,
-                                                                           hostInfo.GetValueOrDefault(vmIdentifier),
-                                                                           vmReflection?.Volumes?.Select(vmVolumeReflection =>
+            return PlatformReflectionVM.FromVirtualMachineReflection(vmReflection,
+                                                                     hostInfo.GetValueOrDefault(vmIdentifier),
+                                                                     vmReflection?.Volumes?.Select(vmVolumeReflection =>
                 PlatformReflectionVolume.FromVmVolumeReflection(vmVolumeReflection,
                                                                 DiskLocationParamsToDiskAttachmentInfo(GetSiteHypervisorType(siteIdentifier),
                                                                                                        vmReflection,
                                                                                                        vmVolumeReflection.VMVolumeInfo.DiskLocationParams)
                                                                                                        )).ToList());
-
-            return result;
         }
 
         /// <summary>
@@ -163,7 +161,7 @@ namespace Ixdavan.Zalrolin.Reflection.HypervisorReflectionInterface
             // Each VM and each of its volumes is converted inside the fetch. Every volume's disk
             // location is translated for the site's hypervisor type, so the result is already
             // platform-neutral before it is copied.
-            var result = FetchFromReflection(siteIdentifier,
+            return FetchFromReflection(siteIdentifier,
                 (site) => site.GetDescendantVirtualMachines()
                               .Select(vmReflection => PlatformReflectionVM
                                                         .FromVirtualMachineReflection(vmReflection,
@@ -176,8 +174,6 @@ namespace Ixdavan.Zalrolin.Reflection.HypervisorReflectionInterface
                                                                                                 ).ToList()))
                               .ToList(),
                 (r) => r.SafeCopy());
-
-            return result;
         }
 
         /// <summary>

@@ -55,7 +55,7 @@ namespace Ixdavan.Zalrolin.Reflection.HypervisorReflectionInterface
             return this.FetchFromReflection(
                 siteIdentifier,
                 site => site.GetVmMacAddresses(vmIdentifiers),
-                x => (IReadOnlyDictionary<VMIdentifier, IReadOnlyList<MacAddress>>)x.ToDictionary(
+                x => x.ToDictionary(
                     y => y.Key,
                     y => (IReadOnlyList<MacAddress>)y.Value));
         }
@@ -66,7 +66,7 @@ namespace Ixdavan.Zalrolin.Reflection.HypervisorReflectionInterface
             return this.FetchFromReflection(
                 siteIdentifier,
                 site => site.GetAllDatastoresUsedByVms(vmIdentifiers),
-                x => (IReadOnlyDictionary<VMIdentifier, IReadOnlyList<DatastoreIdentifier>>)x.ToDictionary(
+                x => x.ToDictionary(
                     y => y.Key,
                     y => (IReadOnlyList<DatastoreIdentifier>)y.Value));
         }

@@ -193,12 +193,10 @@ namespace Ixdavan.Zalrolin.Reflection.HypervisorReflectionInterface
                 SiteIdentifier                          siteIdentifier,
                 IEnumerable<VMIdentifier>               vms)
         {
-            var retVal = FetchFromReflection(
+            return FetchFromReflection(
                 siteIdentifier,
                 site => site.GetVmsHostInfo(vms),
                 CopyMethods.SafeCopyImmutable);
-
-            return retVal;
         }
 
         /// <summary>
