@@ -118,13 +118,13 @@ namespace Ixdavan.Zalrolin.Reflection.Platform
         {
             foreach (var entity in m_platformReflection)
             {
-                var dependents = ((IPlatformEntityDependency)entity).GetDependents();
+                var dependents = entity.GetDependents();
                 foreach (var dependent in dependents)
                 {
                     var parentEntity = m_platformReflection.GetEntity(dependent);
                     if (parentEntity != null)
                     {
-                        ((IPlatformEntityDependency)parentEntity).Associate(entity);
+                        parentEntity.Associate(entity);
                     }
                     else
                     {
@@ -143,7 +143,7 @@ namespace Ixdavan.Zalrolin.Reflection.Platform
             {
                 foreach (var entity in m_platformReflection)
                 {
-                    ((IPlatformEntityDependency)entity).Reset();
+                    entity.Reset();
                 }
             }
 
