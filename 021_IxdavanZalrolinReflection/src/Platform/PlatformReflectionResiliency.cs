@@ -142,8 +142,7 @@ namespace Ixdavan.Zalrolin.Reflection.Platform
             
             // The copy keeps its last known parent and carries no error, since it was not
             // collected this time.
-            IPlatformEntity copied = lastKnown.Copy(lastKnown.ParentID, null);
-            return copied;
+            return lastKnown.Copy(lastKnown.ParentID, null);
         }
 
         /// <summary>

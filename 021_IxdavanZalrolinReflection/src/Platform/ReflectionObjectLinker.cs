@@ -29,8 +29,7 @@ namespace Ixdavan.Zalrolin.Reflection.Platform
         {
             // The key uses the short type Name, so types with the same name in different
             // namespaces collide.
-            string key = parent.Name + "__" + child.Name;
-            return key;
+            return parent.Name + "__" + child.Name;
         }
 
         public void Link(T parent, T child)

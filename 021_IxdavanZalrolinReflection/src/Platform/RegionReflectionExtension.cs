@@ -16,8 +16,7 @@ namespace Ixdavan.Zalrolin.Reflection.Platform
             settings.Converters.Add(new IPAddressJsonConverter());
             settings.Converters.Add(new IPEndPointJsonConverter());
             settings.Formatting = Formatting.Indented;
-            string json = JsonConvert.SerializeObject(reflection, settings);
-            return json;
+            return JsonConvert.SerializeObject(reflection, settings);
         }
     }
 }

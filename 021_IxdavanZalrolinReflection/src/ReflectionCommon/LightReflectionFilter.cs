@@ -35,9 +35,7 @@ namespace Ixdavan.Zalrolin.Reflection.ReflectionCommon
         {
             // Result holds only VMs present in allVms; duplicates in the input collapse in the
             // set.
-            var protectedVmSet = GetProtectedVmsFromThisSite(new HashSet<VMIdentifier>(allVms));
-
-            return protectedVmSet;
+            return GetProtectedVmsFromThisSite(new HashSet<VMIdentifier>(allVms));
         }
 
         public HashSet<VMIdentifier> GetProtectedVms()

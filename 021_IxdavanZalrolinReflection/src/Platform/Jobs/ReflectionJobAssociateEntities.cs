@@ -27,8 +27,7 @@ namespace Ixdavan.Zalrolin.Reflection.Platform.Jobs
             s_logger.Info("{0} linking entities for collect: {1}", Name, Context.ID);
             try
             {
-                IReflectionResult result = new PlatformReflectionController(Context.Reflection).Associate();
-                return result;
+                return new PlatformReflectionController(Context.Reflection).Associate();
             }
             catch (Exception e)
             {

@@ -50,8 +50,7 @@ namespace Ixdavan.Zalrolin.Reflection.Platform.Jobs
                 {
                     // Returns a copy, so callers can enumerate it while other threads keep
                     // registering jobs.
-                    IReflectionJobInfo[] res = m_jobs.ToArray();
-                    return res;
+                    return m_jobs.ToArray();
                 }
             }
         }
