@@ -93,20 +93,17 @@ namespace Ixdavan.Zalrolin.Reflection.ReflectionInterfaces
 
         protected virtual int GetMinimalReflectionScanIntervalInSeconds()
         {
-            int result = Tweaks.Get<ZTweaksRepository>().ZalrolinMinimalReflectionScanIntervalInSeconds.Value;
-            return result;
+            return Tweaks.Get<ZTweaksRepository>().ZalrolinMinimalReflectionScanIntervalInSeconds.Value;
         }
 
         protected virtual int GetMaximalReflectionScanIntervalInSeconds()
         {
-            int result = Tweaks.Get<ZTweaksRepository>().ZalrolinMaximalReflectionScanIntervalInSeconds.Value;
-            return result;
+            return Tweaks.Get<ZTweaksRepository>().ZalrolinMaximalReflectionScanIntervalInSeconds.Value;
         }
 
         protected virtual int GetReflectionIntervalMultiplier()
         {
-            int result = Tweaks.Get<ZTweaksRepository>().ZalrolinReflectionIntervalMultiplier.Value;
-            return result;
+            return Tweaks.Get<ZTweaksRepository>().ZalrolinReflectionIntervalMultiplier.Value;
         }
 
         protected void UpdateLoopDelegate(Action scanFunc, AutoResetEvent startScanEvent, string type)
