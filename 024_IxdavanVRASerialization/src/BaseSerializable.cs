@@ -335,7 +335,7 @@ namespace Ixdavan.VRA.Serialization
 
             // Bytes handled this pass: whatever is left, capped at half the buffer because each
             // byte takes two chars.
-            Int32 lastStreamArrayelement = (Int32)Math.Min(Data.Length - offsetInData, Helper.Length / 2);
+            Int32 lastStreamArrayelement = Math.Min(Data.Length - offsetInData, Helper.Length / 2);
 
             fixed (char* hp = Helper)
             {
@@ -381,7 +381,7 @@ namespace Ixdavan.VRA.Serialization
         {
             int high, low;
 
-            Int32 lastHelperElement = (Int32)Math.Min(Data.Length - offsetInData, Helper.Length / 2);
+            Int32 lastHelperElement = Math.Min(Data.Length - offsetInData, Helper.Length / 2);
             fixed (char* hp = Helper)
             {
                 fixed (byte* bp = Data)
