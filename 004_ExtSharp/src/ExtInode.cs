@@ -126,11 +126,11 @@ namespace ExtSharp
             }
 
             ulong blocksCount;
-            ulong lowBlocksCount = BitConverter.ToUInt32(arr, 0x1C);
+            ulong lowBlocksCount = BitConverter.ToUInt32(arr, BLOCKS_LOW_OFFSET);
             if (partition.SuperBlock.RoCompatFeatures.HasFlag(RoCompatFeatures.RO_COMPAT_HUGE_FILE))
             {
                 //  Code from https://elixir.bootlin.com/linux/latest/source/fs/ext4/inode.c#L4984
-                ulong upperBlocksCount = BitConverter.ToUInt16(arr, 0x74);
+                ulong upperBlocksCount = BitConverter.ToUInt16(arr, BLOCKS_HIGH_OFFSET);
                 if (m_flags.HasFlag(INodeFlags.INODE_HUGE_FILE))
                 {
                     //  The count is in file system blocks, with its high bits stored separately.

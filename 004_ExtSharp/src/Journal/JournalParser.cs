@@ -105,7 +105,7 @@ namespace ExtSharp.Journal
                 {
                     var descriptor = currentDescriptor ?? new DescriptorTransaction();
                     lastTrsLen += descriptor.Process(
-                        m_journalSuper, new PartialArray(block_arr, 12), startBlock);
+                        m_journalSuper, new PartialArray(block_arr, (int)BlockHeader.SizeBytes), startBlock);
                     currentDescriptor = descriptor;
                 }
 
@@ -118,7 +118,7 @@ namespace ExtSharp.Journal
 
                     var revocation = new RevocationTransaction();
                     lastTrsLen += revocation.Process(
-                        m_journalSuper, new PartialArray(block_arr, 12), startBlock);
+                        m_journalSuper, new PartialArray(block_arr, (int)BlockHeader.SizeBytes), startBlock);
                     pendingRevocations.Add(revocation);
                 }
 
