@@ -62,17 +62,17 @@ namespace ExtSharp
             ulong origInodeIdx = iNodeIdx;
             iNodeIdx = iNodeIdx - m_inodeStartCount;
 
-            ulong c1 = (iNodeIdx - 1) / (m_partition.SuperBlock.InodesPerGroup);
-            ulong c2 = (iNodeIdx - 1) % (m_partition.SuperBlock.InodesPerGroup);
-            if (m_table[c1].InodeTableStartOffsetBlocks == 0)
+            ulong groupIndex = (iNodeIdx - 1) / (m_partition.SuperBlock.InodesPerGroup);
+            ulong indexInGroup = (iNodeIdx - 1) % (m_partition.SuperBlock.InodesPerGroup);
+            if (m_table[groupIndex].InodeTableStartOffsetBlocks == 0)
                 throw new Exception($"inode {iNodeIdx} is uninitialized");
-            ulong inodeOffset = m_table[c1].InodeTableStartOffsetBlocks * (m_partition.SuperBlock.BlockSizeBytes) + (c2 * (m_partition.SuperBlock.InodeSize));
+            ulong inodeOffset = m_table[groupIndex].InodeTableStartOffsetBlocks * (m_partition.SuperBlock.BlockSizeBytes) + (indexInGroup * (m_partition.SuperBlock.InodeSize));
 
             s_logger.Trace("iNodeIdx={0} m_inodeStartCount={1} inodeOffset={2}",
                 iNodeIdx, m_inodeStartCount, inodeOffset);
 
-            byte[] blk1 = m_partition.DiskContentProvider.ReadFully(inodeOffset, (uint)m_partition.SuperBlock.InodeSize);
-            return new ExtInode(origInodeIdx, m_partition, blk1);
+            byte[] inodeBytes = m_partition.DiskContentProvider.ReadFully(inodeOffset, (uint)m_partition.SuperBlock.InodeSize);
+            return new ExtInode(origInodeIdx, m_partition, inodeBytes);
         }
 
         private static readonly Logger s_logger = LogManager.GetCurrentClassLogger();

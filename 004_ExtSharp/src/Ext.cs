@@ -48,8 +48,8 @@ namespace ExtSharp
             Id = id;
 
             // First block contains the Boot Sector, followed by the SuperBlock in block 2
-            byte[] bootBlock = diskPartition.ReadFully(offset: 1024, sizeBytes: 1024);
-            SuperBlock = new SuperBlock(bootBlock);
+            byte[] superBlockBytes = diskPartition.ReadFully(offset: 1024, sizeBytes: 1024);
+            SuperBlock = new SuperBlock(superBlockBytes);
 
             m_blockGroupDescriptorTables = new BlockGroupDescriptorTables(this);
 
