@@ -36,9 +36,9 @@ namespace VolumeFsSharp
 
             var tweaks = Tweaks.Get<FsSharpTweaksRepository>();
 
-            // Content recording is on only when the tweak equals 2. Disk headers are read before
+            // Content recording is on only when the tweak equals Always. Disk headers are read before
             // mapping, so the recorder captures them.
-            if (tweaks.FsSharpRecordContent.Value == 2)
+            if (tweaks.FsSharpRecordContent.Value == (int)FsSharpRecordContentEnum.Always)
             {
                 ReadHeaderForRecord(contentProviders, (uint)tweaks.FsSharpAlwaysRecordDiskStartOffset.Value, (uint)tweaks.FsSharpAlwaysRecordDiskReadLength.Value);
             }
@@ -50,7 +50,7 @@ namespace VolumeFsSharp
 
             // Partition and LVM headers are read after mapping, because the volumes only exist
             // from this point.
-            if (tweaks.FsSharpRecordContent.Value == 2)
+            if (tweaks.FsSharpRecordContent.Value == (int)FsSharpRecordContentEnum.Always)
             {
                 ReadHeaderForRecord(volumes, (uint)tweaks.FsSharpAlwaysRecordPartitionStartOffset.Value, (uint)tweaks.FsSharpAlwaysRecordPartitionReadLength.Value);
             }

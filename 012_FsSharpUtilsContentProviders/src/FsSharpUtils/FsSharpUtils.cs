@@ -33,7 +33,7 @@ public static class FsSharpUtils
 
     /// <summary>
     /// Runs file-system detection over the given sources and returns what was found. Content is
-    /// dumped when the content-recording tweak equals 2, and always when detection throws.
+    /// dumped when the content-recording tweak equals Always, and always when detection throws.
     /// </summary>
     public static IReadOnlyCollection<IFileSystem> GetFs(
         IEnumerable<IDiskContentProvider> contentProviders,
@@ -49,9 +49,9 @@ public static class FsSharpUtils
         try
         {
             fsAcquired = v.GetFs(contentProviders);
-            // Only the value 2 triggers a dump on success; other values leave the recorder
+            // Only Always triggers a dump on success; other values leave the recorder
             // untouched here.
-            if (Tweaks.Get<FsSharpTweaksRepository>().FsSharpRecordContent.Value == 2)
+            if (Tweaks.Get<FsSharpTweaksRepository>().FsSharpRecordContent.Value == (int)FsSharpRecordContentEnum.Always)
             {
                 snifferRecorder.DumpContent();
             }
