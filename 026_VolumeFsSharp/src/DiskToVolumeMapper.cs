@@ -23,13 +23,13 @@ namespace VolumeFsSharp
             // order within each disk.
             foreach (var contentProvider in listOfDiskStream)
             {
-                var GetPhysicalDiskPartitions = GetPhysicalDiskPartition(contentProvider);
+                var diskPartitions = GetPhysicalDiskPartition(contentProvider);
 
-                ((LoggerObsolete)s_logger).Info("GetDisksVolumes:All partitions count: {0}", new object[] { GetPhysicalDiskPartitions.Count }, "GetDisksVolumes");
+                ((LoggerObsolete)s_logger).Info("GetDisksVolumes:All partitions count: {0}", new object[] { diskPartitions.Count }, "GetDisksVolumes");
 
                 // Partitions typed as Linux partitions are left out here. Any volumes they hold
                 // come back through the logical volume pass below.
-                var physicalDiskPartitions = GetPhysicalDiskPartitions.Where( pp => pp.GetPreliminaryType() != FsType.LinuxPartition).ToList();
+                var physicalDiskPartitions = diskPartitions.Where( pp => pp.GetPreliminaryType() != FsType.LinuxPartition).ToList();
 
                 if (physicalDiskPartitions.Any())
                 {

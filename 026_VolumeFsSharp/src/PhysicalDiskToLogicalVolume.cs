@@ -32,9 +32,9 @@ namespace VolumeFsSharp
                 logicalVolumeInfos = volumeManager.GetLogicalVolumes();
                 ((LoggerObsolete)s_logger).Info("LogicalVolumeManager detect logical volumes: {0}", new object[] { logicalVolumeInfos.Length }, nameof(GetLogicalVolumes));
             }
-            catch (Exception something)
+            catch (Exception ex)
             { 
-                ((LoggerObsolete)s_logger).Warn(something, "Error trying to build logical fileSystemVolume list", (object[])null, nameof(GetLogicalVolumes));
+                ((LoggerObsolete)s_logger).Warn(ex, "Error trying to build logical fileSystemVolume list", (object[])null, nameof(GetLogicalVolumes));
             }
 
             return ConvertLogicalVolumeToFsVolume(logicalVolumeInfos, diskContentProviders);

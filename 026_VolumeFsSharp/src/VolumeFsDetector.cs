@@ -96,16 +96,16 @@ namespace VolumeFsSharp
                 {
                     ((LoggerObsolete)s_logger).Warn("Failed probing volume for Filesystem - No matching probe found", new object[] { noMatchingProbe }, nameof(DetectFsPerVolumes));
                     // With no matching probe, the type comes from the partition type hint.
-                    var unsupportedFs = new FileSystemInfo(string.Empty, fsVolume.PartitionTypeHint, string.Empty, null);
-                    result.Add(new UnsupportedFs(fsVolume, unsupportedFs, name));
+                    var info = new FileSystemInfo(string.Empty, fsVolume.PartitionTypeHint, string.Empty, null);
+                    result.Add(new UnsupportedFs(fsVolume, info, name));
                 }
                 catch (Exception e)
                 {
                     ((LoggerObsolete)s_logger).Warn("unexpected error during partition read", new object[] { e }, nameof(DetectFsPerVolumes));
                     // Any other failure keeps the hint and puts the error message in
                     // AdditionalInfo for the user.
-                    var unsupportedFs = new FileSystemInfo(string.Empty, fsVolume.PartitionTypeHint, e.Message, null);
-                    result.Add(new PartiallyParsedFs(fsVolume, unsupportedFs, name));
+                    var info = new FileSystemInfo(string.Empty, fsVolume.PartitionTypeHint, e.Message, null);
+                    result.Add(new PartiallyParsedFs(fsVolume, info, name));
                 }
             }
 
