@@ -41,9 +41,7 @@ namespace VolumeFsSharp
             var logicalDiskVolumes = GetLogicalDiskVolume(listOfDiskStream);
             disksVolumes.AddRange(logicalDiskVolumes);
 
-            var result = disksVolumes;
-
-            return result;
+            return disksVolumes;
         }
 
         /// <summary>
@@ -57,8 +55,7 @@ namespace VolumeFsSharp
             // disk to the next.
             IPartitionsProviderFactory factory = new PartitionsProviderFactory();
             var partitionProvider = factory.Create(contentProvider);
-            var result = partitionProvider.GetPartitions();
-            return result;
+            return partitionProvider.GetPartitions();
         }
 
         /// <summary>
