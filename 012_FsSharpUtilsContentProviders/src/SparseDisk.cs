@@ -17,7 +17,7 @@ public class SparseDisk : VirtualDisk
     /// </summary>
     public SparseDisk(string path, FileAccess fileAccess)
     {
-        m_sparseStream = new SparseFileContentProvider(path);
+        m_contentProvider = new SparseFileContentProvider(path);
     }
 
     public override long Capacity
@@ -25,7 +25,7 @@ public class SparseDisk : VirtualDisk
         get
         {
             // Capacity equals the length of the underlying file.
-            return m_sparseStream.Size.Bytes;
+            return m_contentProvider.Size.Bytes;
         } 
     }
 
@@ -33,7 +33,7 @@ public class SparseDisk : VirtualDisk
     {
         get
         {
-            return m_sparseStream.Content;
+            return m_contentProvider.Content;
         }
     }
 
@@ -81,5 +81,5 @@ public class SparseDisk : VirtualDisk
         throw new NotImplementedException();
     }
 
-    private SparseFileContentProvider m_sparseStream;
+    private SparseFileContentProvider m_contentProvider;
 }

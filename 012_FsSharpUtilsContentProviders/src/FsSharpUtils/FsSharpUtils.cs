@@ -40,7 +40,7 @@ public static class FsSharpUtils
         ulong diskMountIdForAnalytics,
         ISnifferRecorder snifferRecorder)
     {
-        IVolumeFsAnalyzer v = new VolumeFsAnalyzer(snifferRecorder);
+        IVolumeFsAnalyzer analyzer = new VolumeFsAnalyzer(snifferRecorder);
 
         var timer = new Stopwatch();
         timer.Start();
@@ -48,7 +48,7 @@ public static class FsSharpUtils
         IReadOnlyCollection<IFileSystem> fsAcquired;
         try
         {
-            fsAcquired = v.GetFs(contentProviders);
+            fsAcquired = analyzer.GetFs(contentProviders);
             // Only Always triggers a dump on success; other values leave the recorder
             // untouched here.
             if (Tweaks.Get<FsSharpTweaksRepository>().FsSharpRecordContent.Value == (int)FsSharpRecordContentEnum.Always)
