@@ -18,13 +18,13 @@ namespace CommonFsSharp.Partition
 
             try
             {
-                var temp = new MbrPartitionsProvider();
-                temp.Init(disk);
+                var provider = new MbrPartitionsProvider();
+                provider.Init(disk);
                 // A protective 0xEE entry means the real table is GPT, so returning false lets the
                 // factory try GPT next.
-                if (!temp.HasGptPartition())
+                if (!provider.HasGptPartition())
                 {
-                    result = temp;
+                    result = provider;
                     return true;
                 }
             }
