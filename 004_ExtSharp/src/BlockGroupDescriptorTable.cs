@@ -30,7 +30,7 @@ namespace ExtSharp
             m_inodeStartCount = tableNumber * (partition.SuperBlock.InodesPerGroup) * (ulong)blockGroupsPerTable;
 
             m_table = new BlockGroupDescriptor[blockGroupsPerTable];
-            int descSize = (int)partition.SuperBlock.BlockGroupDescSizeBytes;
+            int descSize = partition.SuperBlock.BlockGroupDescSizeBytes;
             for (int i = 0; i < blockGroupsPerTable; i++)
             {
                 int pos = i * descSize;
@@ -71,7 +71,7 @@ namespace ExtSharp
             s_logger.Trace("iNodeIdx={0} m_inodeStartCount={1} inodeOffset={2}",
                 iNodeIdx, m_inodeStartCount, inodeOffset);
 
-            byte[] inodeBytes = m_partition.DiskContentProvider.ReadFully(inodeOffset, (uint)m_partition.SuperBlock.InodeSize);
+            byte[] inodeBytes = m_partition.DiskContentProvider.ReadFully(inodeOffset, m_partition.SuperBlock.InodeSize);
             return new ExtInode(origInodeIdx, m_partition, inodeBytes);
         }
 

@@ -134,16 +134,16 @@ namespace ExtSharp
                 if (m_flags.HasFlag(INodeFlags.INODE_HUGE_FILE))
                 {
                     //  The count is in file system blocks, with its high bits stored separately.
-                    blocksCount = lowBlocksCount + ((ulong)upperBlocksCount << 32);
+                    blocksCount = lowBlocksCount + (upperBlocksCount << 32);
                 }
                 else
                 {
                     //  The count is in 512-byte units, so convert it to file system blocks,
                     //  rounding up.
-                    ulong a = ((ulong)upperBlocksCount << 32) + lowBlocksCount;
+                    ulong a = (upperBlocksCount << 32) + lowBlocksCount;
                     // This is the number of 512-byte units per block. Example: a 4096-byte block
                     // gives 8, so a=17 units becomes 2 remainder 1, which is 3 blocks.
-                    uint subunitSizeBytes = (uint)(Partition.SuperBlock.BlockSizeBytes / 512);
+                    uint subunitSizeBytes = Partition.SuperBlock.BlockSizeBytes / 512;
 
                     blocksCount = a / subunitSizeBytes;
                     if (a % subunitSizeBytes != 0)
@@ -287,7 +287,7 @@ namespace ExtSharp
                 if (SizeBytes > (ulong)m_dataArr.Length)
                     throw new NotSupportedException("Not implemented reading inline data which is beyond the node's data");
 
-                Array.Copy(m_dataArr, (long)offsetBytes, arr, offsetInArr, (long)lengthBytes);
+                Array.Copy(m_dataArr, (long)offsetBytes, arr, offsetInArr, lengthBytes);
                 return lengthBytes;
             }
             
