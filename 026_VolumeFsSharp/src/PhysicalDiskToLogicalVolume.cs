@@ -34,7 +34,7 @@ namespace VolumeFsSharp
             }
             catch (Exception ex)
             { 
-                ((LoggerObsolete)s_logger).Warn(ex, "Error trying to build logical fileSystemVolume list", (object[])null, nameof(GetLogicalVolumes));
+                ((LoggerObsolete)s_logger).Warn(ex, "Error trying to build logical fileSystemVolume list", null, nameof(GetLogicalVolumes));
             }
 
             return ConvertLogicalVolumeToFsVolume(logicalVolumeInfos, diskContentProviders);

@@ -197,7 +197,7 @@ namespace LogCollectorGui
             };
             // The tick cell must stay at index 0, where the select-all box and SaveSelected read
             // it.
-            dataGridViewRow.Cells.Add(checkBox as DataGridViewCell);
+            dataGridViewRow.Cells.Add(checkBox);
 
             AddStringCellToRow(dataGridViewRow, logCollectionProtectionGroupInfo.Name);
             AddStringCellToRow(dataGridViewRow, logCollectionProtectionGroupInfo.SourceSiteName);

@@ -154,7 +154,7 @@ namespace RalbeFen.LogCollection
 
                 // Returning a decision callback instead of a plain result lets the flow ask the
                 // user, and maybe wait for the server, before choosing the next phase.
-                return new ActionPhaseResult((Func<NextPhaseDecision>)(() => HandleRunningCollectionOnServer(guiProgressView, logCollectionGuiContext)));
+                return new ActionPhaseResult(() => HandleRunningCollectionOnServer(guiProgressView, logCollectionGuiContext));
             }
             catch (WebApiResponseException e) // handle case where WEBAPI/RPC endpoint from path /ZALROLIN/Support/Ping is not found
             {
