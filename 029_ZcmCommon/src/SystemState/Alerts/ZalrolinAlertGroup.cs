@@ -198,7 +198,7 @@ namespace ZcmCommon.SystemState.Alerts
         /// <summary>
         /// this member is the attribute AlertHelpId serialzed as string, will be deserialzed on ZCM.
         /// assuming the first alert in the list is the one that appears in the UI, we use it to test the details
-        /// differantiating in help id ( comes to solve bug ZCM-14634 )
+        /// differantiating in help id
         /// </summary>
         public string AlertHelpIdStr
         {
