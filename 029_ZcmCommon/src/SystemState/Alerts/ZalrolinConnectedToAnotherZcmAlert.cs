@@ -68,9 +68,9 @@ namespace ZcmCommon.SystemState.Alerts
 
         public override bool Equals( ZcmAlert other )
         {
-            var otherZalrolinDisconnectedAlert = other as ZalrolinConnectedToAnotherZcmAlert;
+            var otherAlert = other as ZalrolinConnectedToAnotherZcmAlert;
             // Needs the same concrete type and an equal ZalrolinInfo.
-            return otherZalrolinDisconnectedAlert != null && ZalrolinSiteInfo.Equals( otherZalrolinDisconnectedAlert.ZalrolinSiteInfo );
+            return otherAlert != null && ZalrolinSiteInfo.Equals( otherAlert.ZalrolinSiteInfo );
         }
     }
 }

@@ -74,10 +74,10 @@ namespace ZcmCommon.SystemState.Alerts
 		
 		public override bool Equals( ZcmAlert other )
 		{
-			var otherZalrolinDisconnectedAlert = other as ZcmAlertInvalidLicense;
+			var otherAlert = other as ZcmAlertInvalidLicense;
 			// Only the site identifier is compared, so two infos for the same site with a
 			// different host or port give equal alerts.
-			return otherZalrolinDisconnectedAlert != null && ZalrolinSiteInfo.SiteIdentifier.Equals( otherZalrolinDisconnectedAlert.ZalrolinSiteInfo.SiteIdentifier ) ;
+			return otherAlert != null && ZalrolinSiteInfo.SiteIdentifier.Equals( otherAlert.ZalrolinSiteInfo.SiteIdentifier ) ;
 		}
 
 	}

@@ -69,10 +69,10 @@ namespace ZcmCommon.SystemState.Alerts
 
         public override bool Equals( ZcmAlert other )
         {
-            var otherZalrolinDisconnectedAlert = other as ZcmInvalidAccessCodeAlert;
+            var otherAlert = other as ZcmInvalidAccessCodeAlert;
             // Needs the same concrete type and an equal ZalrolinInfo, so this alert never equals one of
             // the other site alerts.
-            return otherZalrolinDisconnectedAlert != null && ZalrolinSiteInfo.Equals( otherZalrolinDisconnectedAlert.ZalrolinSiteInfo );
+            return otherAlert != null && ZalrolinSiteInfo.Equals( otherAlert.ZalrolinSiteInfo );
         }
     }
 }
