@@ -41,8 +41,7 @@ namespace ZcmCommon.SystemState.Alerts
 			}
 
 			// The same DTO reported from two different sites gives two distinct components.
-			bool isEquals = EqualityUtil.SafeEquals(SiteIdentifier, other.SiteIdentifier) &&  EqualityUtil.SafeEquals( ZalrolinAlertDto, other.ZalrolinAlertDto );
-			return isEquals;
+			return EqualityUtil.SafeEquals(SiteIdentifier, other.SiteIdentifier) &&  EqualityUtil.SafeEquals( ZalrolinAlertDto, other.ZalrolinAlertDto );
 
 		}
 
@@ -60,8 +59,7 @@ namespace ZcmCommon.SystemState.Alerts
 		public override int GetHashCode()
 		{
 			// Uses the same two members as Equals, so equal components always hash alike.
-			int hashCode = HashCodeUtils.SafeGetHashCode( SiteIdentifier ) ^ HashCodeUtils.SafeGetHashCode( ZalrolinAlertDto );
-			return hashCode;
+			return HashCodeUtils.SafeGetHashCode( SiteIdentifier ) ^ HashCodeUtils.SafeGetHashCode( ZalrolinAlertDto );
 		}
 	} // AlertGroupComponent
 }

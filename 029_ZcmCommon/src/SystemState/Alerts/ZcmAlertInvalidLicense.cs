@@ -52,8 +52,7 @@ namespace ZcmCommon.SystemState.Alerts
 				// With no arguments the resource is still parsed as a format string, so it must
 				// hold no placeholders, and any literal braces must be doubled or formatting
 				// throws.
-				string retVal = string.Format( AlertResources.ZcmAlertInvalidLicense );
-				return retVal;
+				return string.Format( AlertResources.ZcmAlertInvalidLicense );
 			}
 			protected set { }
 		}
