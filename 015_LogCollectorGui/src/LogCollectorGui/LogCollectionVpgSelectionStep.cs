@@ -87,8 +87,8 @@ namespace LogCollectorGui
             {
                 DataGridViewCheckBoxCell cell = (DataGridViewCheckBoxCell)dataGridViewRow.Cells[0];
                 // Every tick cell holds a bool, set by CreateRow or by the select-all box.
-                bool v = (bool)cell.Value;
-                if (!v)
+                bool isSelected = (bool)cell.Value;
+                if (!isSelected)
                 {
                     continue;
                 }

@@ -139,8 +139,8 @@ namespace LogCollectorGui
             {
                 // First throws if a site to collect from has no entry in SitesInfo.
                 var siteInfo = m_data.SitesInfo.First(site1 => site1.SiteId.Equals(site));
-                var selectedSiteIdentifier = new TreeNode(siteInfo.SiteDisplayName){Tag=siteInfo};
-                var notSelectedSiteIdentifier = new TreeNode(siteInfo.SiteDisplayName){Tag = siteInfo};
+                var selectedSiteNode = new TreeNode(siteInfo.SiteDisplayName){Tag=siteInfo};
+                var notSelectedSiteNode = new TreeNode(siteInfo.SiteDisplayName){Tag = siteInfo};
                 List<HostIdentifier> selectedHostInfo = null;
                 if (m_currentlySelectedItems.ContainsKey(siteInfo.SiteId))
                 {
@@ -148,10 +148,10 @@ namespace LogCollectorGui
                 }
                 foreach (LogCollectionHostInfo host in siteInfo.Hosts)
                 {
-                    var resNode = new TreeNode(host.DisplayName){Tag = host};
+                    var hostNode = new TreeNode(host.DisplayName){Tag = host};
                     if (selectedHostInfo != null && selectedHostInfo.Contains(host.Id))
                     {
-                        selectedSiteIdentifier.Nodes.Add(resNode);
+                        selectedSiteNode.Nodes.Add(hostNode);
                     }
                     else
                     {
@@ -159,25 +159,25 @@ namespace LogCollectorGui
                         // listed.
                         if (CheckFilter(notSelectedFilterBox, host))
                         {
-                            notSelectedSiteIdentifier.Nodes.Add(resNode);
+                            notSelectedSiteNode.Nodes.Add(hostNode);
                         }
                     }
                 }
                 // Every site appears in the unselected tree, even with no hosts. The selected tree
                 // only gets sites with at least one host.
-                notSelectedTreeView.Nodes.Add(notSelectedSiteIdentifier);
-                if (selectedSiteIdentifier.Nodes.Count > 0)
+                notSelectedTreeView.Nodes.Add(notSelectedSiteNode);
+                if (selectedSiteNode.Nodes.Count > 0)
                 {
-                    selectedTreeView.Nodes.Add(selectedSiteIdentifier);
+                    selectedTreeView.Nodes.Add(selectedSiteNode);
                 }
 
                 if (nExpanded.Contains(siteInfo.SiteId))
                 {
-                    notSelectedSiteIdentifier.Expand();
+                    notSelectedSiteNode.Expand();
                 }
                 if (expanded.Contains(siteInfo.SiteId))
                 {
-                    selectedSiteIdentifier.Expand();
+                    selectedSiteNode.Expand();
                 }
             }
         }
@@ -232,9 +232,9 @@ namespace LogCollectorGui
         /// Adding skips hosts already present and removing skips absent ones. Evaluate runs at the
         /// end of every call, including the recursive ones.
         /// </summary>
-        private void HandleAddOrRemove(List<TreeNode> nodesToAdd, bool bAdd)
+        private void HandleAddOrRemove(List<TreeNode> nodes, bool bAdd)
         {
-            foreach (TreeNode node in nodesToAdd)
+            foreach (TreeNode node in nodes)
             {
                 if (node.Tag is LogCollectionHostInfo)
                 {

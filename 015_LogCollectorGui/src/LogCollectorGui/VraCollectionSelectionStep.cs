@@ -230,9 +230,9 @@ namespace LogCollectorGui
         /// A host node toggles its own id. A site node recurses into its children, which in the
         /// unselected tree are only the hosts passing the filter.
         /// </summary>
-        private void HandleAddOrRemove(List<TreeNode> nodesToAdd, bool bAdd)
+        private void HandleAddOrRemove(List<TreeNode> nodes, bool bAdd)
         {
-            foreach (TreeNode treeNodeSelected in nodesToAdd)
+            foreach (TreeNode treeNodeSelected in nodes)
             {
                 if (treeNodeSelected.Tag is LogCollectionHostInfo)
                 {

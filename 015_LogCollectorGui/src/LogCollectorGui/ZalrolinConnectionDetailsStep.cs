@@ -38,8 +38,8 @@ namespace LogCollectorGui
             // Placed after the 72 hourly entries, so it is always the last item, at index 72. Its
             // value reaches far enough back to cover any log; being over 72 hours, it shows as
             // "NA" in the duration summary.
-            var temp = DateTime.Now.AddHours(-10000);
-            startTimeComboBox.Items.Add(new GraphicObjectWrapper<DateTime>(temp, "Earliest Available"));
+            var earliestAvailable = DateTime.Now.AddHours(-10000);
+            startTimeComboBox.Items.Add(new GraphicObjectWrapper<DateTime>(earliestAvailable, "Earliest Available"));
         }
 
         private void AddingItemToStartTimeComboBox(int hours)
@@ -48,8 +48,8 @@ namespace LogCollectorGui
             DateTime dateTimeOfZalrolin = DateTime.Now.AddHours(-hours);
             DateTime dateTimeOfZalrolinUtc = DateTime.UtcNow.AddHours(-hours);
             string displayedTime = $"UTC {dateTimeOfZalrolinUtc.ToString("g")} ({dateTimeOfZalrolin.ToString("t")} ZALROLIN OS Time)";
-            GraphicObjectWrapper<DateTime> match = new GraphicObjectWrapper<DateTime>(dateTimeOfZalrolinUtc, displayedTime);
-            startTimeComboBox.Items.Add(match);
+            GraphicObjectWrapper<DateTime> item = new GraphicObjectWrapper<DateTime>(dateTimeOfZalrolinUtc, displayedTime);
+            startTimeComboBox.Items.Add(item);
         }
 
         #region Implementing IWizardStep
