@@ -187,8 +187,7 @@ namespace LogCollectorGui
             // An empty filter matches every host. Otherwise it is a case-insensitive substring
             // match, so "esx" matches "ESX-01".
             if (filterTextBox.Text.Equals("")) return true;
-            bool res = logCollectionHostInfo.DisplayName.IndexOf(filterTextBox.Text, StringComparison.OrdinalIgnoreCase) >= 0;
-            return res;
+            return logCollectionHostInfo.DisplayName.IndexOf(filterTextBox.Text, StringComparison.OrdinalIgnoreCase) >= 0;
         }
 
         private static HashSet<SiteIdentifier> GetExpandedSites(TreeView treeView)

@@ -113,8 +113,7 @@ namespace LogCollectorGui
             summaryText.Append("\n"+CollectionSizeCalculator.GetExpectedString(userChoices,totalSize)+"\n");
 
 
-            string s = summaryText.ToString();
-            return s;
+            return summaryText.ToString();
         }
 
         private static string CreateSummaryVcdText(LogCollectorGuiUserChoices userChoices, SiteIdentifier siteId, LogCollectionSiteInfo logCollectionSiteInfo)
@@ -149,9 +148,8 @@ namespace LogCollectorGui
             {
                 var text = new StringBuilder();
                 var esxHost = userChoices.EsxHosts[siteId];
-                foreach (var selectedHost in esxHost)
+                foreach (var hostId in esxHost)
                 {
-                    var hostId = selectedHost;
                     LogCollectionHostInfo logCollectionHostInfo = logCollectionSiteInfo.Hosts.FirstOrDefault(h => h.Id.Equals(hostId));
                     if (logCollectionHostInfo != null)
                     {
@@ -173,9 +171,8 @@ namespace LogCollectorGui
             {
                 var text = new StringBuilder();
                 var vraList = userChoices.VraList[siteId];
-                foreach (var selectedHost in vraList)
+                foreach (var hostId in vraList)
                 {
-                    var hostId = selectedHost;
                     LogCollectionHostInfo logCollectionHostInfo = logCollectionSiteInfo.Hosts.FirstOrDefault(h => h.Id.Equals(hostId));
                     if (logCollectionHostInfo != null)
                     {

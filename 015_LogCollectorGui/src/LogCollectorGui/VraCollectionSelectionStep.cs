@@ -102,9 +102,8 @@ namespace LogCollectorGui
 
             foreach (SiteIdentifier siteId in m_data.UserData.SitesToCollectFrom)
             {
-                SiteIdentifier site1 = siteId;
                 // First throws if a site in SitesToCollectFrom has no entry in SitesInfo.
-                LogCollectionSiteInfo logCollectionSiteInfo = m_data.SitesInfo.First(site => site.SiteId.Equals(site1));
+                LogCollectionSiteInfo logCollectionSiteInfo = m_data.SitesInfo.First(site => site.SiteId.Equals(siteId));
                 TreeNode selectedSite = new TreeNode(logCollectionSiteInfo.SiteDisplayName){Tag = logCollectionSiteInfo};
                 TreeNode notSelectedSite = new TreeNode(logCollectionSiteInfo.SiteDisplayName){Tag = logCollectionSiteInfo};
                 List<HostIdentifier> identifiers = m_currentlySelectedItems[logCollectionSiteInfo.SiteId];
