@@ -22,8 +22,8 @@ namespace RalbeFen
         private readonly string m_currentDir;
         private readonly string m_baseIxdavanDir;
 
-        private const string m_host = "localhost";
-        private const int m_port = 9080;
+        private const string c_host = "localhost";
+        private const int c_port = 9080;
         private const string c_internalServicesSiteServiceName = "InternalServicesSiteService";
         private static readonly TimeSpan s_debounceTime = TimeSpan.FromMilliseconds(500);
         private readonly IInternalServicesSiteService m_internalServicesSiteService;
@@ -34,7 +34,7 @@ namespace RalbeFen
             InitializeComponent();
 
             IProtectedSecret dataProtector = new ProtectedDataUtil();
-            m_internalServicesSiteService = InternalServicesClientFactory.Create<IInternalServicesSiteService>(dataProtector, m_host, m_port, c_internalServicesSiteServiceName);
+            m_internalServicesSiteService = InternalServicesClientFactory.Create<IInternalServicesSiteService>(dataProtector, c_host, c_port, c_internalServicesSiteServiceName);
             m_currentDir = ProcessDirectoryController.GetDirectoryName();
             // The base directory is the parent of the process directory. Storage properties and
             // supported_updates.txt are looked up there.
@@ -156,10 +156,10 @@ namespace RalbeFen
 
         private ProcessStartInfo GetConfigurationProcessStartInfo()
         {
-            var file = new ProcessStartInfo();
-            file.WorkingDirectory = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
-            file.FileName = m_configurationToolExe;
-            return file;
+            var startInfo = new ProcessStartInfo();
+            startInfo.WorkingDirectory = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
+            startInfo.FileName = m_configurationToolExe;
+            return startInfo;
         }
 
         private void StartConfigurationTool(ProcessStartInfo processStartInfo)

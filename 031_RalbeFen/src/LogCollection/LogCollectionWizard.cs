@@ -45,7 +45,7 @@ namespace RalbeFen.LogCollection
             Func<IGuiProgressView, LogCollectionGuiContext, ActionPhaseResult> doCollectionOnServer = CollectOnServerImpl;
             Func<IGuiProgressView, LogCollectionGuiContext, ActionPhaseResult> doDownload = DownloadLogsImpl;
             Func<IGuiProgressView, LogCollectionGuiContext, ActionPhaseResult> doUpload = UploadLogsWithStats;
-            Func<LogCollectionGuiContext, ActionPhaseResult> doVraConvert = ConvertVpgs;
+            Func<LogCollectionGuiContext, ActionPhaseResult> doVpgConvert = ConvertVpgs;
             Func<LogCollectionGuiContext, ActionPhaseResult> doAlertConvert = ConvertAlerts;
             // Cancel and drive-space checks are bound directly to the collector instance, so Run
             // must create m_logsCollector before these delegates are made.
@@ -54,7 +54,7 @@ namespace RalbeFen.LogCollection
 
             // Create flow
             LogCollectorGuiFlow logCollectorGuiFlow = new LogCollectorGuiFlow(recheckZalrolinExistence, checkServerBusyness, validateZALROLINLogs,
-                doCollectionOnServer, doDownload, doUpload, doVraConvert, doAlertConvert, cancelCollection, validateLogCollectorDriveSpace);
+                doCollectionOnServer, doDownload, doUpload, doVpgConvert, doAlertConvert, cancelCollection, validateLogCollectorDriveSpace);
             // The dialog is brought to the front before ShowDialog blocks, so the wizard does not
             // open behind other windows.
             logCollectorGuiFlow.MainDialog.BringToFront();

@@ -622,8 +622,8 @@ namespace RalbeFen.LogCollection
             }
             if (logCollectionRequest.VCDLogResuests.Count > 0)
             {
-                string by = String.Join(";", logCollectionRequest.VCDLogResuests.Select(x => x.Key + " = " + x.Value).ToArray());
-                s_logger.Info("VCD Log requests: " + by);
+                string vcdRequests = String.Join(";", logCollectionRequest.VCDLogResuests.Select(x => x.Key + " = " + x.Value).ToArray());
+                s_logger.Info("VCD Log requests: " + vcdRequests);
             }
             else
             {
