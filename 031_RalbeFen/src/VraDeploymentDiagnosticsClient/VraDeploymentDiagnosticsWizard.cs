@@ -41,9 +41,8 @@ namespace RalbeFen.VraDeploymentDiagnosticsClient
 
 
                 ShowResults(vraDeploymentDiagnosticsUtils, hostsIdsToResults);
-            } catch(Exception e)
+            } catch(Exception)
             {
-                string x = String.Format("aaa{0}", e);
             }
         }
 
