@@ -12,7 +12,7 @@ namespace Stubs.ZkeycloakTokenService
             int port = args.Length > 0 ? int.Parse(args[0]) : 8093;
             string clientId = args.Length > 1 ? args[1] : "YOUR_CLIENT_ID";
             string keyFile = Path.GetFullPath(args.Length > 2 ? args[2]
-                : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../020_IxdavanPririnoLogsUploaderClient/Resources/pririno.key"));
+                : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../Ixdavan.Pririno.LogsUploader.Client/Resources/pririno.key"));
             using (var service = new ZkeycloakTokenService(port))
             {
                 service.RegisterClient(clientId, File.ReadAllText(keyFile));

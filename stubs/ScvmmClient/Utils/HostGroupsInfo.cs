@@ -1,5 +1,5 @@
 // Stands in for SCVMM's client library (Microsoft.VirtualManager.Utils), which is not served:
-// only the members the data contracts of 010_ScvmmBasicsScvmmMicrosoftHosting read.
+// only the members the data contracts of ScvmmBasics.Scvmm.Microsoft.Hosting read.
 using System;
 using System.Runtime.Serialization;
 

@@ -1,5 +1,5 @@
 // Stands in for SCVMM's client library (Microsoft.SystemCenter.VirtualMachineManager), which is not served:
-// only the members the data contracts of 010_ScvmmBasicsScvmmMicrosoftHosting read.
+// only the members the data contracts of ScvmmBasics.Scvmm.Microsoft.Hosting read.
 using System.Collections.Generic;
 
 namespace Microsoft.SystemCenter.VirtualMachineManager
