@@ -485,14 +485,6 @@ namespace Ixdavan.VRA.Serialization
             return (CompareTo(obj) == 0);
         }
 
-        private static int DictionaryHash<TValue>(Dictionary<string, TValue> d)
-        {
-            int h = d.Count;
-            foreach (KeyValuePair<string, TValue> pair in d)
-                h += pair.Key.GetHashCode() ^ pair.Value.GetHashCode();
-            return h;
-        }
-
         /// <summary>
         /// The dictionary terms add hash codes of their entries, independent of insertion order, so
         /// two events that are Equal but hold different dictionary instances get the same hash
@@ -509,12 +501,12 @@ namespace Ixdavan.VRA.Serialization
                    + Text.GetHashCode()
                    + Details.GetHashCode()
                    + VraTime.GetHashCode()
-                   + DictionaryHash(StringEntries)
-                   + DictionaryHash(U32Entries)
-                   + DictionaryHash(U64Entries)
-                   + DictionaryHash(LongEntries)
-                   + DictionaryHash(IntEntries)
-                   + DictionaryHash(DoubleEntries)
+                   + EntriesHash(StringEntries)
+                   + EntriesHash(U32Entries)
+                   + EntriesHash(U64Entries)
+                   + EntriesHash(LongEntries)
+                   + EntriesHash(IntEntries)
+                   + EntriesHash(DoubleEntries)
                 ;
         }
 

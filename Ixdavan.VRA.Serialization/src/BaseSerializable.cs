@@ -435,5 +435,19 @@ namespace Ixdavan.VRA.Serialization
         /// </summary>
         public static int helperByteSize = 6144;
 
+        /// <summary>
+        /// Sums the hashes of a map's entries, so maps that compare equal hash alike whatever
+        /// their insertion order. A null value counts as 0.
+        /// </summary>
+        public static int EntriesHash<TKey, TValue>(System.Collections.Generic.IDictionary<TKey, TValue> map)
+        {
+            int hash = 0;
+            foreach (System.Collections.Generic.KeyValuePair<TKey, TValue> entry in map)
+            {
+                hash += entry.Key.GetHashCode() ^ (entry.Value == null ? 0 : entry.Value.GetHashCode());
+            }
+            return hash;
+        }
+
     }
 }

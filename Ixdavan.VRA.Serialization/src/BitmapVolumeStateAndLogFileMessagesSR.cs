@@ -1182,10 +1182,7 @@ namespace Ixdavan.VRA.Serialization
 		{
 			// This sums the entry hashes, so Equal instances hash the same whatever the insertion
 			// order.
-			int hash = 0;
-			foreach (KeyValuePair<UInt64,VolumeState_SR> pair in States)
-				hash += pair.Key.GetHashCode() ^ (pair.Value == null ? 0 : pair.Value.GetHashCode());
-			return hash;
+			return EntriesHash(States);
 		}
 
 		/// <summary>

@@ -365,10 +365,7 @@ public class CloudConfig_SR : BaseSerializable
         hashCode += CloudType.GetHashCode();
         hashCode += ScaleoutOrchestratorEndpoint.GetHashCode();
         hashCode += ResourceGroup.GetHashCode();
-        foreach (var pair in EndpointsMap)
-        {
-            hashCode += pair.Key.GetHashCode() ^ pair.Value.GetHashCode();
-        }
+        hashCode += EntriesHash(EndpointsMap);
         return hashCode;
     }
 

@@ -401,17 +401,6 @@ namespace Ixdavan.VRA.Serialization
 			return this.CompareTo(obj) == 0 ;
 		}
 
-		// Hashes the map by its contents, independent of enumeration order.
-		private static int GrainPoolsHash(Dictionary<JournalRole_SR, UInt64> map)
-		{
-			int hash = 0;
-			foreach (var entry in map)
-			{
-				hash = unchecked(hash + entry.Key.GetHashCode() * 31 + entry.Value.GetHashCode());
-			}
-			return hash;
-		}
-
 		// override object.GetHashCode
 		public override int GetHashCode()
 		{
@@ -421,7 +410,7 @@ namespace Ixdavan.VRA.Serialization
 				+ this.OwnersIdentifierGuid.GetHashCode()
 				+ this.MirrorIdentifier.GetHashCode()
 				+ (this.MetadataLogSegment == null ? 0 : this.MetadataLogSegment.GetHashCode())
-				+ GrainPoolsHash(this.GrainPools)
+				+ EntriesHash(this.GrainPools)
 				+ this.ProtectedVolumeIdentifier.GetHashCode()
 				+ (this.VmwareDlp == null ? 0 : this.VmwareDlp.GetHashCode())
 				+ (this.AwsTargetDiskParams == null ? 0 : this.AwsTargetDiskParams.GetHashCode())

@@ -399,10 +399,7 @@ public class CreateMirrorWithAws_SR : BaseSerializable
         hashCode += OwnersIdentifierGuid.GetHashCode();
         hashCode += MirrorIdentifier.GetHashCode();
         hashCode += MetadataLogSegment == null ? 0 : MetadataLogSegment.GetHashCode();
-        foreach (var pair in GrainPools)
-        {
-            hashCode += pair.Key.GetHashCode() ^ pair.Value.GetHashCode();
-        }
+        hashCode += EntriesHash(GrainPools);
         hashCode += ProtectedVolumeIdentifier.GetHashCode();
         hashCode += VmwareDlp == null ? 0 : VmwareDlp.GetHashCode();
         hashCode += AwsTargetDiskParams == null ? 0 : AwsTargetDiskParams.GetHashCode();

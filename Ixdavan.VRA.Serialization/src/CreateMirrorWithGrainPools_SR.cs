@@ -317,10 +317,7 @@ bool this_metadate_exist = (MetadataLogSegment == null);
             // A missing segment contributes 0 to the sum.
             hash_val += (MetadataLogSegment != null ? MetadataLogSegment.GetHashCode() : 0);
             // Content hash of the pairs, summed so that enumeration order does not matter.
-            foreach (KeyValuePair<JournalRole_SR, ulong> kvp in GrainPools)
-            {
-                hash_val += kvp.Key.GetHashCode() * 31 + kvp.Value.GetHashCode();
-            }
+            hash_val += EntriesHash(GrainPools);
             hash_val += ProtectedVolumeIdentifier.GetHashCode();
             hash_val += Dlp.GetHashCode();
             hash_val += IsRdm.GetHashCode();

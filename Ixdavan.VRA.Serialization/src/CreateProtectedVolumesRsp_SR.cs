@@ -164,8 +164,7 @@ namespace Ixdavan.VRA.Serialization
             int retval = 0;
 
             if (ResponseMap != null)
-                foreach (KeyValuePair<UInt64, ReturnCode_SR> entry in ResponseMap)
-                    retval = unchecked(retval + entry.Key.GetHashCode() * 31 + entry.Value.GetHashCode());
+                retval += EntriesHash(ResponseMap);
             
             return retval;
         }

@@ -120,11 +120,8 @@ namespace Ixdavan.VRA.Serialization
         public override int GetHashCode()
         {
             // Pair hashes are summed so that the result does not depend on enumeration order.
-            int propertiesHash = 0;
-            foreach (var pair in this.Properties)
-                propertiesHash = unchecked(propertiesHash + (pair.Key.GetHashCode() ^ pair.Value.GetHashCode()));
             return unchecked(0
-                + propertiesHash
+                + EntriesHash(this.Properties)
                 + this.Res.GetHashCode()
             );
         }

@@ -161,13 +161,7 @@ namespace Ixdavan.VRA.Serialization
             int tmpHashCode = 0;
 
             // Built from the map's contents, independent of enumeration order.
-            foreach (System.Collections.Generic.KeyValuePair<ulong, Ixdavan.VRA.Serialization.GrainPoolStatus_SR> kvp in StatusMap)
-            {
-                unchecked
-                {
-                    tmpHashCode += kvp.Key.GetHashCode() ^ (kvp.Value?.GetHashCode() ?? 0);
-                }
-            }
+            tmpHashCode += EntriesHash(StatusMap);
 
             return tmpHashCode;
         }

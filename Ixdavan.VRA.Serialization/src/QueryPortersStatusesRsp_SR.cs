@@ -209,8 +209,7 @@ namespace Ixdavan.VRA.Serialization
 			hash += ReturnCode.GetHashCode();
 			// Combines the entries' hashes independently of enumeration order.
 			if (Statuses != null)
-			    foreach (var kv in Statuses)
-			        hash += kv.Key.GetHashCode() ^ (kv.Value?.GetHashCode() ?? 0);
+			    hash += EntriesHash(Statuses);
 
             return hash;
         }

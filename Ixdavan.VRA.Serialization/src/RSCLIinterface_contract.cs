@@ -301,10 +301,7 @@ namespace Ixdavan.VRA.Serialization
 
         public override int GetHashCode()
         {
-            int hash = 0 + ReturnCode.GetHashCode();
-            foreach (var keyValue in MirrorsToCheckpointsStatusMap)
-                hash += keyValue.Key.GetHashCode() ^ keyValue.Value.GetHashCode();
-            return hash;
+            return 0 + ReturnCode.GetHashCode() + EntriesHash(MirrorsToCheckpointsStatusMap);
         }
 
         public override string ToString()
@@ -472,10 +469,7 @@ namespace Ixdavan.VRA.Serialization
 
         public override int GetHashCode()
         {
-            int hash = 0 + ReturnCode.GetHashCode();
-            foreach (var keyValue in MirrorsToReturnCodeMap)
-                hash += keyValue.Key.GetHashCode() ^ keyValue.Value.GetHashCode();
-            return hash;
+            return 0 + ReturnCode.GetHashCode() + EntriesHash(MirrorsToReturnCodeMap);
         }
 
         public override string ToString()

@@ -884,16 +884,8 @@ namespace Ixdavan.VRA.Serialization
         public override int GetHashCode()
         {
             return 0
-                + (VolumesStatus == null ? 0 : VolumesStatusHash())
+                + (VolumesStatus == null ? 0 : EntriesHash(VolumesStatus))
                ;
-        }
-
-        private int VolumesStatusHash()
-        {
-            int hash = 0;
-            foreach (var entry in VolumesStatus)
-                hash = unchecked(hash + (entry.Key.GetHashCode() * 31 + (entry.Value == null ? 0 : entry.Value.GetHashCode())));
-            return hash;
         }
 
         /// <summary>

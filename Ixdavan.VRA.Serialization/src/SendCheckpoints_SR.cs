@@ -176,9 +176,7 @@ namespace Ixdavan.VRA.Serialization
     /// </summary>
     public override int GetHashCode()
     {
-      int hash = 0;
-      foreach (KeyValuePair<ulong, ulong> kv in VolToCheckpointDict)
-        hash = unchecked(hash + (kv.Key.GetHashCode() ^ (kv.Value.GetHashCode() * 31)));
+      int hash = EntriesHash(VolToCheckpointDict);
       hash += Context.GetHashCode();
       hash += RoundtripMs.GetHashCode();
       return hash;

@@ -145,12 +145,7 @@ public override bool Equals(object obj)
 	/// </summary>
 	public override int GetHashCode()
 	{
-		int ret = 0;
-	foreach (KeyValuePair<UInt64, UInt64> pair in MirrorIdentifiersToHealthCheckpoints)
-	{
-		ret = unchecked(ret + (pair.Key.GetHashCode() * 31 ^ pair.Value.GetHashCode()));
-	}
-	return ret;
+	return EntriesHash(MirrorIdentifiersToHealthCheckpoints);
 }
 
 	/// <summary>

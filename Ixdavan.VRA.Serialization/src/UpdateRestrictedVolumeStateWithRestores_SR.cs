@@ -347,26 +347,11 @@ namespace Ixdavan.VRA.Serialization
     public override int GetHashCode()
     {
       int hash = 0;
-      unchecked
-      {
-        hash += DictionaryHash(LogVolumesStatus);
-        hash += DictionaryHash(RecoveryVolumesStatus);
-        hash += DictionaryHash(CloneVolumesStatus);
-        hash += DictionaryHash(RestoreVolumesStatus);
-      }
+      hash += EntriesHash(LogVolumesStatus);
+      hash += EntriesHash(RecoveryVolumesStatus);
+      hash += EntriesHash(CloneVolumesStatus);
+      hash += EntriesHash(RestoreVolumesStatus);
       return hash;
-    }
-    private static int DictionaryHash(Dictionary<ulong, int> d)
-    {
-      int h = d.Count;
-      foreach (KeyValuePair<ulong, int> kv in d)
-      {
-        unchecked
-        {
-          h += kv.Key.GetHashCode() ^ (kv.Value.GetHashCode() * 31);
-        }
-      }
-      return h;
     }
     /// <summary>
     /// automatically generated function for contents print-out
