@@ -77,12 +77,10 @@ namespace LogCollectorGui
             {
                 var startTimeObject = startTimeComboBox.SelectedItem as GraphicObjectWrapper<DateTime>;
                 var endTimeObject = endTimeComboBox.SelectedItem as GraphicObjectWrapper<DateTime>;
-                var duration = endTimeObject.Value - startTimeObject.Value;
                 m_data.UserData.StartTime = startTimeObject.Value;
                 m_data.UserData.EndTime = endTimeObject.Value;
-                // This rounds as the summary does, so it matches the value the summary
-                // stored.
-                m_data.UserData.NumberOfHoursToCollect = (int) Math.Round(duration.TotalHours);
+                // NumberOfHoursToCollect is the rounded value the summary stored when the end was
+                // chosen.
             }
             m_wizardActions.Next();
         }
