@@ -69,6 +69,7 @@ namespace VCenterConnectionLayer
 
                 // delete snapshot
                 m_basicsConnector.RemoveSnapshot_Task(snapMor);
+                snapMor = null;
 
                 // disable change tracking
                 if (!changeTrackingEnabled)
