@@ -260,13 +260,16 @@ namespace Ixdavan.VRA.Serialization
 
 
 		/// <summary>
-		/// Reads V1 through the getter, so this throws when Version is below 1.
+		/// Hashes the body only when Version reaches 1, as CompareTo compares it.
 		/// </summary>
 		public override int GetHashCode()
 		{
 			int res = 0;
 			res += Version.GetHashCode();
-			res += V1.GetHashCode();
+			if (Version >= 1)
+			{
+				res += V1.GetHashCode();
+			}
 			return res;
 		}
 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using Ixdavan.VRA.Serialization;
 using Xunit;
@@ -78,6 +79,9 @@ namespace Ixdavan.VRA.Serialization.Tests
 
             var error = Assert.Throws<FormatException>(() => Read<SetVaioConfig_SR>("<<2><<\"secret\">>>"));
             Assert.Contains("too high", error.Message);
+
+            // Version 0 carries no body, and such a message still hashes.
+            Assert.Contains(Read<SetVaioConfig_SR>("<<0>>"), new HashSet<SetVaioConfig_SR> { Read<SetVaioConfig_SR>("<<0>>") });
         }
     }
 }
