@@ -43,6 +43,7 @@ namespace Ixdavan.Zalrolin.Reflection.Tests
         [InlineData("zorg", "both", "other", true, false)]
         [InlineData("zorg", "both", "local", false, true)]
         [InlineData("zorg", "both", "customer", true, true)]
+        [InlineData("zorg", "both", "none", false, false)]
         public void ShouldAvoidFiltering_FollowsResourcesAndCustomerSite(string zorg, string resources, string site,
             bool avoidVCenter, bool avoidVCD)
         {
@@ -55,7 +56,7 @@ namespace Ixdavan.Zalrolin.Reflection.Tests
             };
             var calculator = new ZorgFilteringRelevancyCalculator(new Sites(), reader);
             var id = zorg == "none" ? IxdavanOrganizationIdentifier.None : s_zorg;
-            var entitySite = site == "customer" ? s_customerSite : site == "local" ? s_local : s_other;
+            var entitySite = site == "none" ? null : site == "customer" ? s_customerSite : site == "local" ? s_local : s_other;
 
             Assert.Equal(avoidVCenter, calculator.ShouldAvoidZorgVCenterFiltering(id, out var organization, entitySite));
             Assert.Equal(avoidVCD, calculator.ShouldAvoidZorgVCDFiltering(id, out _, entitySite));

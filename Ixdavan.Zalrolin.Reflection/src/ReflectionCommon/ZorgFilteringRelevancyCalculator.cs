@@ -92,18 +92,18 @@ namespace Ixdavan.Zalrolin.Reflection.ReflectionCommon
 
         private static bool HasVCenterResourcesForSite(IxdavanOrganization ixdavanOrganization, SiteIdentifier entitySiteIdentifier)
         {
-            // entitySiteIdentifier must not be null here; null entries in the configuration lists
-            // are skipped.
-            return ixdavanOrganization.VCenterDatastoreConfigurations.Any(v => v != null && entitySiteIdentifier.Equals(v.SiteIdentifier))
+            // An entity without a site has no resources on it; null entries in the configuration
+            // lists are skipped.
+            return entitySiteIdentifier != null && (ixdavanOrganization.VCenterDatastoreConfigurations.Any(v => v != null && entitySiteIdentifier.Equals(v.SiteIdentifier))
                 || ixdavanOrganization.VCenterResourcePoolConfigurations.Any(v => v != null && entitySiteIdentifier.Equals(v.SiteIdentifier))
-                || ixdavanOrganization.VCenterNetworkConfigurations.Any(v => v != null && entitySiteIdentifier.Equals(v.SiteIdentifier));
+                || ixdavanOrganization.VCenterNetworkConfigurations.Any(v => v != null && entitySiteIdentifier.Equals(v.SiteIdentifier)));
         }
 
         private static bool HasVCDResourcesForSite(IxdavanOrganization ixdavanOrganization, SiteIdentifier entitySiteIdentifier)
         {
-            // Matches when any virtual datacenter of any VCD organization sits on the site; null
-            // organizations and datacenters are skipped.
-            return ixdavanOrganization.VCDOrganizationConfigurations.Any(v => v != null &&
+            // Matches when any virtual datacenter of any VCD organization sits on the site; an entity
+            // without a site, and null organizations and datacenters, never match.
+            return entitySiteIdentifier != null && ixdavanOrganization.VCDOrganizationConfigurations.Any(v => v != null &&
                 v.VCDVirtualDatacenterConfigurations.Any(vcd => vcd != null && entitySiteIdentifier.Equals(vcd.SiteIdentifier)));
         }
     }
