@@ -29,10 +29,14 @@ namespace ExtSharp
         {
             m_partition = partition;
             m_inodeIdx = inodeIdx;
-            m_type = entryType;
             Name = name;
 
-            m_timestamps = m_partition.GetINode(inodeIdx).Timestamps;
+            ExtInode inode = m_partition.GetINode(inodeIdx);
+            // Without the file-type feature the entry carries no type, so it is taken from the inode's mode
+            m_type = m_partition.SuperBlock.DirEntryHasFileType ? entryType
+                : inode.IsDirectory ? EntryType.Directory : inode.IsFile ? EntryType.File
+                : inode.IsLink ? EntryType.SymbolicLink : EntryType.Unknown;
+            m_timestamps = inode.Timestamps;
             
             InitializeSpecialAttributes();
         }

@@ -69,6 +69,7 @@ namespace ExtSharp
         public ulong BlocksCount { get; }
         public bool IsDirectory => ((int)m_entryFileType & 0xF000) == (int)UnixFileType.S_IFDIR;
         public bool IsFile => ((int)m_entryFileType & 0xF000) == (int)UnixFileType.S_IFREG;
+        public bool IsLink => ((int)m_entryFileType & 0xF000) == (int)UnixFileType.S_IFLNK;
 
         public ExtInode(ulong iNodeIdx, Ext partition, byte[] arr)
         {

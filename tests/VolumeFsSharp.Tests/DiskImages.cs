@@ -7,7 +7,8 @@ namespace VolumeFsSharp.Tests
     /// <summary>
     /// Disk images made once with e2fsprogs, util-linux and fdisk: ext4 (16 MiB, 1 KiB blocks,
     /// extents) and ext2 (4 KiB blocks, block map) file systems of the same files, a swap area, and
-    /// MBR, GPT and extended-MBR disks each holding ext4, swap and a blank partition; a sparse file
+    /// MBR, GPT and extended-MBR disks each holding ext4, swap and a blank partition; an ext2 whose
+    /// directory entries carry no file type, with a link in lost+found; a sparse file
     /// on a 4 KiB-block ext3 (block map) and on a 4 KiB-block ext4 whose extent tree has depth 1,
     /// beside an all-hole file and a file preallocated over the blocks of a deleted one; an MBR disk
     /// whose ext4 partition starts and ends beyond 4 GiB; an ext4 with 128-byte inodes holding a
@@ -19,6 +20,8 @@ namespace VolumeFsSharp.Tests
         private const string c_script = @"set -e
 mkfs.ext4 -q -F -L data -d content ext4.img 16M
 mkfs.ext2 -q -F -b 4096 -d content ext2.img 16M
+mkfs.ext2 -q -F -b 4096 -O ^filetype -d content nofiletype.img 16M
+debugfs -w -R 'symlink /lost+found/link /hello.txt' nofiletype.img >/dev/null 2>&1
 truncate -s 4M swap.img && mkswap swap.img >/dev/null 2>&1
 put() { dd if=$2 of=$1 bs=512 seek=$(sfdisk -d $1 | sed -n ""s/^$1$3 : start= *\([0-9]*\).*/\1/p"") conv=notrunc status=none; }
 truncate -s 40M mbr.img gpt.img ebr.img

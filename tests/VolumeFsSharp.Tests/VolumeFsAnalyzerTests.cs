@@ -44,6 +44,7 @@ namespace VolumeFsSharp.Tests
         [Theory]
         [InlineData("mbr.img", FsType.EXT4)]
         [InlineData("ext2.img", FsType.EXT2)]
+        [InlineData("nofiletype.img", FsType.EXT2)]
         public void ListsDirectoriesAndReadsFiles(string image, FsType type)
         {
             using (var disk = new RawFileContentProvider(m_images[image]))
@@ -60,6 +61,17 @@ namespace VolumeFsSharp.Tests
                 Assert.Equal((ulong)m_images.BigFile.Length, big.SizeInBytes);
                 Assert.Equal(m_images.BigFile, big.GetDataStream().ToArray());
                 Assert.Equal("hello world\n", Encoding.ASCII.GetString(root.GetEntries("hello.txt").Single().AsFile().GetDataStream().ToArray()));
+            }
+        }
+
+        [Fact]
+        public void TakesALinksTypeFromItsInodeWhenEntriesCarryNone()
+        {
+            using (var disk = new RawFileContentProvider(m_images["nofiletype.img"]))
+            {
+                IDirectory lostFound = OpenFirstFileSystem(disk, "nofiletype.img").GetRootDir().GetEntries("lost+found").Single().AsDirectory();
+
+                Assert.True(lostFound.GetEntries("link").Single().IsLink);
             }
         }
 
