@@ -13,7 +13,8 @@ namespace VolumeFsSharp.Tests
     /// beside an all-hole file and a file preallocated over the blocks of a deleted one; an MBR disk
     /// whose ext4 partition starts and ends beyond 4 GiB; an ext4 with 128-byte inodes holding a
     /// 5 GiB sparse file; journals that revoke a block and journal it again, or revoke it without a
-    /// commit.
+    /// commit; a 64-bit ext4 of more than 2^32 blocks whose journal holds block 2^32 plus the
+    /// number of the block before hello.txt's.
     /// </summary>
     public sealed class DiskImages : ScriptedImages
     {
@@ -38,6 +39,8 @@ b=$(cat journal.block) && printf 'REJOURNALED DATA\n' > rejournal.data && trunca
 cp ext4.img rejournaled.img && cp ext4.img uncommitted.img
 printf 'jo\njw -b %s journal.data\njw -r %s /dev/null\njw -b %s rejournal.data\njc\n' $b $b $b | debugfs -w -f - rejournaled.img >/dev/null 2>&1
 printf 'jo\njw -b %s journal.data\njw -r %s -c /dev/null\njc\n' $b $b | debugfs -w -f - uncommitted.img >/dev/null 2>&1
+truncate -s 2048 journal.data && truncate -s 8200G journal64.img && mkfs.ext4 -q -F -b 2048 -N 16384 -O 64bit,sparse_super2,^resize_inode,^flex_bg -E num_backup_sb=0,nodiscard -J size=4 -d content journal64.img
+printf 'jo\njw -b %s journal.data\njc\n' $((4294967296 + $(debugfs -R 'bmap /hello.txt 0' journal64.img 2>/dev/null) - 1)) | debugfs -w -f - journal64.img >/dev/null 2>&1
 truncate -s 8200M far.img && printf 'label: dos\nstart=8390656, size=8392704, type=83\n' | sfdisk -q far.img && put far.img ext4.img 1
 mkdir huge && truncate -s 5G huge/huge.bin
 mkfs.ext4 -q -F -I 128 -d huge huge.img 16M 2>/dev/null

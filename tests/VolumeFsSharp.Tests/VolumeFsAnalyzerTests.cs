@@ -131,6 +131,17 @@ namespace VolumeFsSharp.Tests
         }
 
         [Fact]
+        public void MapsAJournaledBlockAbove32BitsToItsOwnBlock()
+        {
+            using (var disk = new RawFileContentProvider(m_images["journal64.img"]))
+            {
+                IFile hello = OpenFirstFileSystem(disk, "journal64.img").GetRootDir().GetEntries("hello.txt").Single().AsFile();
+
+                Assert.Equal("hello world\n", Encoding.ASCII.GetString(hello.GetDataStream().ToArray()));
+            }
+        }
+
+        [Fact]
         public void FindsAPartitionBeyondFourGiB()
         {
             using (var disk = new RawFileContentProvider(m_images["far.img"]))

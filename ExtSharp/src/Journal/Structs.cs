@@ -50,7 +50,7 @@ namespace ExtSharp.Journal
             JBD2_FLAG_LAST_TAG = 0x8,
         }
 
-        public uint TargetBlockOffset;
+        public ulong TargetBlockOffset;
         TagFlags m_flags;
         public ulong JournalBlockIdx;
 
@@ -97,7 +97,7 @@ namespace ExtSharp.Journal
             }
 
             if (journalSuper.HasIncompat64)
-                TargetBlockOffset += BigEndian.ToUInt32(pa.Arr, pa.Offset + 8);
+                TargetBlockOffset |= (ulong)BigEndian.ToUInt32(pa.Arr, pa.Offset + 8) << 32;
 
             if (!m_flags.HasFlag(TagFlags.JBD2_FLAG_SAME_UUID)) len += 16;
 
