@@ -10,6 +10,8 @@ using ExtSharp;
 using FsSharpUtils.ContentProviders;
 using Ixdavan.Infra;
 using VolumeFsSharp;
+using XfsSharp.Metadata;
+using XfsSharp.Metadata.Records;
 using Xunit;
 
 namespace XfsSharp.Tests
@@ -123,6 +125,23 @@ namespace XfsSharp.Tests
                 LoadTweaks("t_FsSharpXfsSupport=true", "t_XfsVerifyMetadataWithChecksum=false");
                 Assert.Equal(m_images.FragFile, frag.GetDataStream().ToArray());
             }
+        }
+
+        [Fact]
+        public void MetadataVerificationRefusesASuperBlockWithACorruptedByte()
+        {
+            var block = new byte[4096];
+            using (var image = File.OpenRead(m_images["v5.img"]))
+            {
+                image.Read(block, 0, block.Length);
+            }
+            var sb = new SuperBlock(block);
+            Assert.True(XfsMetadata.Validation.VerifyXfsMetadataBuffer(block, 0, (int)sb.SectorSize, sb.MetadataDescriptor, sb));
+
+            block[108]++;
+            Assert.False(XfsMetadata.Validation.VerifyXfsMetadataBuffer(block, 0, (int)sb.SectorSize, sb.MetadataDescriptor, sb));
+            var corrupted = Assert.Throws<FileSystemCorrupted>(() => XfsMetadata.Validation.ValidateXfsMetadataBuffer(block, 0, (int)sb.SectorSize, sb.MetadataDescriptor, sb));
+            Assert.Equal(FileSystemCorruptionReason.InvalidChecksum, corrupted.Reason);
         }
 
         [Fact]

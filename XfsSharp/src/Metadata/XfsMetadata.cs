@@ -371,7 +371,7 @@ namespace XfsSharp.Metadata
             /// <param name="bufferLength">The metadata buffer length</param>
             /// <param name="descriptor">The descriptor associated with the provided metadata</param>
             /// <param name="sb">The XfsSuperBlock record present in the file system when the provided metadata was written</param>
-            /// <returns>true if magic number is verified; otherwise false</returns>
+            /// <returns>true if magic number (and, on a V5 file system, the checksum) is verified; otherwise false</returns>
             public static bool VerifyXfsMetadataBuffer(byte[] buffer, int bufferOffset, int bufferLength, XfsMetadataRecordDescriptor descriptor, Records.SuperBlock sb)
             {
                 // The null checks run before any buffer access, so a missing argument surfaces as
@@ -385,10 +385,15 @@ namespace XfsSharp.Metadata
                     throw new ArgumentNullException(nameof(sb));
                 }
 
-                // Verification here consists of the magic check alone, at the descriptor's offset
-                // and width.
+                // The magic is checked at the descriptor's offset and width; on a V5 file system the
+                // checksum at the descriptor's offset too, while the checksum tweak is on.
                 if (!Magic.VerifyMagic(buffer, bufferOffset, bufferLength,
                     descriptor.HasShortMagic, descriptor.Magic, descriptor.MagicOffset))
+                {
+                    return false;
+                }
+                if (sb.IsV5 && Tweaks.Get<XfsTweaksRepository>().VerifyMetadataWithChecksum &&
+                    !Checksum.VerifyChecksumInBuffer(buffer, bufferOffset, bufferLength, descriptor.ChecksumOffset))
                 {
                     return false;
                 }
@@ -415,10 +420,14 @@ namespace XfsSharp.Metadata
                     throw new ArgumentNullException(nameof(sb));
                 }
 
-                // Throws FileSystemCorrupted with BadMagic on a mismatch, after the same null
-                // checks as the verify form.
+                // Throws FileSystemCorrupted with BadMagic or InvalidChecksum on a mismatch, after the
+                // same null checks as the verify form.
                 Magic.ValidateMagic(buffer, bufferOffset, bufferLength,
                     descriptor.HasShortMagic, descriptor.Magic, descriptor.MagicOffset);
+                if (sb.IsV5 && Tweaks.Get<XfsTweaksRepository>().VerifyMetadataWithChecksum)
+                {
+                    Checksum.ValidateChecksumInBuffer(buffer, bufferOffset, bufferLength, descriptor.ChecksumOffset);
+                }
             }
 
             /// <summary>
