@@ -8,7 +8,6 @@ using VCenterConnectionLayer.Exceptions;
 using VCenterConnectionLayer.VMBasics;
 using Vim25Api;
 using Ixdavan.Infra;
-using Ixdavan.Infra.Communication.ServicePoint;
 using Ixdavan.Infra.Log;
 
 namespace VCenterConnectionLayer
@@ -130,9 +129,6 @@ namespace VCenterConnectionLayer
                             @"^(https://)(\*)(/.*)$",
                             m => m.Groups[1].Value +
                                  m_basics.GetDynamicProperty<string>(m_hostMor, "name") + m.Groups[3].Value);
-
-                        string fullHostName = m_basics.GetHostNameFromUrl(url);
-                        CertificatesTrustManager.IgnoreCertificateProblemsOnHost(fullHostName);
 
                         foreach (OvfFileItem ovfFileItem in m_ovfCreateImportSpec.fileItem)
                         {

@@ -10,7 +10,6 @@ using FileInfo = System.IO.FileInfo;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using Ixdavan.Infra.Log;
-using Ixdavan.Infra.Communication.ServicePoint;
 using Ixdavan.Infra.Concurrency.Utils;
 using Ixdavan.Infra;
 
@@ -131,9 +130,6 @@ namespace VCenterConnectionLayer.OvfDeployer
                     foreach (HttpNfcLeaseDeviceUrl deviceUrl in leaseInfoDeviceUrl)
                     {
                         string deviceUrlStr = Regex.Replace(deviceUrl.url, "^(https://)(\\*)(/.*)$", m => m.Groups[1].Value + m_basics.GetDynamicProperty<string>(m_hostMor, "name") + m.Groups[3].Value);
-                        string host = m_basics.GetHostNameFromUrl(deviceUrlStr);
-
-                        CertificatesTrustManager.IgnoreCertificateProblemsOnHost(host);
 
                         foreach (var ovfFileItem in m_ovfCreateImportSpec.fileItem)
                         {
