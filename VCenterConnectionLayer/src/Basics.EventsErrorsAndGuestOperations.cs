@@ -186,7 +186,7 @@ namespace VCenterConnectionLayer
                     if (events == null)
                     {
                         s_logger.Info("all done");
-                        return res;
+                        break;
                     }
 
                     foreach (Event eventEx in events)
@@ -217,6 +217,7 @@ namespace VCenterConnectionLayer
                     }
                 }
 
+                m_basicsConnector.DestroyCollector(ec);
                 return res;
 
             }

@@ -179,13 +179,22 @@ namespace VCenterStandIn
             return format;
         }
 
-        private object CreateCollector(XElement request, ManagedObject manager)
+        /// <summary>
+        /// A session holds at most the manager's maxCollector collectors of its kind at a time.
+        /// </summary>
+        private object CreateCollector(XElement request, ManagedObject manager, Session session)
         {
             bool tasks = manager.Type == "TaskManager";
-            var collector = m_inventory.Add(tasks ? "TaskHistoryCollector" : "EventHistoryCollector");
+            string type = tasks ? "TaskHistoryCollector" : "EventHistoryCollector";
+            int? maxCollector = Number(manager.Get("maxCollector"));
+            if (m_collectors.Count(c => c.Value.SessionKey == session.Key && m_inventory.Find(c.Key).Type == type) >= maxCollector)
+            {
+                throw new VimFault("InvalidState", "The session already has the maximum of " + maxCollector + " collectors.");
+            }
+            var collector = m_inventory.Add(type);
             var filter = request.Element(V + "filter");
             collector.Set("filter", Xml.Typed(V + "filter", tasks ? "TaskFilterSpec" : "EventFilterSpec", filter?.Elements()));
-            m_collectors[collector.Id] = new HistoryCollector();
+            m_collectors[collector.Id] = new HistoryCollector { SessionKey = session.Key };
             Refresh(collector);
             return Xml.Mor(V + "returnval", collector);
         }

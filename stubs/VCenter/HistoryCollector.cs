@@ -14,5 +14,10 @@ namespace VCenterStandIn
         public int Position { get; set; }
 
         public int PageSize { get; set; } = 10;
+
+        /// <summary>
+        /// The key of the session that created the collector.
+        /// </summary>
+        public string SessionKey { get; set; }
     }
 }

@@ -25,5 +25,14 @@ namespace VCenterConnectionLayer.Tests
             Assert.True(m_basics.GetTaskInfo(task).cancelled);
             Assert.Contains(m_basics.QueryEvents(TimeSpan.FromMinutes(10)), line => line.EndsWith(",administrator@vsphere.local,Task: Protecting"));
         }
+
+        [Fact]
+        public void QueriesEventsMoreTimesThanASessionMayHoldCollectors()
+        {
+            for (int i = 0; i < 33; i++)
+            {
+                Assert.NotEmpty(m_basics.QueryEvents(TimeSpan.FromMinutes(10)));
+            }
+        }
     }
 }
