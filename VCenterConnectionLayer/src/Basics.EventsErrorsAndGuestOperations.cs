@@ -646,6 +646,7 @@ namespace VCenterConnectionLayer
                 taskInfos = m_basicsConnector.ReadNextTasks(ec, 10);
             }
 
+            m_basicsConnector.DestroyCollector(ec);
             s_logger.Info("{0} queued and running were found, {1} were canceled, {2} we failed to cancel",
                 totalTasksFoundNum, canceled, couldNotCancel);
 

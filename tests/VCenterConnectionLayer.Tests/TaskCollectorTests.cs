@@ -34,5 +34,14 @@ namespace VCenterConnectionLayer.Tests
                 Assert.NotEmpty(m_basics.QueryEvents(TimeSpan.FromMinutes(10)));
             }
         }
+
+        [Fact]
+        public void CleansUpTasksMoreTimesThanASessionMayHoldCollectors()
+        {
+            for (int i = 0; i < 33; i++)
+            {
+                m_basics.CleanUpZalrolinTasks(info => false);
+            }
+        }
     }
 }
